@@ -1,0 +1,39 @@
+using Uno.Extensions;
+using Uno;
+using Uno.UI.DataBinding;
+using Uno.UI;
+
+#pragma warning disable 105 // Duplicate using directives may occur.
+using _View=Android.Views.View;
+
+namespace Calculator.Mobile
+{
+    static class MetadataBuilder_226
+    {
+        internal static IBindableType Build() => Build(null);
+
+        internal static IBindableType Build(BindableType parent)
+        {
+            var type = parent ?? new BindableType(336, typeof(global::Uno.UI.Controls.BindableToggleButton));
+
+            global::Calculator.Mobile.MetadataBuilder_227.Build(type);
+
+            if (parent == null)
+            {
+                type.AddActivator(CreateInstance);            }
+            type.AddProperty("Dispatcher", typeof(global::Windows.UI.Core.CoreDispatcher), Dispatcher);
+            type.AddProperty("IsStoreInitialized", typeof(bool), IsStoreInitialized);
+            type.AddProperty(global::Uno.UI.Controls.BindableToggleButton.DataContextProperty);
+            type.AddProperty(global::Uno.UI.Controls.BindableToggleButton.TemplatedParentProperty);
+            return type;
+        }
+        private static object CreateInstance()
+            => new global::Uno.UI.Controls.BindableToggleButton();
+
+        private static object Dispatcher(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+            => ((global::Uno.UI.Controls.BindableToggleButton)instance).Dispatcher;
+
+        private static object IsStoreInitialized(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+            => ((global::Uno.UI.Controls.BindableToggleButton)instance).IsStoreInitialized;
+    }
+}

@@ -1,0 +1,19 @@
+#pragma warning disable 1591
+namespace Calculator.Mobile
+{
+	public partial class Resource
+	{
+		public partial class String
+		{
+			static String()
+			{
+					Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+
+			private String()
+			{
+			}
+		}
+	}
+}
+#pragma warning restore 1591

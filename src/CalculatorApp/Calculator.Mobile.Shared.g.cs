@@ -1,0 +1,293 @@
+#pragma warning disable 1591
+
+namespace CalculatorApp
+{
+    public sealed partial class CalculatorScientificOperators : global::Windows.UI.Xaml.Controls.UserControl
+    {
+        private sealed partial class fq
+        {
+            internal void dfw(global::Windows.UI.Xaml.Controls.Grid c90) {
+                dcc.__nameScope.RegisterName("ScientificOperators", (object)c90);
+                __that.ScientificOperators = c90;
+                global::Windows.UI.Xaml.Controls.Grid c91 = (c90);
+                global::Windows.UI.Xaml.VisualStateGroup[] c92 = (new global::Windows.UI.Xaml.VisualStateGroup[2]);
+                global::Windows.UI.Xaml.VisualStateGroup[] c94 = c92;
+                int c95 = 0;
+                global::Windows.UI.Xaml.VisualStateGroup c96 = (new global::Windows.UI.Xaml.VisualStateGroup()
+                {
+                    Name = "ErrorVisualStates"
+                }
+                );
+                global::System.Collections.Generic.IList<global::Windows.UI.Xaml.VisualState> c97 = (c96.States);
+                global::Windows.UI.Xaml.VisualState c98 = (new global::Windows.UI.Xaml.VisualState());
+                c98.Name = "NoErrorLayout";
+                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c99 = dcg;
+                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c100;
+                if (c99 is null) {
+                    dcg = c100 = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6(dfx);
+                    c99 = c100;
+                }
+                c97.Add(global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(c98, c99));
+                global::System.Collections.Generic.IList<global::Windows.UI.Xaml.VisualState> c101 = (c96.States);
+                global::Windows.UI.Xaml.VisualState c102 = (new global::Windows.UI.Xaml.VisualState());
+                c102.Name = "ErrorLayout";
+                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c103 = dch;
+                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c104;
+                if (c103 is null) {
+                    dch = c104 = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6(dfy);
+                    c103 = c104;
+                }
+                c101.Add(global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(c102, c103));
+                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler7 c105 = dci;
+                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler7 c106;
+                if (c105 is null) {
+                    dci = c106 = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler7(dfz);
+                    c105 = c106;
+                }
+                c94[c95] = global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(c96, c105);
+                global::Windows.UI.Xaml.VisualStateGroup[] c107 = c92;
+                int c108 = 1;
+                global::Windows.UI.Xaml.VisualStateGroup c109 = (new global::Windows.UI.Xaml.VisualStateGroup()
+                {
+                    Name = "SizeLayouts"
+                }
+                );
+                global::System.Collections.Generic.IList<global::Windows.UI.Xaml.VisualState> c35 = (c109.States);
+                global::Windows.UI.Xaml.VisualState c36 = (new global::Windows.UI.Xaml.VisualState()
+                {
+                    Name = "Portrait"
+                }
+                );
+                c36.StateTriggers.Add((global::Windows.UI.Xaml.StateTriggerBase)(new global::Windows.UI.Xaml.AdaptiveTrigger()
+                {
+                    MinWindowHeight = 1366.0,
+                    MinWindowWidth = 768.0
+                }
+                ));
+                global::Windows.UI.Xaml.VisualStateGroup c110 = c109;
+                global::Windows.UI.Xaml.VisualState c111 = c36;
+                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c112 = dck;
+                var c113 = c111;
+                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c114;
+                if (c112 is null) {
+                    dck = c114 = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6(dga);
+                    c112 = c114;
+                }
+                c35.Add(global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(c113, c112));
+                global::System.Collections.Generic.IList<global::Windows.UI.Xaml.VisualState> c115 = (c109.States);
+                global::Windows.UI.Xaml.VisualState c116 = (new global::Windows.UI.Xaml.VisualState()
+                {
+                    Name = "WideL"
+                }
+                );
+                c116.StateTriggers.Add((global::Windows.UI.Xaml.StateTriggerBase)(new global::Windows.UI.Xaml.AdaptiveTrigger()
+                {
+                    MinWindowHeight = 768.0,
+                    MinWindowWidth = 1200.0
+                }
+                ));
+                global::Windows.UI.Xaml.VisualStateGroup c117 = c109;
+                global::Windows.UI.Xaml.VisualState c37 = c116;
+                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c118 = dcm;
+                var c119 = c37;
+                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c120;
+                if (c118 is null) {
+                    dcm = c120 = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6(dgc);
+                    c118 = c120;
+                }
+                c115.Add(global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(c119, c118));
+                global::System.Collections.Generic.IList<global::Windows.UI.Xaml.VisualState> c121 = (c109.States);
+                global::Windows.UI.Xaml.VisualState c122 = (new global::Windows.UI.Xaml.VisualState()
+                {
+                    Name = "WideMINI"
+                }
+                );
+                c122.StateTriggers.Add((global::Windows.UI.Xaml.StateTriggerBase)(new global::Windows.UI.Xaml.AdaptiveTrigger()
+                {
+                    MinWindowHeight = 0.0,
+                    MinWindowWidth = 1024.0
+                }
+                ));
+                global::Windows.UI.Xaml.VisualStateGroup c123 = c109;
+                global::Windows.UI.Xaml.VisualState c12 = c122;
+                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c124 = dco;
+                var c125 = c12;
+                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c126;
+                if (c124 is null) {
+                    dco = c126 = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6(dge);
+                    c124 = c126;
+                }
+                c121.Add(global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(c125, c124));
+                global::System.Collections.Generic.IList<global::Windows.UI.Xaml.VisualState> c127 = (c109.States);
+                global::Windows.UI.Xaml.VisualState c128 = (new global::Windows.UI.Xaml.VisualState()
+                {
+                    Name = "Fill640x800"
+                }
+                );
+                c128.StateTriggers.Add((global::Windows.UI.Xaml.StateTriggerBase)(new global::Windows.UI.Xaml.AdaptiveTrigger()
+                {
+                    MinWindowHeight = 800.0,
+                    MinWindowWidth = 640.0
+                }
+                ));
+                global::Windows.UI.Xaml.VisualStateGroup c129 = c109;
+                global::Windows.UI.Xaml.VisualState c130 = c128;
+                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c131 = dcq;
+                var c132 = c130;
+                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c133;
+                if (c131 is null) {
+                    dcq = c133 = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6(dgg);
+                    c131 = c133;
+                }
+                c127.Add(global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(c132, c131));
+                global::System.Collections.Generic.IList<global::Windows.UI.Xaml.VisualState> c134 = (c109.States);
+                global::Windows.UI.Xaml.VisualState c135 = (new global::Windows.UI.Xaml.VisualState()
+                {
+                    Name = "Fill640x528"
+                }
+                );
+                c135.StateTriggers.Add((global::Windows.UI.Xaml.StateTriggerBase)(new global::Windows.UI.Xaml.AdaptiveTrigger()
+                {
+                    MinWindowHeight = 0.0,
+                    MinWindowWidth = 640.0
+                }
+                ));
+                global::Windows.UI.Xaml.VisualStateGroup c136 = c109;
+                global::Windows.UI.Xaml.VisualState c38 = c135;
+                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c137 = dcs;
+                var c138 = c38;
+                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c139;
+                if (c137 is null) {
+                    dcs = c139 = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6(dgi);
+                    c137 = c139;
+                }
+                c134.Add(global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(c138, c137));
+                global::System.Collections.Generic.IList<global::Windows.UI.Xaml.VisualState> c140 = (c109.States);
+                global::Windows.UI.Xaml.VisualState c141 = (new global::Windows.UI.Xaml.VisualState()
+                {
+                    Name = "Snap320x800"
+                }
+                );
+                c141.StateTriggers.Add((global::Windows.UI.Xaml.StateTriggerBase)(new global::Windows.UI.Xaml.AdaptiveTrigger()
+                {
+                    MinWindowHeight = 800.0,
+                    MinWindowWidth = 0.0
+                }
+                ));
+                global::Windows.UI.Xaml.VisualStateGroup c142 = c109;
+                global::Windows.UI.Xaml.VisualState c143 = c141;
+                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c144 = dcu;
+                var c145 = c143;
+                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c146;
+                if (c144 is null) {
+                    dcu = c146 = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6(dgk);
+                    c144 = c146;
+                }
+                c140.Add(global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(c145, c144));
+                global::System.Collections.Generic.IList<global::Windows.UI.Xaml.VisualState> c147 = (c109.States);
+                global::Windows.UI.Xaml.VisualState c148 = (new global::Windows.UI.Xaml.VisualState()
+                {
+                    Name = "MinSizeLayout"
+                }
+                );
+                c148.StateTriggers.Add((global::Windows.UI.Xaml.StateTriggerBase)(global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(new global::Windows.UI.Xaml.AdaptiveTrigger(), dcv ?? (dcv = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler8(dgm)))));
+                global::Windows.UI.Xaml.VisualStateGroup c149 = c109;
+                global::Windows.UI.Xaml.VisualState c39 = c148;
+                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c150 = dcx;
+                var c151 = c39;
+                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c152;
+                if (c150 is null) {
+                    dcx = c152 = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6(dgn);
+                    c150 = c152;
+                }
+                c147.Add(global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(c151, c150));
+                global::System.Collections.Generic.IList<global::Windows.UI.Xaml.VisualState> c153 = (c109.States);
+                global::Windows.UI.Xaml.VisualState c154 = (new global::Windows.UI.Xaml.VisualState()
+                {
+                    Name = "DefaultLayout"
+                }
+                );
+                c154.StateTriggers.Add((global::Windows.UI.Xaml.StateTriggerBase)(new global::Windows.UI.Xaml.AdaptiveTrigger()
+                {
+                    MinWindowHeight = 0.0,
+                    MinWindowWidth = 0.0
+                }
+                ));
+                global::Windows.UI.Xaml.VisualStateGroup c155 = c109;
+                global::Windows.UI.Xaml.VisualState c40 = c154;
+                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c156 = dcz;
+                var c157 = c40;
+                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c158;
+                if (c156 is null) {
+                    dcz = c158 = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6(dgp);
+                    c156 = c158;
+                }
+                c153.Add(global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(c157, c156));
+                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler7 c159 = dda;
+                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler7 c160;
+                if (c159 is null) {
+                    dda = c160 = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler7(dgr);
+                    c159 = c160;
+                }
+                c107[c108] = global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(c109, c159);
+                global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups((global::Windows.UI.Xaml.FrameworkElement)c91, (global::System.Collections.Generic.IList<global::Windows.UI.Xaml.VisualStateGroup>)c92);
+                global::Uno.UI.FrameworkElementHelper.SetBaseUri((c90), __baseUri_CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb);
+                ((global::Windows.UI.Xaml.FrameworkElement)c90).CreationComplete();
+            }
+            internal void dfx(global::Windows.UI.Xaml.VisualState c91) {
+                dcc.__nameScope.RegisterName("NoErrorLayout", (object)c91);
+                __that.NoErrorLayout = c91;
+            }
+            internal void dfy(global::Windows.UI.Xaml.VisualState c92) {
+                dcc.__nameScope.RegisterName("ErrorLayout", (object)c92);
+                __that.ErrorLayout = c92;
+                global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c92, delegate
+                {
+                                    c92.Name = "ErrorLayout";
+                                    ((global::Windows.UI.Xaml.DependencyObjectCollection<Windows.UI.Xaml.SetterBase>)(c92.Setters)).Add((global::Windows.UI.Xaml.SetterBase)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)(dcc._xpower2ButtonSubject), (global::Windows.UI.Xaml.PropertyPath)"IsEnabled"), (object)"False")));
+                                    ((global::Windows.UI.Xaml.DependencyObjectCollection<Windows.UI.Xaml.SetterBase>)(c92.Setters)).Add((global::Windows.UI.Xaml.SetterBase)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)(dcc._powerButtonSubject), (global::Windows.UI.Xaml.PropertyPath)"IsEnabled"), (object)"False")));
+                                    ((global::Windows.UI.Xaml.DependencyObjectCollection<Windows.UI.Xaml.SetterBase>)(c92.Setters)).Add((global::Windows.UI.Xaml.SetterBase)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)(dcc._sinButtonSubject), (global::Windows.UI.Xaml.PropertyPath)"IsEnabled"), (object)"False")));
+                                    ((global::Windows.UI.Xaml.DependencyObjectCollection<Windows.UI.Xaml.SetterBase>)(c92.Setters)).Add((global::Windows.UI.Xaml.SetterBase)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)(dcc._cosButtonSubject), (global::Windows.UI.Xaml.PropertyPath)"IsEnabled"), (object)"False")));
+                                    ((global::Windows.UI.Xaml.DependencyObjectCollection<Windows.UI.Xaml.SetterBase>)(c92.Setters)).Add((global::Windows.UI.Xaml.SetterBase)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)(dcc._tanButtonSubject), (global::Windows.UI.Xaml.PropertyPath)"IsEnabled"), (object)"False")));
+                                    ((global::Windows.UI.Xaml.DependencyObjectCollection<Windows.UI.Xaml.SetterBase>)(c92.Setters)).Add((global::Windows.UI.Xaml.SetterBase)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)(dcc._sinhButtonSubject), (global::Windows.UI.Xaml.PropertyPath)"IsEnabled"), (object)"False")));
+                                    ((global::Windows.UI.Xaml.DependencyObjectCollection<Windows.UI.Xaml.SetterBase>)(c92.Setters)).Add((global::Windows.UI.Xaml.SetterBase)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)(dcc._coshButtonSubject), (global::Windows.UI.Xaml.PropertyPath)"IsEnabled"), (object)"False")));
+                                    ((global::Windows.UI.Xaml.DependencyObjectCollection<Windows.UI.Xaml.SetterBase>)(c92.Setters)).Add((global::Windows.UI.Xaml.SetterBase)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)(dcc._tanhButtonSubject), (global::Windows.UI.Xaml.PropertyPath)"IsEnabled"), (object)"False")));
+                                    ((global::Windows.UI.Xaml.DependencyObjectCollection<Windows.UI.Xaml.SetterBase>)(c92.Setters)).Add((global::Windows.UI.Xaml.SetterBase)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)(dcc._xpower3ButtonSubject), (global::Windows.UI.Xaml.PropertyPath)"IsEnabled"), (object)"False")));
+                                    ((global::Windows.UI.Xaml.DependencyObjectCollection<Windows.UI.Xaml.SetterBase>)(c92.Setters)).Add((global::Windows.UI.Xaml.SetterBase)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)(dcc._ySquareRootButtonSubject), (global::Windows.UI.Xaml.PropertyPath)"IsEnabled"), (object)"False")));
+                                    ((global::Windows.UI.Xaml.DependencyObjectCollection<Windows.UI.Xaml.SetterBase>)(c92.Setters)).Add((global::Windows.UI.Xaml.SetterBase)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)(dcc._invsinButtonSubject), (global::Windows.UI.Xaml.PropertyPath)"IsEnabled"), (object)"False")));
+                                    ((global::Windows.UI.Xaml.DependencyObjectCollection<Windows.UI.Xaml.SetterBase>)(c92.Setters)).Add((global::Windows.UI.Xaml.SetterBase)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)(dcc._invcosButtonSubject), (global::Windows.UI.Xaml.PropertyPath)"IsEnabled"), (object)"False")));
+                                    ((global::Windows.UI.Xaml.DependencyObjectCollection<Windows.UI.Xaml.SetterBase>)(c92.Setters)).Add((global::Windows.UI.Xaml.SetterBase)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)(dcc._invtanButtonSubject), (global::Windows.UI.Xaml.PropertyPath)"IsEnabled"), (object)"False")));
+                                    ((global::Windows.UI.Xaml.DependencyObjectCollection<Windows.UI.Xaml.SetterBase>)(c92.Setters)).Add((global::Windows.UI.Xaml.SetterBase)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)(dcc._invsinhButtonSubject), (global::Windows.UI.Xaml.PropertyPath)"IsEnabled"), (object)"False")));
+                                    ((global::Windows.UI.Xaml.DependencyObjectCollection<Windows.UI.Xaml.SetterBase>)(c92.Setters)).Add((global::Windows.UI.Xaml.SetterBase)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)(dcc._invcoshButtonSubject), (global::Windows.UI.Xaml.PropertyPath)"IsEnabled"), (object)"False")));
+                                    ((global::Windows.UI.Xaml.DependencyObjectCollection<Windows.UI.Xaml.SetterBase>)(c92.Setters)).Add((global::Windows.UI.Xaml.SetterBase)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)(dcc._invtanhButtonSubject), (global::Windows.UI.Xaml.PropertyPath)"IsEnabled"), (object)"False")));
+                                    ((global::Windows.UI.Xaml.DependencyObjectCollection<Windows.UI.Xaml.SetterBase>)(c92.Setters)).Add((global::Windows.UI.Xaml.SetterBase)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)(dcc._squareRootButtonSubject), (global::Windows.UI.Xaml.PropertyPath)"IsEnabled"), (object)"False")));
+                                    ((global::Windows.UI.Xaml.DependencyObjectCollection<Windows.UI.Xaml.SetterBase>)(c92.Setters)).Add((global::Windows.UI.Xaml.SetterBase)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)(dcc._powerOf10ButtonSubject), (global::Windows.UI.Xaml.PropertyPath)"IsEnabled"), (object)"False")));
+                                    ((global::Windows.UI.Xaml.DependencyObjectCollection<Windows.UI.Xaml.SetterBase>)(c92.Setters)).Add((global::Windows.UI.Xaml.SetterBase)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)(dcc._logBase10ButtonSubject), (global::Windows.UI.Xaml.PropertyPath)"IsEnabled"), (object)"False")));
+                                    ((global::Windows.UI.Xaml.DependencyObjectCollection<Windows.UI.Xaml.SetterBase>)(c92.Setters)).Add((global::Windows.UI.Xaml.SetterBase)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)(dcc._expButtonSubject), (global::Windows.UI.Xaml.PropertyPath)"IsEnabled"), (object)"False")));
+                                    ((global::Windows.UI.Xaml.DependencyObjectCollection<Windows.UI.Xaml.SetterBase>)(c92.Setters)).Add((global::Windows.UI.Xaml.SetterBase)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)(dcc._modButtonSubject), (global::Windows.UI.Xaml.PropertyPath)"IsEnabled"), (object)"False")));
+                                    ((global::Windows.UI.Xaml.DependencyObjectCollection<Windows.UI.Xaml.SetterBase>)(c92.Setters)).Add((global::Windows.UI.Xaml.SetterBase)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)(dcc._invertButtonSubject), (global::Windows.UI.Xaml.PropertyPath)"IsEnabled"), (object)"False")));
+                                    ((global::Windows.UI.Xaml.DependencyObjectCollection<Windows.UI.Xaml.SetterBase>)(c92.Setters)).Add((global::Windows.UI.Xaml.SetterBase)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)(dcc._powerOfEButtonSubject), (global::Windows.UI.Xaml.PropertyPath)"IsEnabled"), (object)"False")));
+                                    ((global::Windows.UI.Xaml.DependencyObjectCollection<Windows.UI.Xaml.SetterBase>)(c92.Setters)).Add((global::Windows.UI.Xaml.SetterBase)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)(dcc._logBaseEButtonSubject), (global::Windows.UI.Xaml.PropertyPath)"IsEnabled"), (object)"False")));
+                                    ((global::Windows.UI.Xaml.DependencyObjectCollection<Windows.UI.Xaml.SetterBase>)(c92.Setters)).Add((global::Windows.UI.Xaml.SetterBase)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)(dcc._dmsButtonSubject), (global::Windows.UI.Xaml.PropertyPath)"IsEnabled"), (object)"False")));
+                                    ((global::Windows.UI.Xaml.DependencyObjectCollection<Windows.UI.Xaml.SetterBase>)(c92.Setters)).Add((global::Windows.UI.Xaml.SetterBase)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)(dcc._degreesButtonSubject), (global::Windows.UI.Xaml.PropertyPath)"IsEnabled"), (object)"False")));
+                                    ((global::Windows.UI.Xaml.DependencyObjectCollection<Windows.UI.Xaml.SetterBase>)(c92.Setters)).Add((global::Windows.UI.Xaml.SetterBase)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)(dcc._shiftButtonSubject), (global::Windows.UI.Xaml.PropertyPath)"IsEnabled"), (object)"False")));
+                                    ((global::Windows.UI.Xaml.DependencyObjectCollection<Windows.UI.Xaml.SetterBase>)(c92.Setters)).Add((global::Windows.UI.Xaml.SetterBase)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)(dcc._divideButtonSubject), (global::Windows.UI.Xaml.PropertyPath)"IsEnabled"), (object)"False")));
+                                    ((global::Windows.UI.Xaml.DependencyObjectCollection<Windows.UI.Xaml.SetterBase>)(c92.Setters)).Add((global::Windows.UI.Xaml.SetterBase)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)(dcc._multiplyButtonSubject), (global::Windows.UI.Xaml.PropertyPath)"IsEnabled"), (object)"False")));
+                                    ((global::Windows.UI.Xaml.DependencyObjectCollection<Windows.UI.Xaml.SetterBase>)(c92.Setters)).Add((global::Windows.UI.Xaml.SetterBase)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)(dcc._minusButtonSubject), (global::Windows.UI.Xaml.PropertyPath)"IsEnabled"), (object)"False")));
+                                    ((global::Windows.UI.Xaml.DependencyObjectCollection<Windows.UI.Xaml.SetterBase>)(c92.Setters)).Add((global::Windows.UI.Xaml.SetterBase)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)(dcc._plusButtonSubject), (global::Windows.UI.Xaml.PropertyPath)"IsEnabled"), (object)"False")));
+                                    ((global::Windows.UI.Xaml.DependencyObjectCollection<Windows.UI.Xaml.SetterBase>)(c92.Setters)).Add((global::Windows.UI.Xaml.SetterBase)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)(dcc._piButtonSubject), (global::Windows.UI.Xaml.PropertyPath)"IsEnabled"), (object)"False")));
+                                    ((global::Windows.UI.Xaml.DependencyObjectCollection<Windows.UI.Xaml.SetterBase>)(c92.Setters)).Add((global::Windows.UI.Xaml.SetterBase)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)(dcc._factorialButtonSubject), (global::Windows.UI.Xaml.PropertyPath)"IsEnabled"), (object)"False")));
+                                    ((global::Windows.UI.Xaml.DependencyObjectCollection<Windows.UI.Xaml.SetterBase>)(c92.Setters)).Add((global::Windows.UI.Xaml.SetterBase)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)(dcc._negateButtonSubject), (global::Windows.UI.Xaml.PropertyPath)"IsEnabled"), (object)"False")));
+                                    ((global::Windows.UI.Xaml.DependencyObjectCollection<Windows.UI.Xaml.SetterBase>)(c92.Setters)).Add((global::Windows.UI.Xaml.SetterBase)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)(dcc._openParenthesisButtonSubject), (global::Windows.UI.Xaml.PropertyPath)"IsEnabled"), (object)"False")));
+                                    ((global::Windows.UI.Xaml.DependencyObjectCollection<Windows.UI.Xaml.SetterBase>)(c92.Setters)).Add((global::Windows.UI.Xaml.SetterBase)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)(dcc._closeParenthesisButtonSubject), (global::Windows.UI.Xaml.PropertyPath)"IsEnabled"), (object)"False")));
+                                });
+            }
+            internal void dfz(global::Windows.UI.Xaml.VisualStateGroup c93) {
+                dcc.__nameScope.RegisterName("ErrorVisualStates", (object)c93);
+                __that.ErrorVisualStates = c93;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591
