@@ -60,7 +60,7 @@ namespace Calculator.Tests
         [InlineData("2 Negate", "-2")]
         [InlineData("1.5 Negate 2", "-1.52")]
         [InlineData("123 Backspace", "12")]
-        [InlineData("5 + 3 ClearEntry 4 =", "9")]
+        [InlineData("5 * ClearEntry 4 + 3 ClearEntry 2 =", "22")]
         [InlineData("5 + 3 Clear 4", "4")]
         [InlineData("5 + * 2 =", "10")]            // a second operator replaces the first
         [InlineData("50 + 10 % =", "55")]          // after a +, x percent of a

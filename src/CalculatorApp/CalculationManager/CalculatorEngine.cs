@@ -102,13 +102,13 @@ namespace CalculatorApp.CalculationManager
         {
             if (ErrorKey != null)
             {
-                // In the error state only digits, C, CE, backspace and = act, and each clears the error first.
-                if (id > N.Nine && id != N.Clear && id != N.ClearEntry && id != N.Backspace && id != N.Equals)
+                // In the error state only digits (A-F too), C, CE, backspace and = act, and each clears the error first.
+                if (id > N.F && id != N.Clear && id != N.ClearEntry && id != N.Backspace && id != N.Equals)
                 {
                     return;
                 }
                 Reset();
-                if (id > N.Nine)
+                if (id > N.F)
                 {
                     return;
                 }
@@ -137,8 +137,14 @@ namespace CalculatorApp.CalculationManager
                         m_entry += ".";
                     }
                     break;
-                case N.Exp:
-                    if (!IsProgrammer && !(m_entry ??= Format(m_cur)).Contains('e'))
+                case N.Exp when !IsProgrammer:
+                    if (m_entry == null)
+                    {
+                        string shown = Format(m_cur);
+                        StartEntry();
+                        m_entry = shown;
+                    }
+                    if (!m_entry.Contains('e'))
                     {
                         m_entry += "e+";
                     }
@@ -162,8 +168,14 @@ namespace CalculatorApp.CalculationManager
                     }
                     break;
                 case N.ClearEntry:
-                    m_entry = "0";
+                    m_entry = null;
+                    StartEntry();
                     ParseEntry();
+                    break;
+                case N.Degree or N.Radians or N.Grads:
+                    AngleType = id;
+                    break;
+                case N.FToE:
                     break;
                 case N.Clear:
                     Reset();
