@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
@@ -50,7 +49,7 @@ namespace CalculatorApp.ViewModel
 
         public string CurrencyRatioEqualityAutomationName => RatioText(u => u.Name);
 
-        /// <summary>When the rates in use were given, or what the load is doing when there are none.</summary>
+        /// <summary>When the rates in use were given; while loading, or when none ever loaded, how the load goes.</summary>
         public string CurrencyTimestamp =>
             _currencyLoading ? CurrencyText("UpdatingCurrencyRates")
             : _currencyLoader.Rates.Count == 0 ? (CurrencyDataLoadFailed ? CurrencyText("CurrencyRatesUpdateFailed") : "")
