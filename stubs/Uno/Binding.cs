@@ -292,6 +292,7 @@ namespace Windows.UI.Xaml
             var target = Nullable.GetUnderlyingType(type) ?? type;
             if (value is string s)
             {
+                if (s.Length == 0 && target.IsValueType) return Activator.CreateInstance(target);
                 if (target.IsEnum) return Enum.Parse(target, s, true);
                 if (target == typeof(bool)) return bool.Parse(s);
                 if (target == typeof(double)) return double.Parse(s, CultureInfo.InvariantCulture);

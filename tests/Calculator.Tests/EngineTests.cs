@@ -128,7 +128,8 @@ namespace Calculator.Tests
         {
             var vm = Press(Model(mode), keys);
             Assert.True(vm.IsInError);
-            Assert.Equal(key, vm.DisplayValue);
+            Assert.Equal(Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString(key), vm.DisplayValue);
+            Assert.NotEqual("", vm.DisplayValue);
         }
 
         [Theory]

@@ -1,0 +1,46 @@
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Media;
+
+namespace CalculatorApp
+{
+    /// <summary>
+    /// The application: its resources hold the styles, sizes, brushes and converters the views look
+    /// up, in their plainest form; on launch it puts MainPage in the window.
+    /// </summary>
+    public sealed class App : Application
+    {
+        static readonly string[] StyleKeys =
+        {
+            "BaseTextBlockStyle", "BodyTextBlockStyle", "TitleTextBlockStyle", "ClearAllHistoryMemoryButtonStyle", "HistoryMemoryItemContainerStyle",
+        };
+
+        static readonly string[] BrushKeys =
+        {
+            "SystemControlChromeMediumLowAcrylicElementMediumBrush", "SystemControlForegroundChromeHighBrush", "SystemControlPageTextBaseHighBrush",
+            "SystemControlForegroundBaseMediumBrush",
+        };
+
+        public App()
+        {
+            foreach (string key in StyleKeys)
+            {
+                Resources[key] = new Style(typeof(FrameworkElement));
+            }
+            foreach (string key in BrushKeys)
+            {
+                Resources[key] = new SolidColorBrush(Windows.UI.Colors.Transparent);
+            }
+            Resources["HighContrastThicknessTop"] = new Thickness(0);
+            Resources["ItemSizeToVisibilityConverter"] = new Converters.ItemSizeToVisibilityConverter();
+            Resources["ItemSizeToVisibilityNegationConverter"] = new Converters.ItemSizeToVisibilityNegationConverter();
+        }
+
+        protected override void OnLaunched(LaunchActivatedEventArgs args)
+        {
+            Common.KeyboardShortcutManager.Initialize();
+            Window.Current.Content = new MainPage();
+            Window.Current.Activate();
+        }
+    }
+}

@@ -1,0 +1,137 @@
+// Stand-in for the Android device: starts the app from its manifest as Android does, then carries out commands
+// (tap, type, pick, date, size, show), each answered on the output.
+using System.Globalization;
+using System.Reflection;
+using System.Xml.Linq;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Automation.Peers;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Controls.Primitives;
+
+namespace Calculator.Device;
+
+public sealed class Device
+{
+    static readonly XNamespace AndroidNs = "http://schemas.android.com/apk/res/android";
+    readonly TextWriter _output;
+
+    public Device(TextWriter output) { _output = output; }
+
+    /// <summary>The application class, then the launcher activity, as the manifest names them.</summary>
+    public void Start()
+    {
+        var manifest = XDocument.Load(Path.Combine(AppContext.BaseDirectory, "Properties", "AndroidManifest.xml"));
+        var application = manifest.Root.Element("application");
+        var launcher = application.Elements("activity").First(a => a.Descendants("category").Any(c => (string)c.Attribute(AndroidNs + "name") == "android.intent.category.LAUNCHER"));
+        var app = Assembly.Load("Calculator.Mobile");
+        Window.Reset();
+        var native = (global::Android.App.Application)Activator.CreateInstance(app.GetType((string)application.Attribute(AndroidNs + "name"), true), IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+        native.OnCreate();
+        ((global::Android.App.Activity)Activator.CreateInstance(app.GetType((string)launcher.Attribute(AndroidNs + "name"), true))).Create();
+    }
+
+    public void Run(TextReader input)
+    {
+        string line;
+        while ((line = input.ReadLine()) != null) Execute(line);
+    }
+
+    public void Execute(string line)
+    {
+        var parts = line.Trim().Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
+        if (parts.Length == 0) return;
+        var rest = line.Trim().Substring(parts[0].Length).TrimStart();
+        switch (parts[0])
+        {
+            case "show": Show(Window.Current.Content); break;
+            case "type": foreach (var c in rest) Window.Current.CoreWindow.Type(c); break;
+            case "size" when parts.Length == 3 && double.TryParse(parts[1], out var w) && double.TryParse(parts[2], out var h): Window.Current.SetSize(w, h); break;
+            case "tap" when parts.Length == 2: Act(parts[1], Tap); break;
+            case "pick" when parts.Length == 3: Act(parts[1], e => Pick(e, parts[2])); break;
+            case "date" when parts.Length == 3 && DateTime.TryParseExact(parts[2], "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out var d):
+                Act(parts[1], e => SetDate(e, d)); break;
+            default: _output.WriteLine($"unknown command: {line.Trim()}"); break;
+        }
+    }
+
+    void Act(string name, Action<FrameworkElement> action)
+    {
+        var found = All(Window.Current.Content).OfType<FrameworkElement>().Where(e => e.Name == name).ToList();
+        var target = found.FirstOrDefault(IsVisible);
+        if (found.Count == 0) _output.WriteLine($"no element named {name}");
+        else if (target == null) _output.WriteLine($"{name} is hidden");
+        else if (!IsEnabled(target)) _output.WriteLine($"{name} is disabled");
+        else action(target);
+    }
+
+    void Tap(FrameworkElement element)
+    {
+        for (DependencyObject e = element; e != null; e = e.TreeParent)
+        {
+            if (e is ButtonBase button) { new ButtonAutomationPeer(button).Invoke(); return; }
+            if (e is ContentControl container && container.TreeParent is Selector list) { list.Choose(container.DataContext); return; }
+        }
+        _output.WriteLine($"{element.Name} can't be tapped");
+    }
+
+    void Pick(FrameworkElement element, string text)
+    {
+        if (element is not ItemsControl list) { _output.WriteLine($"{element.Name} is not a list"); return; }
+        var container = list.Containers.FirstOrDefault(c => Texts(c).Contains(text) || c.DataContext?.ToString() == text);
+        if (container == null) _output.WriteLine($"{element.Name} has no item {text}");
+        else if (list is Selector selector) selector.Choose(container.DataContext);
+    }
+
+    void SetDate(FrameworkElement element, DateTime date)
+    {
+        var property = element.GetType().GetProperty("Date");
+        if (property == null) _output.WriteLine($"{element.Name} is not a date picker");
+        else property.SetValue(element, new DateTimeOffset(date));
+    }
+
+    void Show(DependencyObject root)
+    {
+        foreach (var e in All(root).OfType<UIElement>().Where(IsVisible))
+        {
+            var text = TextOf(e);
+            if (!string.IsNullOrEmpty(text)) _output.WriteLine($"{(e is FrameworkElement { Name.Length: > 0 } fe ? fe.Name : e.GetType().Name)}: {text}");
+        }
+    }
+
+    static string TextOf(UIElement e) => e switch
+    {
+        TextBlock t => t.Text,
+        ContentControl c when c.ContentElement == null && c.Content is not null and not UIElement => c.Content.ToString(),
+        _ => e.GetType().GetProperty("Text")?.GetValue(e) as string,
+    };
+
+    static IEnumerable<string> Texts(DependencyObject root) => All(root).OfType<UIElement>().Select(TextOf).Where(t => !string.IsNullOrEmpty(t));
+
+    static IEnumerable<DependencyObject> All(DependencyObject root)
+    {
+        if (root == null) yield break;
+        yield return root;
+        foreach (var child in root.TreeChildren.ToList())
+        {
+            foreach (var d in All(child)) yield return d;
+        }
+    }
+
+    static bool IsVisible(UIElement e)
+    {
+        for (DependencyObject d = e; d != null; d = d.TreeParent)
+        {
+            if (d is UIElement u && u.Visibility != Visibility.Visible) return false;
+        }
+        return e.IsLoaded;
+    }
+
+    static bool IsEnabled(UIElement e)
+    {
+        for (DependencyObject d = e; d != null; d = d.TreeParent)
+        {
+            if (d is Control c && !c.IsEnabled) return false;
+        }
+        return true;
+    }
+}

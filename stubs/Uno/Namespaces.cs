@@ -1,0 +1,22 @@
+// Stand-in for Uno.UI and Android: namespaces that the app's files name in their usings and that hold nothing the app calls.
+namespace Android.Content { internal static class NamespaceMarker { } }
+namespace Android.Widget { internal static class NamespaceMarker { } }
+namespace Java.Lang { internal static class NamespaceMarker { } }
+namespace Uno { internal static class NamespaceMarker { } }
+namespace Uno.Disposables { internal static class NamespaceMarker { } }
+namespace Uno.Extensions { internal static class NamespaceMarker { } }
+namespace Uno.UI.Common { internal static class NamespaceMarker { } }
+namespace Uno.UI.Dispatching { internal static class NamespaceMarker { } }
+namespace Uno.UI.Xaml.Core { internal static class NamespaceMarker { } }
+namespace Uno.UI.Xaml.Input { internal static class NamespaceMarker { } }
+namespace Uno.UI.Xaml.Media { internal static class NamespaceMarker { } }
+namespace Windows.ApplicationModel.Core { internal static class NamespaceMarker { } }
+namespace Windows.ApplicationModel.DataTransfer { internal static class NamespaceMarker { } }
+namespace Windows.Foundation.Collections { internal static class NamespaceMarker { } }
+namespace Windows.Globalization.DateTimeFormatting { internal static class NamespaceMarker { } }
+namespace Windows.UI.Input { internal static class NamespaceMarker { } }
+namespace Windows.UI.Xaml.Automation.Peers { internal static class NamespaceMarker { } }
+namespace Windows.UI.Xaml.Documents { internal static class NamespaceMarker { } }
+namespace Windows.UI.Xaml.Input { internal static class NamespaceMarker { } }
+namespace Windows.UI.Xaml.Navigation { internal static class NamespaceMarker { } }
+namespace Windows.UI.Xaml.Shapes { internal static class NamespaceMarker { } }
