@@ -14,13 +14,13 @@ namespace Android.Runtime
 {
     public enum JniHandleOwnership { DoNotTransfer, TransferLocalRef, TransferGlobalRef }
 
-    public static class ResourceIdManager
+    public static partial class ResourceIdManager
     {
         public static void UpdateIdValues() { }
     }
 
     [AttributeUsage(AttributeTargets.Class)]
-    public sealed class RegisterAttribute : Attribute
+    public sealed partial class RegisterAttribute : Attribute
     {
         public RegisterAttribute(string name) { }
     }
@@ -28,26 +28,26 @@ namespace Android.Runtime
 
 namespace Android.Views
 {
-    public class View
+    public partial class View
     {
     }
 }
 
 namespace Android.OS
 {
-    public class Bundle { }
+    public partial class Bundle { }
 }
 
 namespace Android.App
 {
-    public class Application
+    public partial class Application
     {
         public Application() { }
         public Application(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) { }
         public virtual void OnCreate() { }
     }
 
-    public class Activity
+    public partial class Activity
     {
         protected virtual void OnCreate(Android.OS.Bundle bundle) { }
         /// <summary>What the device calls to start the activity.</summary>
@@ -57,12 +57,12 @@ namespace Android.App
 
 namespace Windows.UI.Xaml
 {
-    public class LaunchActivatedEventArgs
+    public partial class LaunchActivatedEventArgs
     {
         public string Arguments { get; set; } = "";
     }
 
-    public class Application
+    public partial class Application
     {
         public Application() { Current = this; }
         public static Application Current { get; private set; }
@@ -71,7 +71,7 @@ namespace Windows.UI.Xaml
     }
 
     /// <summary>The Android application class of an Uno app: it builds the app from its factory.</summary>
-    public class NativeApplication : Android.App.Application
+    public partial class NativeApplication : Android.App.Application
     {
         readonly Func<Application> _appBuilder;
 
@@ -84,12 +84,12 @@ namespace Windows.UI.Xaml
     }
 
     /// <summary>The Android activity of an Uno app: on create, the app is launched into the window.</summary>
-    public class ApplicationActivity : Android.App.Activity
+    public partial class ApplicationActivity : Android.App.Activity
     {
         protected override void OnCreate(Android.OS.Bundle bundle) => Application.Current.OnLaunched(new LaunchActivatedEventArgs());
     }
 
-    public class Window
+    public partial class Window
     {
         static Window s_current;
         UIElement _content;
@@ -128,7 +128,7 @@ namespace Windows.UI.Xaml
 
     public delegate void WindowSizeChangedEventHandler(object sender, WindowSizeChangedEventArgs e);
 
-    public class WindowSizeChangedEventArgs : EventArgs
+    public partial class WindowSizeChangedEventArgs : EventArgs
     {
         public Size Size { get; set; }
         public bool Handled { get; set; }
@@ -150,20 +150,20 @@ namespace Windows.System
 
 namespace Windows.UI.Core
 {
-    public class CharacterReceivedEventArgs : EventArgs
+    public partial class CharacterReceivedEventArgs : EventArgs
     {
         public uint KeyCode { get; set; }
         public bool Handled { get; set; }
     }
 
-    public class KeyEventArgs : EventArgs
+    public partial class KeyEventArgs : EventArgs
     {
         public Windows.System.VirtualKey VirtualKey { get; set; }
         public bool Handled { get; set; }
     }
 
     /// <summary>Receives the device's key presses.</summary>
-    public class CoreWindow
+    public partial class CoreWindow
     {
         public event TypedEventHandler<CoreWindow, KeyEventArgs> KeyDown;
         public event TypedEventHandler<CoreWindow, KeyEventArgs> KeyUp;
@@ -197,7 +197,7 @@ namespace Windows.UI.Core
 namespace Windows.ApplicationModel.Resources
 {
     /// <summary>Reads the app's string table (Resources/values/Strings.xml, Android's form); a missing key reads as "".</summary>
-    public class ResourceLoader
+    public partial class ResourceLoader
     {
         static Dictionary<string, string> s_strings;
 
@@ -225,13 +225,13 @@ namespace Windows.ApplicationModel.Resources
 
 namespace Windows.Storage
 {
-    public class ApplicationData
+    public partial class ApplicationData
     {
         public static ApplicationData Current { get; } = new ApplicationData();
         public ApplicationDataContainer LocalSettings { get; } = new ApplicationDataContainer();
     }
 
-    public class ApplicationDataContainer
+    public partial class ApplicationDataContainer
     {
         public IDictionary<string, object> Values { get; } = new Dictionary<string, object>();
     }
@@ -239,7 +239,7 @@ namespace Windows.Storage
 
 namespace Uno.UI
 {
-    public class ResourceResolverSingleton
+    public partial class ResourceResolverSingleton
     {
         public static ResourceResolverSingleton Instance { get; } = new ResourceResolverSingleton();
 
@@ -255,7 +255,7 @@ namespace Uno.UI
             => Application.Current?.Resources.TryGet(key, out var value) == true ? value : null;
     }
 
-    public static class FrameworkElementHelper
+    public static partial class FrameworkElementHelper
     {
         public static void SetBaseUri(FrameworkElement element, string uri) { }
         public static void AddObjectReference(DependencyObject target, object reference) => target.Attached["ObjectReference" + reference.GetHashCode()] = reference;
@@ -264,7 +264,7 @@ namespace Uno.UI
 
 namespace Uno.UI.Helpers
 {
-    public static class MarkupHelper
+    public static partial class MarkupHelper
     {
         public static string GetResourceStringForXUid(string resourceFile, string uid) => Windows.ApplicationModel.Resources.ResourceLoader.Lookup(uid);
 
@@ -280,7 +280,7 @@ namespace Uno.UI.Helpers
 
 namespace Uno.UI.Helpers.Xaml
 {
-    public static class ApplyExtensions
+    public static partial class ApplyExtensions
     {
         public static Binding BindingApply(this Binding binding, Func<Binding, Binding> apply) => apply(binding);
 
@@ -291,12 +291,12 @@ namespace Uno.UI.Helpers.Xaml
         }
     }
 
-    public static class SetterExtensions
+    public static partial class SetterExtensions
     {
         public static Setter ApplyThemeResourceUpdateValues(this Setter setter, string themeResourceKey, object context, bool isThemeResourceExtension, bool isHotReloadSupported) => setter;
     }
 
-    public static class SetterHelper
+    public static partial class SetterHelper
     {
         /// <summary>A setter whose value is the resource with that key, looked up where it is applied.</summary>
         public static Setter GetPropertySetterWithResourceValue(DependencyProperty property, object resourceKey, object context, object fallbackValue)
@@ -307,7 +307,7 @@ namespace Uno.UI.Helpers.Xaml
 namespace Uno.UI.Xaml
 {
     /// <summary>A resource created the first time it is looked up.</summary>
-    public class WeakResourceInitializer
+    public partial class WeakResourceInitializer
     {
         readonly object _owner;
         readonly Func<object, object> _initializer;
@@ -319,14 +319,14 @@ namespace Uno.UI.Xaml
 
     public struct RoutedEventFlag { }
 
-    public static class UIElementGeneratedProxy
+    public static partial class UIElementGeneratedProxy
     {
         public static RoutedEventFlag RegisterImplementedRoutedEvents(Type type, RoutedEventFlag flags) => flags;
         public static RoutedEventFlag RegisterImplementedRoutedEvents(Type type, int flags) => default;
     }
 
     /// <summary>A deferred element: its content is built when it turns visible or is found by name.</summary>
-    public class ElementStub : FrameworkElement
+    public partial class ElementStub : FrameworkElement
     {
         public ElementStub() { Visibility = Visibility.Collapsed; }
         public ElementStub(Func<Android.Views.View> builder) : this() { ContentBuilder = builder; }

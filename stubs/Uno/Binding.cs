@@ -22,7 +22,7 @@ namespace Windows.UI.Xaml.Data
         object ConvertBack(object value, Type targetType, object parameter, string language);
     }
 
-    public class RelativeSource
+    public partial class RelativeSource
     {
         public RelativeSource() { }
         public RelativeSource(RelativeSourceMode mode) { Mode = mode; }
@@ -30,7 +30,7 @@ namespace Windows.UI.Xaml.Data
     }
 
     /// <summary>Holds an element that a name refers to, so that setters and bindings can name it before it exists.</summary>
-    public class ElementNameSubject
+    public partial class ElementNameSubject
     {
         object _instance;
         public ElementNameSubject() { }
@@ -44,9 +44,9 @@ namespace Windows.UI.Xaml.Data
         public event EventHandler<object> ElementInstanceChanged;
     }
 
-    public class BindingBase : DependencyObject { }
+    public partial class BindingBase : DependencyObject { }
 
-    public class Binding : BindingBase
+    public partial class Binding : BindingBase
     {
         public Binding() { }
         public Binding(string path) { Path = path; }
@@ -69,7 +69,7 @@ namespace Windows.UI.Xaml.Data
     }
 
     /// <summary>One binding set on one property of one object.</summary>
-    internal sealed class BindingExpression
+    internal sealed partial class BindingExpression
     {
         readonly DependencyObject _target;
         readonly DependencyProperty _property;
@@ -239,7 +239,7 @@ namespace Windows.UI.Xaml.Data
     }
 
     /// <summary>Reads and writes a named property: a dependency property first, then the CLR property by reflection.</summary>
-    internal static class PropertyAccess
+    internal static partial class PropertyAccess
     {
         public static DependencyProperty FindProperty(Type type, string name) => DependencyProperty.Find(type, name);
 
@@ -284,7 +284,7 @@ namespace Windows.UI.Xaml
     }
 
     /// <summary>Turns markup strings into the property's type.</summary>
-    internal static class ValueConverter
+    internal static partial class ValueConverter
     {
         public static object To(Type type, object value)
         {
@@ -317,7 +317,7 @@ namespace Windows.UI.Xaml
 
 namespace Uno.UI.Xaml
 {
-    public static class BindingHelper
+    public static partial class BindingHelper
     {
         /// <summary>An x:Bind: the generated getter reads the value from the compiled source (or the DataContext when null).</summary>
         public static Binding SetBindingXBindProvider(Binding binding, object compiledSource, Func<object, (bool, object)> xBindSelector, string[] propertyPaths = null)

@@ -16,7 +16,7 @@ namespace Windows.UI.Xaml.Controls
     public enum ListViewSelectionMode { None, Single, Multiple, Extended }
 
     /// <summary>Children that join the tree of their owner as they are added.</summary>
-    public class UIElementCollection : Collection<UIElement>
+    public partial class UIElementCollection : Collection<UIElement>
     {
         readonly DependencyObject _owner;
         public UIElementCollection(DependencyObject owner) { _owner = owner; }
@@ -57,7 +57,7 @@ namespace Windows.UI.Xaml.Controls
         }
     }
 
-    public class Panel : FrameworkElement
+    public partial class Panel : FrameworkElement
     {
         public Panel() { Children = new UIElementCollection(this); }
         public UIElementCollection Children { get; }
@@ -65,13 +65,13 @@ namespace Windows.UI.Xaml.Controls
         public Media.Animation.TransitionCollection ChildrenTransitions { get; set; }
     }
 
-    public class StackPanel : Panel
+    public partial class StackPanel : Panel
     {
         public Orientation Orientation { get; set; }
         public double Spacing { get; set; }
     }
 
-    public class RowDefinition : DependencyObject
+    public partial class RowDefinition : DependencyObject
     {
         public static readonly DependencyProperty HeightProperty = DependencyProperty.Register("Height", typeof(GridLength), typeof(RowDefinition), new PropertyMetadata(new GridLength(1, GridUnitType.Star)));
         public GridLength Height { get => (GridLength)GetValue(HeightProperty); set => SetValue(HeightProperty, value); }
@@ -79,7 +79,7 @@ namespace Windows.UI.Xaml.Controls
         public double MaxHeight { get; set; }
     }
 
-    public class ColumnDefinition : DependencyObject
+    public partial class ColumnDefinition : DependencyObject
     {
         public static readonly DependencyProperty WidthProperty = DependencyProperty.Register("Width", typeof(GridLength), typeof(ColumnDefinition), new PropertyMetadata(new GridLength(1, GridUnitType.Star)));
         public GridLength Width { get => (GridLength)GetValue(WidthProperty); set => SetValue(WidthProperty, value); }
@@ -87,10 +87,10 @@ namespace Windows.UI.Xaml.Controls
         public double MaxWidth { get; set; }
     }
 
-    public class RowDefinitionCollection : List<RowDefinition> { }
-    public class ColumnDefinitionCollection : List<ColumnDefinition> { }
+    public partial class RowDefinitionCollection : List<RowDefinition> { }
+    public partial class ColumnDefinitionCollection : List<ColumnDefinition> { }
 
-    public class Grid : Panel
+    public partial class Grid : Panel
     {
         public static readonly DependencyProperty RowProperty = DependencyProperty.RegisterAttached("Row", typeof(int), typeof(Grid), null);
         public static readonly DependencyProperty ColumnProperty = DependencyProperty.RegisterAttached("Column", typeof(int), typeof(Grid), null);
@@ -111,7 +111,7 @@ namespace Windows.UI.Xaml.Controls
         public static void SetColumnSpan(FrameworkElement element, int value) => element.SetValue(ColumnSpanProperty, value);
     }
 
-    public class Border : FrameworkElement
+    public partial class Border : FrameworkElement
     {
         public static readonly DependencyProperty BorderBrushProperty = DependencyProperty.Register("BorderBrush", typeof(Brush), typeof(Border), null);
         public static readonly DependencyProperty BorderThicknessProperty = DependencyProperty.Register("BorderThickness", typeof(Thickness), typeof(Border), null);
@@ -129,7 +129,7 @@ namespace Windows.UI.Xaml.Controls
         public CornerRadius CornerRadius { get; set; }
     }
 
-    public class TextBlock : FrameworkElement
+    public partial class TextBlock : FrameworkElement
     {
         public static readonly DependencyProperty TextProperty = DependencyProperty.Register("Text", typeof(string), typeof(TextBlock), new PropertyMetadata(""));
         public static readonly DependencyProperty ForegroundProperty = DependencyProperty.Register("Foreground", typeof(Brush), typeof(TextBlock), null);
@@ -145,7 +145,7 @@ namespace Windows.UI.Xaml.Controls
         public int MaxLines { get; set; }
     }
 
-    public class Control : FrameworkElement
+    public partial class Control : FrameworkElement
     {
         public static readonly DependencyProperty IsEnabledProperty = DependencyProperty.Register("IsEnabled", typeof(bool), typeof(Control), new PropertyMetadata(true));
         public static readonly DependencyProperty PaddingProperty = DependencyProperty.Register("Padding", typeof(Thickness), typeof(Control), null);
@@ -179,7 +179,7 @@ namespace Windows.UI.Xaml.Controls
         protected virtual void OnApplyTemplate() { }
     }
 
-    public class ControlTemplate : FrameworkTemplate
+    public partial class ControlTemplate : FrameworkTemplate
     {
         public ControlTemplate() { }
         public ControlTemplate(Func<Android.Views.View> factory) : base(factory) { }
@@ -187,7 +187,7 @@ namespace Windows.UI.Xaml.Controls
         public Type TargetType { get; set; }
     }
 
-    public class ContentControl : Control
+    public partial class ContentControl : Control
     {
         public static readonly DependencyProperty ContentProperty = DependencyProperty.Register("Content", typeof(object), typeof(ContentControl), new PropertyMetadata(null, (d, e) => ((ContentControl)d).ShowContent()));
         public static readonly DependencyProperty ContentTemplateProperty = DependencyProperty.Register("ContentTemplate", typeof(DataTemplate), typeof(ContentControl), new PropertyMetadata(null, (d, e) => ((ContentControl)d).ShowContent()));
@@ -211,16 +211,16 @@ namespace Windows.UI.Xaml.Controls
         }
     }
 
-    public class UserControl : ContentControl
+    public partial class UserControl : ContentControl
     {
         public UserControl() { }
         public UserControl(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public new UIElement Content { get => (UIElement)base.Content; set => base.Content = value; }
     }
 
-    public class ItemCollection : ObservableCollection<object> { }
+    public partial class ItemCollection : ObservableCollection<object> { }
 
-    public class ItemClickEventArgs : RoutedEventArgs
+    public partial class ItemClickEventArgs : RoutedEventArgs
     {
         public object ClickedItem { get; set; }
     }
@@ -228,7 +228,7 @@ namespace Windows.UI.Xaml.Controls
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
     /// <summary>Shows each item in a container whose content the item template builds, with the item as DataContext.</summary>
-    public class ItemsControl : Control
+    public partial class ItemsControl : Control
     {
         public static readonly DependencyProperty ItemsSourceProperty = DependencyProperty.Register("ItemsSource", typeof(object), typeof(ItemsControl), new PropertyMetadata(null, (d, e) => ((ItemsControl)d).OnItemsSourceChanged(e.OldValue, e.NewValue)));
         public static readonly DependencyProperty ItemTemplateProperty = DependencyProperty.Register("ItemTemplate", typeof(DataTemplate), typeof(ItemsControl), new PropertyMetadata(null, (d, e) => ((ItemsControl)d).Regenerate()));
@@ -286,21 +286,21 @@ namespace Windows.UI.Xaml.Controls
         internal virtual void OnItemsChanged() { }
     }
 
-    public class DataTemplateSelector
+    public partial class DataTemplateSelector
     {
         public DataTemplate SelectTemplate(object item, DependencyObject container) => SelectTemplateCore(item, container);
         protected virtual DataTemplate SelectTemplateCore(object item, DependencyObject container) => SelectTemplateCore(item);
         protected virtual DataTemplate SelectTemplateCore(object item) => null;
     }
 
-    public class ItemsPanelTemplate : FrameworkTemplate
+    public partial class ItemsPanelTemplate : FrameworkTemplate
     {
         public ItemsPanelTemplate() { }
         public ItemsPanelTemplate(Func<Android.Views.View> factory) : base(factory) { }
         public ItemsPanelTemplate(object owner, FrameworkTemplateBuilder builder) : base(owner, builder) { }
     }
 
-    public class ListViewBase : Selector
+    public partial class ListViewBase : Selector
     {
         public bool IsItemClickEnabled { get; set; }
         public ListViewSelectionMode SelectionMode { get; set; } = ListViewSelectionMode.Single;
@@ -314,20 +314,20 @@ namespace Windows.UI.Xaml.Controls
         }
     }
 
-    public class ListView : ListViewBase
+    public partial class ListView : ListViewBase
     {
         internal override ContentControl CreateContainer() => new ListViewItem();
     }
 
-    public class ListViewItem : ContentControl { }
+    public partial class ListViewItem : ContentControl { }
 
-    public static class ToolTipService
+    public static partial class ToolTipService
     {
         public static void SetToolTip(DependencyObject element, object value) => element.Attached["ToolTip"] = value;
         public static object GetToolTip(DependencyObject element) => element.Attached.TryGetValue("ToolTip", out var v) ? v : null;
     }
 
-    public class Button : ButtonBase
+    public partial class Button : ButtonBase
     {
         public Button() { }
         public Button(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
@@ -336,14 +336,14 @@ namespace Windows.UI.Xaml.Controls
 
 namespace Windows.UI.Xaml.Controls.Primitives
 {
-    public class SelectionChangedEventArgs : RoutedEventArgs
+    public partial class SelectionChangedEventArgs : RoutedEventArgs
     {
         public SelectionChangedEventArgs(IList<object> removedItems, IList<object> addedItems) { RemovedItems = removedItems; AddedItems = addedItems; }
         public IList<object> RemovedItems { get; }
         public IList<object> AddedItems { get; }
     }
 
-    public class Selector : ItemsControl
+    public partial class Selector : ItemsControl
     {
         public static readonly DependencyProperty SelectedItemProperty = DependencyProperty.Register("SelectedItem", typeof(object), typeof(Selector), new PropertyMetadata(null, (d, e) => ((Selector)d).OnSelectedItemChanged(e.OldValue, e.NewValue)));
         public static readonly DependencyProperty SelectedIndexProperty = DependencyProperty.Register("SelectedIndex", typeof(int), typeof(Selector), new PropertyMetadata(-1, (d, e) => ((Selector)d).OnSelectedIndexChanged((int)e.NewValue)));
@@ -377,7 +377,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
 
     public delegate void SelectionChangedEventHandler(object sender, SelectionChangedEventArgs e);
 
-    public class ButtonBase : ContentControl
+    public partial class ButtonBase : ContentControl
     {
         public static readonly DependencyProperty CommandProperty = DependencyProperty.Register("Command", typeof(ICommand), typeof(ButtonBase), null);
         public static readonly DependencyProperty CommandParameterProperty = DependencyProperty.Register("CommandParameter", typeof(object), typeof(ButtonBase), null);
@@ -399,4 +399,71 @@ namespace Windows.UI.Xaml.Controls.Primitives
     }
 
     public enum ClickMode { Release, Press, Hover }
+}
+
+namespace Windows.UI.Xaml.Controls.Primitives
+{
+    public partial class ToggleButton : ButtonBase
+    {
+        public static readonly DependencyProperty IsCheckedProperty = DependencyProperty.Register("IsChecked", typeof(bool?), typeof(ToggleButton), new PropertyMetadata(false, (d, e) => ((ToggleButton)d).OnIsCheckedChanged((bool?)e.NewValue)));
+
+        public bool? IsChecked { get => (bool?)GetValue(IsCheckedProperty); set => SetValue(IsCheckedProperty, value); }
+        public event RoutedEventHandler Checked;
+        public event RoutedEventHandler Unchecked;
+
+        protected internal override void OnClick()
+        {
+            OnToggle();
+            base.OnClick();
+        }
+
+        protected virtual void OnToggle() => IsChecked = IsChecked != true;
+
+        void OnIsCheckedChanged(bool? value)
+            => (value == true ? Checked : Unchecked)?.Invoke(this, new RoutedEventArgs { OriginalSource = this });
+    }
+}
+
+namespace Windows.UI.Xaml.Controls
+{
+    /// <summary>Checking one unchecks the others of its group (same GroupName under the same parent).</summary>
+    public partial class RadioButton : ToggleButton
+    {
+        public string GroupName { get; set; }
+
+        protected override void OnToggle() => IsChecked = true;
+
+        internal override void OnPropertyChanged(DependencyProperty dp, object oldValue, object newValue)
+        {
+            base.OnPropertyChanged(dp, oldValue, newValue);
+            if (dp != IsCheckedProperty || (bool?)newValue != true) return;
+            var scope = GroupName == null ? TreeParent : Window.Current.Content;
+            foreach (var other in Descendants(scope).OfType<RadioButton>())
+            {
+                if (other != this && other.GroupName == GroupName && (GroupName != null || other.TreeParent == TreeParent)) other.IsChecked = false;
+            }
+        }
+
+        static IEnumerable<DependencyObject> Descendants(DependencyObject root)
+            => root == null ? Enumerable.Empty<DependencyObject>() : root.TreeChildren.SelectMany(c => new[] { c }.Concat(Descendants(c)));
+    }
+
+    public partial class ComboBox : Selector
+    {
+        public static readonly DependencyProperty IsDropDownOpenProperty = DependencyProperty.Register("IsDropDownOpen", typeof(bool), typeof(ComboBox), null);
+        public bool IsDropDownOpen { get => (bool)GetValue(IsDropDownOpenProperty); set => SetValue(IsDropDownOpenProperty, value); }
+        public event EventHandler<object> DropDownClosed;
+        public event EventHandler<object> DropDownOpened;
+
+        internal override ContentControl CreateContainer() => new ComboBoxItem();
+
+        internal override void Choose(object item)
+        {
+            DropDownOpened?.Invoke(this, null);
+            base.Choose(item);
+            DropDownClosed?.Invoke(this, null);
+        }
+    }
+
+    public partial class ComboBoxItem : ContentControl { }
 }

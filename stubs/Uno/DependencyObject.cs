@@ -11,14 +11,14 @@ namespace Windows.UI.Xaml
     public delegate void PropertyChangedCallback(DependencyObject d, DependencyPropertyChangedEventArgs e);
     public delegate void DependencyPropertyChangedCallback(DependencyObject sender, DependencyProperty dp);
 
-    public sealed class DependencyPropertyChangedEventArgs
+    public sealed partial class DependencyPropertyChangedEventArgs
     {
         public DependencyProperty Property { get; internal set; }
         public object OldValue { get; internal set; }
         public object NewValue { get; internal set; }
     }
 
-    public class PropertyMetadata
+    public partial class PropertyMetadata
     {
         public PropertyMetadata(object defaultValue) { DefaultValue = defaultValue; }
         public PropertyMetadata(object defaultValue, PropertyChangedCallback propertyChangedCallback) { DefaultValue = defaultValue; PropertyChangedCallback = propertyChangedCallback; }
@@ -26,7 +26,7 @@ namespace Windows.UI.Xaml
         public PropertyChangedCallback PropertyChangedCallback { get; }
     }
 
-    public sealed class DependencyProperty
+    public sealed partial class DependencyProperty
     {
         static readonly List<DependencyProperty> s_all = new List<DependencyProperty>();
         public static readonly object UnsetValue = new object();
@@ -94,7 +94,7 @@ namespace Windows.UI.Xaml
         }
     }
 
-    public class DependencyObject : Uno.UI.Controls.BindableView, IWeakReferenceProvider
+    public partial class DependencyObject : Uno.UI.Controls.BindableView, IWeakReferenceProvider
     {
         internal enum Layer { State, Local, Style }
 
@@ -212,7 +212,7 @@ namespace Windows.UI.Xaml
 
 namespace Uno.UI.DataBinding
 {
-    public class ManagedWeakReference
+    public partial class ManagedWeakReference
     {
         readonly WeakReference _target;
         public ManagedWeakReference(object target) { _target = new WeakReference(target); }
@@ -228,7 +228,7 @@ namespace Uno.UI.DataBinding
 namespace Uno.UI.Controls
 {
     /// <summary>Stand-in for Uno's Android view base: carries the DataContext.</summary>
-    public class BindableView : Android.Views.View
+    public partial class BindableView : Android.Views.View
     {
         public BindableView() { }
         public BindableView(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) { }

@@ -38,7 +38,7 @@ namespace Windows.UI
         public static Color FromArgb(byte a, byte r, byte g, byte b) => new Color { A = a, R = r, G = g, B = b };
     }
 
-    public static class Colors
+    public static partial class Colors
     {
         public static Color Transparent => default;
         public static Color White => Color.FromArgb(255, 255, 255, 255);
@@ -50,7 +50,7 @@ namespace Windows.UI.Text
 {
     public struct FontWeight { public ushort Weight; }
 
-    public static class FontWeights
+    public static partial class FontWeights
     {
         public static FontWeight Normal => new FontWeight { Weight = 400 };
         public static FontWeight SemiBold => new FontWeight { Weight = 600 };
@@ -108,14 +108,14 @@ namespace Windows.UI.Xaml
         public double TopLeft, TopRight, BottomRight, BottomLeft;
     }
 
-    public class RoutedEventArgs : EventArgs
+    public partial class RoutedEventArgs : EventArgs
     {
         public object OriginalSource { get; set; }
     }
 
     public delegate void RoutedEventHandler(object sender, RoutedEventArgs e);
 
-    public class UIElement : DependencyObject
+    public partial class UIElement : DependencyObject
     {
         public static readonly DependencyProperty VisibilityProperty = DependencyProperty.Register("Visibility", typeof(Visibility), typeof(UIElement), new PropertyMetadata(Visibility.Visible));
         public static readonly DependencyProperty OpacityProperty = DependencyProperty.Register("Opacity", typeof(double), typeof(UIElement), new PropertyMetadata(1.0));
@@ -150,7 +150,7 @@ namespace Windows.UI.Xaml
         internal virtual void OnUnloaded() { }
     }
 
-    public class FrameworkElement : UIElement
+    public partial class FrameworkElement : UIElement
     {
         public static readonly DependencyProperty DataContextProperty = Inherited(DependencyProperty.Register("DataContext", typeof(object), typeof(FrameworkElement), null));
         public static readonly DependencyProperty StyleProperty = DependencyProperty.Register("Style", typeof(Style), typeof(FrameworkElement), new PropertyMetadata(null, (d, e) => ((FrameworkElement)d).OnStyleChanged((Style)e.OldValue, (Style)e.NewValue)));
@@ -272,13 +272,13 @@ namespace Windows.UI.Xaml
 
     public delegate void SizeChangedEventHandler(object sender, SizeChangedEventArgs e);
 
-    public class SizeChangedEventArgs : RoutedEventArgs
+    public partial class SizeChangedEventArgs : RoutedEventArgs
     {
         public Size NewSize { get; set; }
         public Size PreviousSize { get; set; }
     }
 
-    public class ResourceDictionary : DependencyObject
+    public partial class ResourceDictionary : DependencyObject
     {
         readonly Dictionary<object, object> _values = new Dictionary<object, object>();
 
@@ -319,7 +319,7 @@ namespace Windows.UI.Xaml
     }
 
     /// <summary>The names registered by one XAML file (each UserControl its own scope).</summary>
-    public class NameScope
+    public partial class NameScope
     {
         readonly Dictionary<string, object> _names = new Dictionary<string, object>();
 
@@ -343,12 +343,12 @@ namespace Windows.UI.Xaml
         }
     }
 
-    public class SetterBase : DependencyObject { }
+    public partial class SetterBase : DependencyObject { }
 
-    public class SetterBaseCollection : List<SetterBase> { }
+    public partial class SetterBaseCollection : List<SetterBase> { }
 
     /// <summary>An element, named through its subject or by name, and one of its properties.</summary>
-    public class TargetPropertyPath
+    public partial class TargetPropertyPath
     {
         public TargetPropertyPath(ElementNameSubject target, PropertyPath path) { Subject = target; Path = path; }
         public TargetPropertyPath(object target, PropertyPath path) { Target = target; Path = path; }
@@ -365,7 +365,7 @@ namespace Windows.UI.Xaml
         }
     }
 
-    public class Setter : SetterBase
+    public partial class Setter : SetterBase
     {
         public Setter() { }
         public Setter(DependencyProperty property, object value) { Property = property; Value = value; }
@@ -389,7 +389,7 @@ namespace Windows.UI.Xaml
         }
     }
 
-    public class Style : DependencyObject
+    public partial class Style : DependencyObject
     {
         public Style() { }
         public Style(Type targetType) { TargetType = targetType; }
@@ -420,7 +420,7 @@ namespace Windows.UI.Xaml
 
     public delegate Android.Views.View FrameworkTemplateBuilder(object owner);
 
-    public class FrameworkTemplate : DependencyObject
+    public partial class FrameworkTemplate : DependencyObject
     {
         readonly FrameworkTemplateBuilder _builder;
         readonly object _owner;
@@ -431,14 +431,14 @@ namespace Windows.UI.Xaml
         public UIElement LoadContent() => _builder?.Invoke(_owner) as UIElement;
     }
 
-    public class DataTemplate : FrameworkTemplate
+    public partial class DataTemplate : FrameworkTemplate
     {
         public DataTemplate() { }
         public DataTemplate(Func<Android.Views.View> factory) : base(factory) { }
         public DataTemplate(object owner, FrameworkTemplateBuilder builder) : base(owner, builder) { }
     }
 
-    public class StateTriggerBase : DependencyObject
+    public partial class StateTriggerBase : DependencyObject
     {
         internal VisualStateGroup Group;
         internal bool IsActive { get; private set; }
@@ -453,7 +453,7 @@ namespace Windows.UI.Xaml
         internal virtual void Evaluate(Rect window) { }
     }
 
-    public class AdaptiveTrigger : StateTriggerBase
+    public partial class AdaptiveTrigger : StateTriggerBase
     {
         public double MinWindowWidth { get; set; } = -1;
         public double MinWindowHeight { get; set; } = -1;
@@ -462,12 +462,12 @@ namespace Windows.UI.Xaml
             => SetActive(window.Width >= MinWindowWidth && window.Height >= MinWindowHeight);
     }
 
-    public class StateTrigger : StateTriggerBase
+    public partial class StateTrigger : StateTriggerBase
     {
         public bool IsActive { get => base.IsActive; set => SetActive(value); }
     }
 
-    public class VisualState : DependencyObject
+    public partial class VisualState : DependencyObject
     {
         Action _lazy;
         public string Name { get; set; }
@@ -486,7 +486,7 @@ namespace Windows.UI.Xaml
         }
     }
 
-    public class VisualStateGroup : DependencyObject
+    public partial class VisualStateGroup : DependencyObject
     {
         public string Name { get; set; }
         public IList<VisualState> States { get; } = new List<VisualState>();
@@ -538,13 +538,13 @@ namespace Windows.UI.Xaml
 
     public delegate void VisualStateChangedEventHandler(object sender, VisualStateChangedEventArgs e);
 
-    public class VisualStateChangedEventArgs : EventArgs
+    public partial class VisualStateChangedEventArgs : EventArgs
     {
         public VisualState OldState { get; set; }
         public VisualState NewState { get; set; }
     }
 
-    public static class VisualStateManager
+    public static partial class VisualStateManager
     {
         static readonly List<WeakReference<FrameworkElement>> s_withTriggers = new List<WeakReference<FrameworkElement>>();
 
@@ -601,14 +601,14 @@ namespace Windows.UI.Xaml
 
 namespace Windows.UI.Xaml.Markup
 {
-    public class ComponentHolder
+    public partial class ComponentHolder
     {
         public ComponentHolder() { }
         public ComponentHolder(bool suppressesLoadingEvents) { }
         public object Instance { get; set; }
     }
 
-    public static class XamlBindingHelper
+    public static partial class XamlBindingHelper
     {
         public static object ConvertValue(Type type, object value) => ValueConverter.To(type, value);
     }
@@ -616,9 +616,9 @@ namespace Windows.UI.Xaml.Markup
 
 namespace Windows.UI.Xaml.Media
 {
-    public class Brush : DependencyObject { }
+    public partial class Brush : DependencyObject { }
 
-    public class SolidColorBrush : Brush
+    public partial class SolidColorBrush : Brush
     {
         public SolidColorBrush() { }
         public SolidColorBrush(Windows.UI.Color color) { Color = color; }
@@ -628,15 +628,15 @@ namespace Windows.UI.Xaml.Media
 
 namespace Windows.UI.Xaml.Media.Animation
 {
-    public class Transition : DependencyObject { }
-    public class TransitionCollection : List<Transition> { }
-    public class AddDeleteThemeTransition : Transition { }
-    public class ContentThemeTransition : Transition { }
-    public class ReorderThemeTransition : Transition { }
-    public class EntranceThemeTransition : Transition { }
+    public partial class Transition : DependencyObject { }
+    public partial class TransitionCollection : List<Transition> { }
+    public partial class AddDeleteThemeTransition : Transition { }
+    public partial class ContentThemeTransition : Transition { }
+    public partial class ReorderThemeTransition : Transition { }
+    public partial class EntranceThemeTransition : Transition { }
 
     /// <summary>No animation here: a storyboard completes at once.</summary>
-    public class Storyboard : DependencyObject
+    public partial class Storyboard : DependencyObject
     {
         public event EventHandler<object> Completed;
         public void Begin() => Completed?.Invoke(this, null);
@@ -646,7 +646,7 @@ namespace Windows.UI.Xaml.Media.Animation
 
 namespace Windows.UI.Xaml.Automation
 {
-    public static class AutomationProperties
+    public static partial class AutomationProperties
     {
         public static readonly DependencyProperty NameProperty = DependencyProperty.RegisterAttached("Name", typeof(string), typeof(AutomationProperties), null);
         public static readonly DependencyProperty AutomationIdProperty = DependencyProperty.RegisterAttached("AutomationId", typeof(string), typeof(AutomationProperties), null);

@@ -5,7 +5,7 @@ using Windows.UI.Xaml.Controls.Primitives;
 
 namespace Windows.UI.Xaml.Media
 {
-    public static class VisualTreeHelper
+    public static partial class VisualTreeHelper
     {
         public static DependencyObject GetParent(DependencyObject reference) => reference.TreeParent;
         public static int GetChildrenCount(DependencyObject reference) => reference.TreeChildren.Count;
@@ -15,7 +15,7 @@ namespace Windows.UI.Xaml.Media
 
 namespace Windows.UI.Xaml.Automation.Peers
 {
-    public class ButtonAutomationPeer
+    public partial class ButtonAutomationPeer
     {
         readonly ButtonBase _owner;
         public ButtonAutomationPeer(ButtonBase owner) { _owner = owner; }
