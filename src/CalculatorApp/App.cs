@@ -13,12 +13,15 @@ namespace CalculatorApp
         static readonly string[] StyleKeys =
         {
             "BaseTextBlockStyle", "BodyTextBlockStyle", "TitleTextBlockStyle", "ClearAllHistoryMemoryButtonStyle", "HistoryMemoryItemContainerStyle",
+            "OperatorButtonStyle", "SymbolOperatorButtonStyle", "AccentCalcButtonStyle", "ParenthesisCalcButtonStyle", "CaptionButtonStyle",
+            "CaptionToggleButtonStyle", "CaptionToggleButtonSmallStyle", "NumericButtonStyle12", "NumericButtonStyle18", "NumericButtonStyle34",
+            "DecimalButtonStyle",
         };
 
         static readonly string[] BrushKeys =
         {
             "SystemControlChromeMediumLowAcrylicElementMediumBrush", "SystemControlForegroundChromeHighBrush", "SystemControlPageTextBaseHighBrush",
-            "SystemControlForegroundBaseMediumBrush",
+            "SystemControlForegroundBaseMediumBrush", "SystemControlBackgroundTransparentBrush",
         };
 
         public App()
@@ -34,6 +37,13 @@ namespace CalculatorApp
             Resources["HighContrastThicknessTop"] = new Thickness(0);
             Resources["ItemSizeToVisibilityConverter"] = new Converters.ItemSizeToVisibilityConverter();
             Resources["ItemSizeToVisibilityNegationConverter"] = new Converters.ItemSizeToVisibilityNegationConverter();
+            Resources["BooleanToVisibilityConverter"] = new Converters.BooleanToVisibilityConverter();
+            Resources["BooleanToVisibilityNegationConverter"] = new Converters.BooleanToVisibilityNegationConverter();
+            Resources["ZeroToEmptyStringConverter"] = new Converters.ZeroToEmptyStringConverter();
+            Resources["CalculatorFontFamily"] = new FontFamily("Calculator");
+            Resources["CalcStandardOperatorCaptionSize"] = 14.0;
+            Resources["AppMinWindowHeight"] = 500.0;
+            Resources["AppMinWindowWidth"] = 320.0;
         }
 
         protected override void OnLaunched(LaunchActivatedEventArgs args)

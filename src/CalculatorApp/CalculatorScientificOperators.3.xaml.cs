@@ -102,13 +102,11 @@ namespace CalculatorApp
             Grid.SetColumn(button, 5);
             button.Style = FindResource("SymbolOperatorButtonStyle") as Style;
             AutomationProperties.SetAutomationId(button, "negateButton");
-            // Source is this control rather than the DataContext, so the path
-            // Model.IsNegateEnabled is read from this control's Model property. OneWay means the
-            // button only reflects the model and never sets it.
+            // The path is read from the DataContext (the model), so it follows the model once it
+            // arrives. OneWay means the button only reflects the model and never sets it.
             button.SetBinding(Control.IsEnabledProperty, new Binding
             {
-                Source = this,
-                Path = new PropertyPath("Model.IsNegateEnabled"),
+                Path = new PropertyPath("IsNegateEnabled"),
                 Mode = BindingMode.OneWay
             });
             AutomationProperties.SetName(button, GetUidString("negateButton/[using:Windows.UI.Xaml.Automation]AutomationProperties.Name"));
@@ -122,18 +120,16 @@ namespace CalculatorApp
             Grid.SetColumn(button, 5);
             button.Style = FindResource("ParenthesisCalcButtonStyle") as Style;
             AutomationProperties.SetAutomationId(button, "openParenthesisButton");
-            // This binding has no Source, so it resolves against the control's DataContext, unlike
-            // the Model bindings that use this control as their source.
+            // This binding has no Source, so it resolves against the control's DataContext.
             button.SetBinding(AutomationProperties.NameProperty, new Binding
             {
                 Path = new PropertyPath("LeftParenthesisAutomationName")
             });
-            // Tag carries the open-bracket count from Model.OpenParenthesisCount, one-way, so the
-            // button follows the calculator state without writing back to it.
+            // Tag carries the open-bracket count from the model's OpenParenthesisCount, one-way,
+            // so the button follows the calculator state without writing back to it.
             button.SetBinding(FrameworkElement.TagProperty, new Binding
             {
-                Source = this,
-                Path = new PropertyPath("Model.OpenParenthesisCount"),
+                Path = new PropertyPath("OpenParenthesisCount"),
                 Mode = BindingMode.OneWay,
                 Converter = FindResource("ZeroToEmptyStringConverter") as IValueConverter
             });

@@ -92,10 +92,5 @@ namespace CalculatorApp
         {
             state.Setters.Add(new Setter(new TargetPropertyPath(target, new PropertyPath(path)), value));
         }
-
-        private static object FindResource(string key)
-        {
-            return Application.Current.Resources[key];
-        }
     }
 }

@@ -3,7 +3,6 @@ namespace CalculatorApp
 	using CalculatorApp.Common;
 	using CalculatorApp.Converters;
 	using CalculatorApp.Controls;
-	using CalculatorApp.Helpers;
 	using CalculatorApp.ViewModel;
 	using System;
 
@@ -17,7 +16,6 @@ namespace CalculatorApp
 	using Windows.UI.Xaml.Markup;
 	using Windows.UI.Xaml.Media;
 	using Windows.UI.Xaml.Navigation;
-	using System.Runtime.InteropServices.WindowsRuntime;
 
 	public sealed partial class CalculatorScientificOperators
 	{
@@ -45,6 +43,46 @@ namespace CalculatorApp
 		/// disables it.
 		/// </summary>
 		bool IsShiftEnabled(bool isWideLayout, bool isErrorVisualState) => !(isWideLayout || isErrorVisualState);
+
+		public bool IsErrorVisualState
+		{
+			get => (bool)GetValue(IsErrorVisualStateProperty);
+			set => SetValue(IsErrorVisualStateProperty, value);
+		}
+
+		/// <summary>True while the layout shows the normal and the inverse rows together.</summary>
+		public bool IsWideLayout
+		{
+			get => (bool)GetValue(IsWideLayoutProperty);
+			set => SetValue(IsWideLayoutProperty, value);
+		}
+
+		public StandardCalculatorViewModel Model => (StandardCalculatorViewModel)DataContext;
+
+		private void OnIsErrorVisualStatePropertyChanged(bool oldValue, bool newValue)
+		{
+			VisualStateManager.GoToState(this, newValue ? "ErrorLayout" : "NoErrorLayout", false);
+			NumberPad.IsErrorVisualState = newValue;
+		}
+
+		private void WideLayout_Completed(object sender, object e) => IsWideLayout = true;
+
+		private void ShortLayout_Completed(object sender, object e) => IsWideLayout = false;
+
+		private void shiftButton_Check(object sender, RoutedEventArgs e) => SetOperatorRowVisibility();
+
+		private void shiftButton_IsEnabledChanged(object sender, DependencyPropertyChangedEventArgs e) => SetOperatorRowVisibility();
+
+		/// <summary>
+		/// In the narrow layout a row and its inverse share the same cells: the inverse rows show while shift is
+		/// checked and enabled. The wide layouts show all four rows through their own setters.
+		/// </summary>
+		private void SetOperatorRowVisibility()
+		{
+			bool inverse = shiftButton.IsChecked == true && shiftButton.IsEnabled;
+			Row1.Visibility = Row2.Visibility = inverse ? Visibility.Collapsed : Visibility.Visible;
+			InvRow1.Visibility = InvRow2.Visibility = inverse ? Visibility.Visible : Visibility.Collapsed;
+		}
 
 		private void InitializeOperatorLayout()
 		{

@@ -169,11 +169,11 @@ namespace Windows.UI.Xaml.Controls
         public Control() { }
         public Control(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) { }
 
-        public event RoutedEventHandler IsEnabledChanged;
+        public event DependencyPropertyChangedEventHandler IsEnabledChanged;
 
         internal override void OnPropertyChanged(DependencyProperty dp, object oldValue, object newValue)
         {
-            if (dp == IsEnabledProperty) IsEnabledChanged?.Invoke(this, new RoutedEventArgs { OriginalSource = this });
+            if (dp == IsEnabledProperty) IsEnabledChanged?.Invoke(this, new DependencyPropertyChangedEventArgs { Property = dp, OldValue = oldValue, NewValue = newValue });
         }
 
         protected virtual void OnApplyTemplate() { }

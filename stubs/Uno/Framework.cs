@@ -345,7 +345,7 @@ namespace Windows.UI.Xaml
 
     public partial class SetterBase : DependencyObject { }
 
-    public partial class SetterBaseCollection : List<SetterBase> { }
+    public partial class SetterBaseCollection : DependencyObjectCollection<SetterBase> { }
 
     /// <summary>An element, named through its subject or by name, and one of its properties.</summary>
     public partial class TargetPropertyPath
@@ -359,7 +359,7 @@ namespace Windows.UI.Xaml
 
         internal DependencyObject Resolve(FrameworkElement owner)
         {
-            var target = Subject?.ElementInstance ?? Target;
+            var target = Subject?.ElementInstance ?? (Target is ElementNameSubject subject ? subject.ElementInstance : Target);
             if (target is string name) target = owner?.FindName(name);
             return (target as Uno.UI.Xaml.ElementStub)?.Materialize() ?? target as DependencyObject;
         }
@@ -635,11 +635,16 @@ namespace Windows.UI.Xaml.Media.Animation
     public partial class ReorderThemeTransition : Transition { }
     public partial class EntranceThemeTransition : Transition { }
 
-    /// <summary>No animation here: a storyboard completes at once.</summary>
-    public partial class Storyboard : DependencyObject
+    public partial class Timeline : DependencyObject
     {
         public event EventHandler<object> Completed;
-        public void Begin() => Completed?.Invoke(this, null);
+        internal void RaiseCompleted() => Completed?.Invoke(this, null);
+    }
+
+    /// <summary>No animation here: a storyboard completes at once.</summary>
+    public partial class Storyboard : Timeline
+    {
+        public void Begin() => RaiseCompleted();
         public void Stop() { }
     }
 }
