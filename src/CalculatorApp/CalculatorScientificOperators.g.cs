@@ -58,13 +58,6 @@ namespace CalculatorApp
             Bindings.Update();
             Bindings.UpdateResources();
         }
-
-        private void AttachShiftButtonHandlers(global::Windows.UI.Xaml.Controls.Primitives.ToggleButton shiftButton)
-        {
-            shiftButton.Checked += shiftButton_Check;
-            shiftButton.Unchecked += shiftButton_Check;
-            shiftButton.IsEnabledChanged += shiftButton_IsEnabledChanged;
-        }
     }
 
     // The join of the parts above: the constructor and InitializeComponent that create every element and hand each to its
