@@ -1,0 +1,23 @@
+namespace Calculator.Mobile
+{
+    /// <summary>
+    /// Binding metadata for StateTriggerBase. It is used directly, or passed as a parent so that a derived
+    /// type's builder can add to it.
+    /// </summary>
+    internal static class MetadataBuilder_242
+    {
+        internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent = null)
+        {
+            var dataType = parent ?? new Uno.UI.DataBinding.BindableType(4, typeof(Windows.UI.Xaml.StateTriggerBase));
+
+            if (parent == null)
+            {
+                dataType.AddActivator(CreateInstance);
+            }
+
+            return dataType;
+        }
+
+        private static object CreateInstance() => new Windows.UI.Xaml.StateTriggerBase();
+    }
+}
