@@ -3,6 +3,7 @@ namespace Calculator.Mobile
     /// <summary>
     /// Binding metadata for BindableListAdapter. It is used directly, or passed as a parent so that a derived
     /// type's builder can add to it.
+    /// An Android adapter is created with a context, so there is no activator.
     /// </summary>
     internal static class MetadataBuilder_207
     {
