@@ -13,6 +13,8 @@ namespace CalculatorApp
         static readonly string[] StyleKeys =
         {
             "BaseTextBlockStyle", "BodyTextBlockStyle", "TitleTextBlockStyle", "ClearAllHistoryMemoryButtonStyle", "HistoryMemoryItemContainerStyle",
+            "SymbolOperatorButtonStyle", "AccentCalcButtonStyle", "OperatorButtonStyle", "DecimalButtonStyle",
+            "NumericButtonStyle18", "NumericButtonStyle24", "NumericButtonStyle28", "NumericButtonStyle34",
         };
 
         static readonly string[] BrushKeys =
@@ -32,6 +34,10 @@ namespace CalculatorApp
                 Resources[key] = new SolidColorBrush(Windows.UI.Colors.Transparent);
             }
             Resources["HighContrastThicknessTop"] = new Thickness(0);
+            Resources["CalcStandardOperatorCaptionSize"] = 14.0;
+            Resources["CalcStandardOperatorCaptionSizeLarge"] = 18.0;
+            Resources["AppMinWindowHeight"] = 500.0;
+            Resources["AppMinWindowWidth"] = 320.0;
             Resources["ItemSizeToVisibilityConverter"] = new Converters.ItemSizeToVisibilityConverter();
             Resources["ItemSizeToVisibilityNegationConverter"] = new Converters.ItemSizeToVisibilityNegationConverter();
         }

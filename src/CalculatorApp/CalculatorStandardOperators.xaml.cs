@@ -11,7 +11,6 @@ using Windows.UI.Xaml.Media;
 using CalculatorApp.Common;
 using CalculatorApp.Controls;
 using CalculatorApp.ViewModel;
-using CalculatorApp.ViewModel.Common;
 
 namespace CalculatorApp
 {

@@ -3,6 +3,7 @@ using CalculatorApp.ViewModel;
 using Windows.ApplicationModel.Resources;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Data;
 
 namespace CalculatorApp
 {
@@ -18,7 +19,8 @@ namespace CalculatorApp
         readonly ListView NavView = new ListView { Name = "NavView" };
         readonly Grid m_modeView = new Grid();
         readonly List<string> m_modes = new List<string>();
-        HistoryList m_history;
+        readonly Grid m_calculatorScreen = new Grid();
+        readonly OperatorsPanel m_operators = new OperatorsPanel();
 
         public MainPage()
         {
@@ -32,6 +34,14 @@ namespace CalculatorApp
                 NavView.Items.Add(category.Name);
             }
             NavView.SelectionChanged += (sender, e) => ShowMode(NavView.SelectedIndex);
+
+            var result = new Controls.CalculationResult { Name = "CalculationResult", DataContext = m_calculator };
+            result.SetBinding(Controls.CalculationResult.DisplayValueProperty, new Binding { Path = "DisplayValue" });
+            m_calculatorScreen.Children.Add(result);
+            m_operators.DataContext = m_calculator;
+            m_operators.SetBinding(OperatorsPanel.IsErrorVisualStateProperty, new Binding { Path = "IsInError" });
+            m_calculatorScreen.Children.Add(m_operators);
+            m_calculatorScreen.Children.Add(new HistoryList { DataContext = m_calculator.HistoryVM });
 
             var root = new Grid();
             root.Children.Add(NavView);
@@ -53,8 +63,22 @@ namespace CalculatorApp
         /// <summary>The calculator screen of the Standard, Scientific and Programmer modes.</summary>
         void ShowCalculator(int mode)
         {
-            m_history ??= new HistoryList { DataContext = m_calculator.HistoryVM };
-            m_modeView.Children.Add(m_history);
+            if (mode == 0)
+            {
+                m_calculator.IsStandard = true;
+                m_operators.EnsureStandardOps();
+            }
+            else if (mode == 1)
+            {
+                m_calculator.IsScientific = true;
+                m_operators.EnsureScientificOps();
+            }
+            else
+            {
+                m_calculator.IsProgrammer = true;
+                m_operators.EnsureProgrammerRadixOps();
+            }
+            m_modeView.Children.Add(m_calculatorScreen);
         }
     }
 }

@@ -97,7 +97,11 @@ namespace Windows.UI.Xaml
         public static Window Current => s_current ??= new Window();
 
         /// <summary>Starts again with an empty window (each start of the app by the device).</summary>
-        public static void Reset() => s_current = null;
+        public static void Reset()
+        {
+            if (s_current != null) s_current.Content = null;
+            s_current = null;
+        }
 
         public CoreWindow CoreWindow { get; } = new CoreWindow();
         public Rect Bounds { get; private set; } = new Rect(0, 0, 360, 640);
@@ -185,6 +189,7 @@ namespace Windows.UI.Core
             return c switch
             {
                 '\b' => Windows.System.VirtualKey.Back,
+                '.' => Windows.System.VirtualKey.Decimal,
                 '\n' or '\r' => Windows.System.VirtualKey.Enter,
                 (char)27 => Windows.System.VirtualKey.Escape,
                 ' ' => Windows.System.VirtualKey.Space,
@@ -249,6 +254,9 @@ namespace Uno.UI
             if (owner is FrameworkElement fe) fe.ApplyResource(property, resourceKey.ToString());
             else if (Application.Current?.Resources.TryGet(resourceKey, out var value) == true) owner.SetValue(property, value);
         }
+
+        public void ApplyResource(DependencyObject owner, DependencyProperty property, object resourceKey, bool isThemeResourceExtension, bool isHotReloadSupported, object context)
+            => ApplyResource(owner, property, resourceKey, isThemeResourceExtension, context);
 
         /// <summary>A resource of the application by key, or null.</summary>
         public object ResolveResourceStatic(object key, Type type, object context)
@@ -317,12 +325,12 @@ namespace Uno.UI.Xaml
         internal object Create() => _initializer(_owner);
     }
 
-    public struct RoutedEventFlag { }
+    [Flags]
+    public enum RoutedEventFlag { None = 0 }
 
     public static partial class UIElementGeneratedProxy
     {
         public static RoutedEventFlag RegisterImplementedRoutedEvents(Type type, RoutedEventFlag flags) => flags;
-        public static RoutedEventFlag RegisterImplementedRoutedEvents(Type type, int flags) => default;
     }
 
     /// <summary>A deferred element: its content is built when it turns visible or is found by name.</summary>

@@ -149,6 +149,7 @@ namespace Windows.UI.Xaml.Data
             {
                 if (value == null && b.TargetNullValue != null) value = b.TargetNullValue;
                 if (b.Converter != null) value = b.Converter.Convert(value, _property.PropertyType, b.ConverterParameter, b.ConverterLanguage ?? "");
+                else if (b.IsXBind && value is bool visible && _property.PropertyType == typeof(Visibility)) value = visible ? Visibility.Visible : Visibility.Collapsed;
             }
             _updating = true;
             try { _target.SetLayer(DependencyObject.Layer.Local, _property, value ?? (_property.PropertyType.IsValueType ? DependencyProperty.UnsetValue : null)); }

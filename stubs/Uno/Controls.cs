@@ -151,7 +151,8 @@ namespace Windows.UI.Xaml.Controls
         public static readonly DependencyProperty PaddingProperty = DependencyProperty.Register("Padding", typeof(Thickness), typeof(Control), null);
         public static readonly DependencyProperty ForegroundProperty = DependencyProperty.Register("Foreground", typeof(Brush), typeof(Control), null);
         public static readonly DependencyProperty FontSizeProperty = DependencyProperty.Register("FontSize", typeof(double), typeof(Control), new PropertyMetadata(14.0));
-        public static readonly DependencyProperty TemplateProperty = DependencyProperty.Register("Template", typeof(ControlTemplate), typeof(Control), null);
+        public static readonly DependencyProperty TemplateProperty = DependencyProperty.Register("Template", typeof(ControlTemplate), typeof(Control), new PropertyMetadata(null, (d, e) => ((Control)d).ApplyTemplate()));
+        UIElement _templateRoot;
 
         public bool IsEnabled { get => (bool)GetValue(IsEnabledProperty); set => SetValue(IsEnabledProperty, value); }
         public Thickness Padding { get => (Thickness)GetValue(PaddingProperty); set => SetValue(PaddingProperty, value); }
@@ -177,6 +178,29 @@ namespace Windows.UI.Xaml.Controls
         }
 
         protected virtual void OnApplyTemplate() { }
+
+        /// <summary>Builds the template's content as this control's child, with this control as its templated parent.</summary>
+        void ApplyTemplate()
+        {
+            _templateRoot?.SetTreeParent(null);
+            _templateRoot = Template?.LoadContent();
+            if (_templateRoot != null)
+            {
+                foreach (var fe in Descendants(_templateRoot).OfType<FrameworkElement>()) fe.TemplatedParent = this;
+                _templateRoot.SetTreeParent(this);
+                foreach (var fe in Descendants(_templateRoot).OfType<FrameworkElement>())
+                {
+                    foreach (var b in fe.Bindings) b.Refresh();
+                }
+            }
+            OnApplyTemplate();
+        }
+
+        protected DependencyObject GetTemplateChild(string childName)
+            => Descendants(_templateRoot).OfType<FrameworkElement>().FirstOrDefault(e => e.Name == childName);
+
+        static IEnumerable<DependencyObject> Descendants(DependencyObject root)
+            => root == null ? Enumerable.Empty<DependencyObject>() : new[] { root }.Concat(root.TreeChildren.SelectMany(Descendants));
     }
 
     public partial class ControlTemplate : FrameworkTemplate

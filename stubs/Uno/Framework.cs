@@ -292,6 +292,7 @@ namespace Windows.UI.Xaml
         }
 
         public void Add(object key, object value) => _values[key] = value;
+        public bool TryGetValue(object key, out object value) => TryGet(key, out value);
         public bool ContainsKey(object key) => TryGet(key, out _);
 
         internal bool TryGet(object key, out object value)
@@ -455,8 +456,10 @@ namespace Windows.UI.Xaml
 
     public partial class AdaptiveTrigger : StateTriggerBase
     {
-        public double MinWindowWidth { get; set; } = -1;
-        public double MinWindowHeight { get; set; } = -1;
+        public static readonly DependencyProperty MinWindowWidthProperty = DependencyProperty.Register("MinWindowWidth", typeof(double), typeof(AdaptiveTrigger), null);
+        public static readonly DependencyProperty MinWindowHeightProperty = DependencyProperty.Register("MinWindowHeight", typeof(double), typeof(AdaptiveTrigger), null);
+        public double MinWindowWidth { get => (double)GetValue(MinWindowWidthProperty); set => SetValue(MinWindowWidthProperty, value); }
+        public double MinWindowHeight { get => (double)GetValue(MinWindowHeightProperty); set => SetValue(MinWindowHeightProperty, value); }
 
         internal override void Evaluate(Rect window)
             => SetActive(window.Width >= MinWindowWidth && window.Height >= MinWindowHeight);
@@ -548,20 +551,35 @@ namespace Windows.UI.Xaml
     {
         static readonly List<WeakReference<FrameworkElement>> s_withTriggers = new List<WeakReference<FrameworkElement>>();
 
+        /// <summary>The element's groups; a group added joins the element.</summary>
         public static IList<VisualStateGroup> GetVisualStateGroups(FrameworkElement obj)
-            => obj.Attached.TryGetValue("VisualStateGroups", out var g) ? (IList<VisualStateGroup>)g : new List<VisualStateGroup>();
+        {
+            if (!obj.Attached.TryGetValue("VisualStateGroups", out var groups))
+            {
+                obj.Attached["VisualStateGroups"] = groups = new VisualStateGroupCollection(obj);
+                s_withTriggers.Add(new WeakReference<FrameworkElement>(obj));
+            }
+            return (IList<VisualStateGroup>)groups;
+        }
 
         public static void SetVisualStateGroups(DependencyObject obj, IList<VisualStateGroup> value)
         {
-            var owner = (FrameworkElement)obj;
-            obj.Attached["VisualStateGroups"] = value.ToList();
-            foreach (var group in value)
+            var groups = GetVisualStateGroups((FrameworkElement)obj);
+            foreach (var group in value) groups.Add(group);
+        }
+
+        sealed class VisualStateGroupCollection : Collection<VisualStateGroup>
+        {
+            readonly FrameworkElement _owner;
+            public VisualStateGroupCollection(FrameworkElement owner) { _owner = owner; }
+
+            protected override void InsertItem(int index, VisualStateGroup group)
             {
-                group.Owner = owner;
+                base.InsertItem(index, group);
+                group.Owner = _owner;
                 foreach (var t in group.States.SelectMany(s => s.StateTriggers)) t.Group = group;
+                if (_owner.IsLoaded) group.EvaluateTriggers();
             }
-            s_withTriggers.Add(new WeakReference<FrameworkElement>(owner));
-            if (owner.IsLoaded) EvaluateTriggers(owner);
         }
 
         public static bool GoToState(Controls.Control control, string stateName, bool useTransitions) => GoToState((FrameworkElement)control, stateName);
@@ -646,11 +664,14 @@ namespace Windows.UI.Xaml.Media.Animation
 
 namespace Windows.UI.Xaml.Automation
 {
+    public enum AutomationHeadingLevel { None, Level1, Level2, Level3 }
+
     public static partial class AutomationProperties
     {
         public static readonly DependencyProperty NameProperty = DependencyProperty.RegisterAttached("Name", typeof(string), typeof(AutomationProperties), null);
         public static readonly DependencyProperty AutomationIdProperty = DependencyProperty.RegisterAttached("AutomationId", typeof(string), typeof(AutomationProperties), null);
         public static readonly DependencyProperty HeadingLevelProperty = DependencyProperty.RegisterAttached("HeadingLevel", typeof(object), typeof(AutomationProperties), null);
+        public static void SetHeadingLevel(DependencyObject element, AutomationHeadingLevel value) => element.SetValue(HeadingLevelProperty, value);
         public static void SetName(DependencyObject element, string value) => element.SetValue(NameProperty, value);
         public static string GetName(DependencyObject element) => (string)element.GetValue(NameProperty);
         public static void SetAutomationId(DependencyObject element, string value) => element.SetValue(AutomationIdProperty, value);

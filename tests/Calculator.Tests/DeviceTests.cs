@@ -1,6 +1,9 @@
 using Calculator.Device;
 using Xunit;
 
+// The app has one window, as on a device: tests take turns.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Calculator.Tests;
 
 /// <summary>Drives the app as a user does, through the device the program uses.</summary>
