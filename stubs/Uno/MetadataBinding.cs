@@ -9,7 +9,7 @@ namespace Uno.UI.DataBinding
 {
     public delegate object PropertyGetterHandler(object instance, DependencyPropertyValuePrecedences? precedence);
     public delegate void PropertySetterHandler(object instance, object value, DependencyPropertyValuePrecedences? precedence);
-    public delegate object BindableActivator();
+    public delegate object ActivatorDelegate();
 
     public interface IBindableType { }
 
@@ -18,11 +18,11 @@ namespace Uno.UI.DataBinding
     {
         internal readonly Type DataType;
         internal readonly Dictionary<string, (Type Type, PropertyGetterHandler Get, PropertySetterHandler Set)> Properties = new();
-        internal BindableActivator Create;
+        internal ActivatorDelegate Create;
 
-        public BindableType(int uniqueId, Type dataType) { DataType = dataType; }
+        public BindableType(int estimatedPropertySize, Type dataType) { DataType = dataType; }
 
-        public void AddActivator(BindableActivator activator) => Create = activator;
+        public void AddActivator(ActivatorDelegate activator) => Create = activator;
 
         public void AddProperty(string name, Type propertyType, PropertyGetterHandler getter, PropertySetterHandler setter = null)
             => Properties[name] = (propertyType, getter, setter);
