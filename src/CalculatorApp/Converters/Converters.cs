@@ -31,4 +31,18 @@ namespace CalculatorApp.Converters
             throw new NotImplementedException();
         }
     }
+
+    /// <summary>A count as text, or "" when it is 0.</summary>
+    public sealed class ZeroToEmptyStringConverter : IValueConverter
+    {
+        public object Convert(object value, Type targetType, object parameter, string language)
+        {
+            return value is int count && count != 0 ? count.ToString() : "";
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, string language)
+        {
+            throw new NotImplementedException();
+        }
+    }
 }
