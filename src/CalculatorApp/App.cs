@@ -15,6 +15,7 @@ namespace CalculatorApp
             "BaseTextBlockStyle", "BodyTextBlockStyle", "TitleTextBlockStyle", "ClearAllHistoryMemoryButtonStyle", "HistoryMemoryItemContainerStyle",
             "SymbolOperatorButtonStyle", "AccentCalcButtonStyle", "OperatorButtonStyle", "DecimalButtonStyle",
             "NumericButtonStyle18", "NumericButtonStyle24", "NumericButtonStyle28", "NumericButtonStyle34",
+            "NumericButtonStyle12", "ParenthesisCalcButtonStyle", "CaptionToggleButtonStyle", "CaptionToggleButtonSmallStyle",
         };
 
         static readonly string[] BrushKeys =
@@ -36,10 +37,14 @@ namespace CalculatorApp
             Resources["HighContrastThicknessTop"] = new Thickness(0);
             Resources["CalcStandardOperatorCaptionSize"] = 14.0;
             Resources["CalcStandardOperatorCaptionSizeLarge"] = 18.0;
+            Resources["CalcOperatorCaptionSize"] = 14.0;
+            Resources["CaptionFontSize"] = 12.0;
+            Resources["TitleFontSize"] = 24.0;
             Resources["AppMinWindowHeight"] = 500.0;
             Resources["AppMinWindowWidth"] = 320.0;
             Resources["ItemSizeToVisibilityConverter"] = new Converters.ItemSizeToVisibilityConverter();
             Resources["ItemSizeToVisibilityNegationConverter"] = new Converters.ItemSizeToVisibilityNegationConverter();
+            Resources["ZeroToEmptyStringConverter"] = new Converters.ZeroToEmptyStringConverter();
         }
 
         protected override void OnLaunched(LaunchActivatedEventArgs args)

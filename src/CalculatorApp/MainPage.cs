@@ -3,6 +3,7 @@ using CalculatorApp.ViewModel;
 using Windows.ApplicationModel.Resources;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Controls.Primitives;
 using Windows.UI.Xaml.Data;
 
 namespace CalculatorApp
@@ -21,6 +22,8 @@ namespace CalculatorApp
         readonly List<string> m_modes = new List<string>();
         readonly Grid m_calculatorScreen = new Grid();
         readonly OperatorsPanel m_operators = new OperatorsPanel();
+        readonly CalculatorProgrammerOperators m_radixSelector = new CalculatorProgrammerOperators();
+        readonly ToggleButton m_bitFlip = new ToggleButton { Name = "bitFlip" };
 
         public MainPage()
         {
@@ -38,6 +41,21 @@ namespace CalculatorApp
             var result = new Controls.CalculationResult { Name = "CalculationResult", DataContext = m_calculator };
             result.SetBinding(Controls.CalculationResult.DisplayValueProperty, new Binding { Path = "DisplayValue" });
             m_calculatorScreen.Children.Add(result);
+            m_radixSelector.DataContext = m_calculator;
+            m_calculatorScreen.Children.Add(m_radixSelector);
+            m_bitFlip.Content = resources.GetString("bitFlip/[using:Windows.UI.Xaml.Automation]AutomationProperties.Name");
+            ToolTipService.SetToolTip(m_bitFlip, resources.GetString("bitFlip/[using:Windows.UI.Xaml.Controls]ToolTipService.ToolTip"));
+            m_bitFlip.Checked += (sender, e) => m_operators.IsBitFlipChecked = true;
+            m_bitFlip.Unchecked += (sender, e) => m_operators.IsBitFlipChecked = false;
+            m_calculatorScreen.Children.Add(m_bitFlip);
+            m_calculator.PropertyChanged += (sender, e) =>
+            {
+                // The radix changed (or the mode): the keypad disables the digits the radix lacks.
+                if (e.PropertyName == nameof(StandardCalculatorViewModel.AreHEXButtonsEnabled) && m_calculator.IsProgrammer)
+                {
+                    ((CalculatorProgrammerRadixOperators)m_operators.FindName("ProgrammerRadixOperators")).ProgModeRadixChange();
+                }
+            };
             m_operators.DataContext = m_calculator;
             m_operators.SetBinding(OperatorsPanel.IsErrorVisualStateProperty, new Binding { Path = "IsInError" });
             m_calculatorScreen.Children.Add(m_operators);
@@ -77,6 +95,11 @@ namespace CalculatorApp
             {
                 m_calculator.IsProgrammer = true;
                 m_operators.EnsureProgrammerRadixOps();
+            }
+            m_radixSelector.Visibility = m_bitFlip.Visibility = mode == 2 ? Visibility.Visible : Visibility.Collapsed;
+            if (mode != 2)
+            {
+                m_bitFlip.IsChecked = false;
             }
             m_modeView.Children.Add(m_calculatorScreen);
         }
