@@ -69,7 +69,7 @@ public sealed class Device
         for (DependencyObject e = element; e != null; e = e.TreeParent)
         {
             if (e is ButtonBase button) { new ButtonAutomationPeer(button).Invoke(); return; }
-            if (e is ContentControl container && container.TreeParent is Selector list) { list.Choose(container.DataContext); return; }
+            if (e is ContentControl container && container.TreeParent is Selector list) { list.Choose(ItemOf(list, container)); return; }
         }
         _output.WriteLine($"{element.Name} can't be tapped");
     }
@@ -79,8 +79,11 @@ public sealed class Device
         if (element is not ItemsControl list) { _output.WriteLine($"{element.Name} is not a list"); return; }
         var container = list.Containers.FirstOrDefault(c => Texts(c).Contains(text) || c.DataContext?.ToString() == text);
         if (container == null) _output.WriteLine($"{element.Name} has no item {text}");
-        else if (list is Selector selector) selector.Choose(container.DataContext);
+        else if (list is Selector selector) selector.Choose(ItemOf(list, container));
     }
+
+    /// <summary>The item a container shows (an item may be its own container, with the list's DataContext).</summary>
+    static object ItemOf(ItemsControl list, ContentControl container) => list.Items[list.Containers.ToList().IndexOf(container)];
 
     void SetDate(FrameworkElement element, DateTime date)
     {

@@ -116,15 +116,13 @@ namespace Windows.UI.Xaml.Data
             Unsubscribe();
             var b = _binding;
             var once = b.Mode == BindingMode.OneTime;
-            if (!once || b.IsXBind)
+            // Every mode reads again when the DataContext or the named element arrives; OneTime follows no further changes.
+            if (!b.IsXBind || b.CompiledSource == null) WatchContext();
+            if (b.ElementName is ElementNameSubject subject)
             {
-                if (!b.IsXBind || b.CompiledSource == null) WatchContext();
-                if (b.ElementName is ElementNameSubject subject)
-                {
-                    EventHandler<object> h = (s, e) => Refresh();
-                    subject.ElementInstanceChanged += h;
-                    _unsubscribe.Add(() => subject.ElementInstanceChanged -= h);
-                }
+                EventHandler<object> h = (s, e) => Refresh();
+                subject.ElementInstanceChanged += h;
+                _unsubscribe.Add(() => subject.ElementInstanceChanged -= h);
             }
             var root = Root();
             object value; bool ok;

@@ -206,7 +206,12 @@ namespace Windows.UI.Xaml.Controls
         void ShowContent()
         {
             _shown?.SetTreeParent(null);
-            _shown = Content as UIElement ?? ContentTemplate?.LoadContent();
+            _shown = Content as UIElement;
+            if (_shown == null && ContentTemplate?.LoadContent() is FrameworkElement templated)
+            {
+                templated.DataContext = Content;
+                _shown = templated;
+            }
             _shown?.SetTreeParent(this);
         }
     }
@@ -219,6 +224,15 @@ namespace Windows.UI.Xaml.Controls
     }
 
     public partial class ItemCollection : ObservableCollection<object> { }
+
+    public partial class SelectionChangedEventArgs : RoutedEventArgs
+    {
+        public SelectionChangedEventArgs(IList<object> removedItems, IList<object> addedItems) { RemovedItems = removedItems; AddedItems = addedItems; }
+        public IList<object> RemovedItems { get; }
+        public IList<object> AddedItems { get; }
+    }
+
+    public delegate void SelectionChangedEventHandler(object sender, SelectionChangedEventArgs e);
 
     public partial class ItemClickEventArgs : RoutedEventArgs
     {
@@ -236,7 +250,9 @@ namespace Windows.UI.Xaml.Controls
         public static readonly DependencyProperty ItemTemplateSelectorProperty = DependencyProperty.Register("ItemTemplateSelector", typeof(DataTemplateSelector), typeof(ItemsControl), new PropertyMetadata(null, (d, e) => ((ItemsControl)d).Regenerate()));
         readonly List<ContentControl> _containers = new List<ContentControl>();
 
-        public ItemsControl() { Items.CollectionChanged += (s, e) => Regenerate(); }
+        bool _filling;
+
+        public ItemsControl() { Items.CollectionChanged += (s, e) => { if (!_filling) Regenerate(); }; }
 
         public ItemCollection Items { get; } = new ItemCollection();
         public object ItemsSource { get => GetValue(ItemsSourceProperty); set => SetValue(ItemsSourceProperty, value); }
@@ -257,8 +273,11 @@ namespace Windows.UI.Xaml.Controls
 
         void OnSourceCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
+            _filling = true;
             Items.Clear();
             foreach (var item in (ItemsSource as IEnumerable ?? Array.Empty<object>()).Cast<object>().ToList()) Items.Add(item);
+            _filling = false;
+            Regenerate();
         }
 
         internal virtual ContentControl CreateContainer() => new ContentControl();
@@ -336,13 +355,6 @@ namespace Windows.UI.Xaml.Controls
 
 namespace Windows.UI.Xaml.Controls.Primitives
 {
-    public partial class SelectionChangedEventArgs : RoutedEventArgs
-    {
-        public SelectionChangedEventArgs(IList<object> removedItems, IList<object> addedItems) { RemovedItems = removedItems; AddedItems = addedItems; }
-        public IList<object> RemovedItems { get; }
-        public IList<object> AddedItems { get; }
-    }
-
     public partial class Selector : ItemsControl
     {
         public static readonly DependencyProperty SelectedItemProperty = DependencyProperty.Register("SelectedItem", typeof(object), typeof(Selector), new PropertyMetadata(null, (d, e) => ((Selector)d).OnSelectedItemChanged(e.OldValue, e.NewValue)));
@@ -358,6 +370,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
         void OnSelectedItemChanged(object oldItem, object newItem)
         {
             SelectedIndex = Items.IndexOf(newItem);
+            SyncContainers();
             SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(new List<object> { oldItem }, new List<object> { newItem }));
         }
 
@@ -372,10 +385,9 @@ namespace Windows.UI.Xaml.Controls.Primitives
             if (SelectedItem != null && !Items.Contains(SelectedItem)) SelectedItem = null;
             else if (SelectedItem != null) SelectedIndex = Items.IndexOf(SelectedItem);
             else if (SelectedIndex >= 0 && SelectedIndex < Items.Count) SelectedItem = Items[SelectedIndex];
+            SyncContainers();
         }
     }
-
-    public delegate void SelectionChangedEventHandler(object sender, SelectionChangedEventArgs e);
 
     public partial class ButtonBase : ContentControl
     {
@@ -465,5 +477,5 @@ namespace Windows.UI.Xaml.Controls
         }
     }
 
-    public partial class ComboBoxItem : ContentControl { }
+    public partial class ComboBoxItem : SelectorItem { }
 }
