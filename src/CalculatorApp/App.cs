@@ -34,6 +34,9 @@ namespace CalculatorApp
             Resources["HighContrastThicknessTop"] = new Thickness(0);
             Resources["ItemSizeToVisibilityConverter"] = new Converters.ItemSizeToVisibilityConverter();
             Resources["ItemSizeToVisibilityNegationConverter"] = new Converters.ItemSizeToVisibilityNegationConverter();
+            Resources["BooleanNegationConverter"] = new Converters.BooleanNegationConverter();
+            Resources["BooleanToVisibilityConverter"] = new Converters.BooleanToVisibilityConverter();
+            Resources["BooleanToVisibilityNegationConverter"] = new Converters.BooleanToVisibilityNegationConverter();
         }
 
         protected override void OnLaunched(LaunchActivatedEventArgs args)

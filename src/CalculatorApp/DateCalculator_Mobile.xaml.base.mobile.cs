@@ -1,6 +1,7 @@
 using System.Runtime.CompilerServices;
 using Windows.UI.Xaml;
 using XamlApplyExtensions = Calculator.Mobile.DateCalculator_5a546e539fbbb69968bc9e1be3463877XamlApplyExtensions;
+using static Calculator.Mobile.DateCalculator_5a546e539fbbb69968bc9e1be3463877XamlApplyExtensions;
 
 #pragma warning disable 766
 

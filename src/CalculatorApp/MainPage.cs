@@ -19,6 +19,7 @@ namespace CalculatorApp
         readonly Grid m_modeView = new Grid();
         readonly List<string> m_modes = new List<string>();
         HistoryList m_history;
+        DateCalculator m_dateView;
 
         public MainPage()
         {
@@ -47,6 +48,11 @@ namespace CalculatorApp
             if (index < 3)
             {
                 ShowCalculator(index);
+            }
+            else if (index == 3)
+            {
+                m_dateView ??= new DateCalculator { DataContext = m_dateCalculator };
+                m_modeView.Children.Add(m_dateView);
             }
         }
 

@@ -6,13 +6,19 @@ namespace Calculator.Tests;
 /// <summary>Drives the app as a user does, through the device the program uses.</summary>
 public class DeviceTests
 {
+    static readonly object Gate = new object();
+
+    /// <summary>One device at a time: the window and the application are shared by all test classes.</summary>
     internal static string Run(params string[] commands)
     {
-        var output = new StringWriter();
-        var device = new Device.Device(output);
-        device.Start();
-        foreach (var command in commands) device.Execute(command);
-        return output.ToString();
+        lock (Gate)
+        {
+            var output = new StringWriter();
+            var device = new Device.Device(output);
+            device.Start();
+            foreach (var command in commands) device.Execute(command);
+            return output.ToString();
+        }
     }
 
     [Fact]
