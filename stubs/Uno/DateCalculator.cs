@@ -9,12 +9,6 @@ using Windows.UI.Xaml.Media;
 
 namespace Windows.UI.Xaml
 {
-    /// <summary>The generated code's name for the deferred element.</summary>
-    public partial class ElementStub : Uno.UI.Xaml.ElementStub
-    {
-        public ElementStub(Func<Android.Views.View> builder) : base(builder) { }
-    }
-
     public partial class FrameworkElement
     {
         public static readonly DependencyProperty FocusVisualMarginProperty = DependencyProperty.Register("FocusVisualMargin", typeof(Thickness), typeof(FrameworkElement), null);
@@ -231,13 +225,4 @@ namespace Windows.UI.Xaml.Automation.Peers
     public enum AccessibilityView { Raw, Control, Content }
     public enum AutomationLiveSetting { Off, Polite, Assertive }
     public enum AutomationLandmarkType { None, Custom, Form, Main, Navigation, Search }
-}
-
-namespace Uno.UI
-{
-    public partial class ResourceResolverSingleton
-    {
-        public void ApplyResource(Windows.UI.Xaml.DependencyObject owner, Windows.UI.Xaml.DependencyProperty property, object resourceKey, bool isThemeResourceExtension, bool isHotReloadSupported, object context)
-            => ApplyResource(owner, property, resourceKey, isThemeResourceExtension, context);
-    }
 }
