@@ -45,6 +45,9 @@ namespace CalculatorApp
             Resources["ItemSizeToVisibilityConverter"] = new Converters.ItemSizeToVisibilityConverter();
             Resources["ItemSizeToVisibilityNegationConverter"] = new Converters.ItemSizeToVisibilityNegationConverter();
             Resources["ZeroToEmptyStringConverter"] = new Converters.ZeroToEmptyStringConverter();
+            Resources["BooleanNegationConverter"] = new Converters.BooleanNegationConverter();
+            Resources["BooleanToVisibilityConverter"] = new Converters.BooleanToVisibilityConverter();
+            Resources["BooleanToVisibilityNegationConverter"] = new Converters.BooleanToVisibilityNegationConverter();
         }
 
         protected override void OnLaunched(LaunchActivatedEventArgs args)

@@ -24,6 +24,7 @@ namespace CalculatorApp
         readonly OperatorsPanel m_operators = new OperatorsPanel();
         readonly CalculatorProgrammerOperators m_radixSelector = new CalculatorProgrammerOperators();
         readonly ToggleButton m_bitFlip = new ToggleButton { Name = "bitFlip" };
+        DateCalculator m_dateView;
 
         public MainPage()
         {
@@ -75,6 +76,11 @@ namespace CalculatorApp
             if (index < 3)
             {
                 ShowCalculator(index);
+            }
+            else if (index == 3)
+            {
+                m_dateView ??= new DateCalculator { DataContext = m_dateCalculator };
+                m_modeView.Children.Add(m_dateView);
             }
         }
 

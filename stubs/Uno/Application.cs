@@ -333,6 +333,10 @@ namespace Uno.UI.Xaml
         public static RoutedEventFlag RegisterImplementedRoutedEvents(Type type, RoutedEventFlag flags) => flags;
     }
 
+}
+
+namespace Windows.UI.Xaml
+{
     /// <summary>A deferred element: its content is built when it turns visible or is found by name.</summary>
     public partial class ElementStub : FrameworkElement
     {

@@ -331,7 +331,7 @@ namespace Windows.UI.Xaml
         public object FindName(string name)
         {
             if (!_names.TryGetValue(name, out var found)) return null;
-            return found is Uno.UI.Xaml.ElementStub stub ? stub.Materialize() : found;
+            return found is ElementStub stub ? stub.Materialize() : found;
         }
 
         public static NameScope GetNameScope(DependencyObject dependencyObject)
@@ -362,7 +362,7 @@ namespace Windows.UI.Xaml
         {
             var target = Subject?.ElementInstance ?? Target;
             if (target is string name) target = owner?.FindName(name);
-            return (target as Uno.UI.Xaml.ElementStub)?.Materialize() ?? target as DependencyObject;
+            return (target as ElementStub)?.Materialize() ?? target as DependencyObject;
         }
     }
 
