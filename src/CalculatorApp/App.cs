@@ -12,13 +12,18 @@ namespace CalculatorApp
     {
         static readonly string[] StyleKeys =
         {
-            "BaseTextBlockStyle", "BodyTextBlockStyle", "TitleTextBlockStyle", "ClearAllHistoryMemoryButtonStyle", "HistoryMemoryItemContainerStyle",
+            "BaseTextBlockStyle", "BodyTextBlockStyle", "TitleTextBlockStyle", "CaptionTextBlockStyle", "CalculationResultStyleL",
+            "OperatorButtonStyle", "SymbolOperatorButtonStyle", "NumericButtonStyle18", "NumericButtonStyle24", "NumericButtonStyle34",
+            "NumericButtonStyle46", "DecimalButtonStyle", "ClearAllHistoryMemoryButtonStyle", "HistoryMemoryItemContainerStyle",
         };
 
         static readonly string[] BrushKeys =
         {
             "SystemControlChromeMediumLowAcrylicElementMediumBrush", "SystemControlForegroundChromeHighBrush", "SystemControlPageTextBaseHighBrush",
-            "SystemControlForegroundBaseMediumBrush",
+            "SystemControlForegroundBaseMediumBrush", "SystemControlForegroundBaseHighBrush", "SystemControlBackgroundTransparentBrush",
+            "SystemControlForegroundBaseMediumLowBrush", "SystemControlHyperlinkBaseHighBrush", "SystemControlPageTextBaseMediumBrush",
+            "AppControlPageTextRedColorBrush", "AppControlPageTextBaseHighColorBrush", "SystemControlHighlightTransparentBrush",
+            "SystemControlHighlightAltBaseMediumHighBrush", "SystemControlHighlightAltBaseMediumBrush", "SystemControlBackgroundChromeMediumLowBrush",
         };
 
         public App()
@@ -32,8 +37,17 @@ namespace CalculatorApp
                 Resources[key] = new SolidColorBrush(Windows.UI.Colors.Transparent);
             }
             Resources["HighContrastThicknessTop"] = new Thickness(0);
+            Resources["ComboBoxDropdownBorderThickness"] = new Thickness(1);
             Resources["ItemSizeToVisibilityConverter"] = new Converters.ItemSizeToVisibilityConverter();
             Resources["ItemSizeToVisibilityNegationConverter"] = new Converters.ItemSizeToVisibilityNegationConverter();
+            Resources["BooleanToVisibilityConverter"] = new Converters.BooleanToVisibilityConverter();
+            Resources["BooleanToVisibilityNegationConverter"] = new Converters.BooleanToVisibilityNegationConverter();
+            Resources["HamburgerHeightGridLength"] = new GridLength(48);
+            Resources["AppMinWindowHeight"] = 500.0;
+            Resources["AppMinWindowWidth"] = 320.0;
+            Resources["CalcResultFontSizeM"] = 24.0;
+            Resources["CalcStandardOperatorCaptionSize"] = 18.0;
+            Resources["BodyFontSize"] = 15.0;
         }
 
         protected override void OnLaunched(LaunchActivatedEventArgs args)

@@ -19,6 +19,7 @@ namespace CalculatorApp
         readonly Grid m_modeView = new Grid();
         readonly List<string> m_modes = new List<string>();
         HistoryList m_history;
+        UnitConverter m_unitConverter;
 
         public MainPage()
         {
@@ -48,6 +49,18 @@ namespace CalculatorApp
             {
                 ShowCalculator(index);
             }
+            else if (index >= 4)
+            {
+                ShowConverter(m_converter.Categories[index - 4]);
+            }
+        }
+
+        /// <summary>The unit converter with the chosen category.</summary>
+        void ShowConverter(Category category)
+        {
+            m_unitConverter ??= new UnitConverter { DataContext = m_converter };
+            m_converter.CurrentCategory = category;
+            m_modeView.Children.Add(m_unitConverter);
         }
 
         /// <summary>The calculator screen of the Standard, Scientific and Programmer modes.</summary>

@@ -318,3 +318,233 @@ namespace CalculatorApp
 		}
 	}
 }
+
+namespace CalculatorApp
+{
+	using CalculatorApp.Controls;
+	using CalculatorApp.ViewModel;
+	using CalculatorApp.Views.StateTriggers;
+	using Uno.UI.Xaml;
+	using Windows.UI.Xaml.Data;
+	using Windows.UI.Xaml.Documents;
+	using Windows.UI.Xaml.Shapes;
+
+	/// <summary>
+	/// The generated half of the view: its names, the elements whose x:Bind bindings Bindings evaluates, the x:Bind getters
+	/// and the item templates. Named elements that visual states set go through their subjects.
+	/// </summary>
+	public sealed partial class UnitConverter
+	{
+		private readonly global::Windows.UI.Xaml.NameScope __nameScope = new global::Windows.UI.Xaml.NameScope();
+		private UnitConverter_Bindings Bindings;
+
+		private readonly ElementNameSubject _GutterTopSubject = new ElementNameSubject();
+		private RowDefinition GutterTop { get => _GutterTopSubject.ElementInstance as RowDefinition; set => _GutterTopSubject.ElementInstance = value; }
+		private readonly ElementNameSubject _GutterBottomSubject = new ElementNameSubject();
+		private RowDefinition GutterBottom { get => _GutterBottomSubject.ElementInstance as RowDefinition; set => _GutterBottomSubject.ElementInstance = value; }
+		private readonly ElementNameSubject _GutterLeftSubject = new ElementNameSubject();
+		private ColumnDefinition GutterLeft { get => _GutterLeftSubject.ElementInstance as ColumnDefinition; set => _GutterLeftSubject.ElementInstance = value; }
+		private readonly ElementNameSubject _GutterRightSubject = new ElementNameSubject();
+		private ColumnDefinition GutterRight { get => _GutterRightSubject.ElementInstance as ColumnDefinition; set => _GutterRightSubject.ElementInstance = value; }
+		private readonly ElementNameSubject _ColumnLeftSubject = new ElementNameSubject();
+		private ColumnDefinition ColumnLeft { get => _ColumnLeftSubject.ElementInstance as ColumnDefinition; set => _ColumnLeftSubject.ElementInstance = value; }
+		private readonly ElementNameSubject _ColumnRightSubject = new ElementNameSubject();
+		private ColumnDefinition ColumnRight { get => _ColumnRightSubject.ElementInstance as ColumnDefinition; set => _ColumnRightSubject.ElementInstance = value; }
+		private readonly ElementNameSubject _RowDisplay1Subject = new ElementNameSubject();
+		private RowDefinition RowDisplay1 { get => _RowDisplay1Subject.ElementInstance as RowDefinition; set => _RowDisplay1Subject.ElementInstance = value; }
+		private readonly ElementNameSubject _RowUnit1Subject = new ElementNameSubject();
+		private RowDefinition RowUnit1 { get => _RowUnit1Subject.ElementInstance as RowDefinition; set => _RowUnit1Subject.ElementInstance = value; }
+		private readonly ElementNameSubject _RowDisplay2Subject = new ElementNameSubject();
+		private RowDefinition RowDisplay2 { get => _RowDisplay2Subject.ElementInstance as RowDefinition; set => _RowDisplay2Subject.ElementInstance = value; }
+		private readonly ElementNameSubject _RowUnit2Subject = new ElementNameSubject();
+		private RowDefinition RowUnit2 { get => _RowUnit2Subject.ElementInstance as RowDefinition; set => _RowUnit2Subject.ElementInstance = value; }
+		private readonly ElementNameSubject _RowDltrUnitsSubject = new ElementNameSubject();
+		private RowDefinition RowDltrUnits { get => _RowDltrUnitsSubject.ElementInstance as RowDefinition; set => _RowDltrUnitsSubject.ElementInstance = value; }
+		private readonly ElementNameSubject _RowNumPadSubject = new ElementNameSubject();
+		private RowDefinition RowNumPad { get => _RowNumPadSubject.ElementInstance as RowDefinition; set => _RowNumPadSubject.ElementInstance = value; }
+		private readonly ElementNameSubject _CurrencyLoadingGridSubject = new ElementNameSubject();
+		private Grid CurrencyLoadingGrid { get => _CurrencyLoadingGridSubject.ElementInstance as Grid; set => _CurrencyLoadingGridSubject.ElementInstance = value; }
+		private readonly ElementNameSubject _ConverterNumPadSubject = new ElementNameSubject();
+		private Grid ConverterNumPad { get => _ConverterNumPadSubject.ElementInstance as Grid; set => _ConverterNumPadSubject.ElementInstance = value; }
+		private readonly ElementNameSubject _SupplementaryResultsSubject = new ElementNameSubject();
+		private global::CalculatorApp.SupplementaryResults SupplementaryResults { get => _SupplementaryResultsSubject.ElementInstance as global::CalculatorApp.SupplementaryResults; set => _SupplementaryResultsSubject.ElementInstance = value; }
+		private readonly ElementNameSubject _Value1Subject = new ElementNameSubject();
+		private CalculationResult Value1 { get => _Value1Subject.ElementInstance as CalculationResult; set => _Value1Subject.ElementInstance = value; }
+		private readonly ElementNameSubject _Value2Subject = new ElementNameSubject();
+		private CalculationResult Value2 { get => _Value2Subject.ElementInstance as CalculationResult; set => _Value2Subject.ElementInstance = value; }
+		private readonly ElementNameSubject _CurrencySymbol1BlockSubject = new ElementNameSubject();
+		private TextBlock CurrencySymbol1Block { get => _CurrencySymbol1BlockSubject.ElementInstance as TextBlock; set => _CurrencySymbol1BlockSubject.ElementInstance = value; }
+		private readonly ElementNameSubject _CurrencySymbol2BlockSubject = new ElementNameSubject();
+		private TextBlock CurrencySymbol2Block { get => _CurrencySymbol2BlockSubject.ElementInstance as TextBlock; set => _CurrencySymbol2BlockSubject.ElementInstance = value; }
+		private readonly ElementNameSubject _Units1Subject = new ElementNameSubject();
+		private ComboBox Units1 { get => _Units1Subject.ElementInstance as ComboBox; set => _Units1Subject.ElementInstance = value; }
+		private readonly ElementNameSubject _Units2Subject = new ElementNameSubject();
+		private ComboBox Units2 { get => _Units2Subject.ElementInstance as ComboBox; set => _Units2Subject.ElementInstance = value; }
+		private readonly ElementNameSubject _ConverterNegateButtonSubject = new ElementNameSubject();
+		private CalculatorButton ConverterNegateButton { get => _ConverterNegateButtonSubject.ElementInstance as CalculatorButton; set => _ConverterNegateButtonSubject.ElementInstance = value; }
+		private readonly ElementNameSubject _ClearEntryButtonPos0Subject = new ElementNameSubject();
+		private CalculatorButton ClearEntryButtonPos0 { get => _ClearEntryButtonPos0Subject.ElementInstance as CalculatorButton; set => _ClearEntryButtonPos0Subject.ElementInstance = value; }
+		private readonly ElementNameSubject _BackSpaceButtonSmallSubject = new ElementNameSubject();
+		private CalculatorButton BackSpaceButtonSmall { get => _BackSpaceButtonSmallSubject.ElementInstance as CalculatorButton; set => _BackSpaceButtonSmallSubject.ElementInstance = value; }
+		private readonly ElementNameSubject _NumberPadSubject = new ElementNameSubject();
+		private global::CalculatorApp.NumberPad NumberPad { get => _NumberPadSubject.ElementInstance as global::CalculatorApp.NumberPad; set => _NumberPadSubject.ElementInstance = value; }
+		private readonly ElementNameSubject _CurrencyTimestampTextBlockSubject = new ElementNameSubject();
+		private TextBlock CurrencyTimestampTextBlock { get => _CurrencyTimestampTextBlockSubject.ElementInstance as TextBlock; set => _CurrencyTimestampTextBlockSubject.ElementInstance = value; }
+		private readonly ElementNameSubject _CurrencySecondaryStatusSubject = new ElementNameSubject();
+		private Run CurrencySecondaryStatus { get => _CurrencySecondaryStatusSubject.ElementInstance as Run; set => _CurrencySecondaryStatusSubject.ElementInstance = value; }
+		private readonly ElementNameSubject _CurrencyLoadingProgressRingMUXSubject = new ElementNameSubject();
+		private global::Microsoft.UI.Xaml.Controls.ProgressRing CurrencyLoadingProgressRingMUX { get => _CurrencyLoadingProgressRingMUXSubject.ElementInstance as global::Microsoft.UI.Xaml.Controls.ProgressRing; set => _CurrencyLoadingProgressRingMUXSubject.ElementInstance = value; }
+		private readonly ElementNameSubject _CurrencyLoadingProgressRingWUXSubject = new ElementNameSubject();
+		private ProgressRing CurrencyLoadingProgressRingWUX { get => _CurrencyLoadingProgressRingWUXSubject.ElementInstance as ProgressRing; set => _CurrencyLoadingProgressRingWUXSubject.ElementInstance = value; }
+
+		private RowDefinition RowTopNav;
+		private Grid UnitConverterRootGrid, Value1Container, Value2Container;
+		private TextBlock CurrencyRatioEqualityBlock;
+		private ContentControl CurrencyRefreshBlockControl, OfflineBlock;
+		private HyperlinkButton CurrencyRefreshBlock;
+		private Run OfflineRunBeforeLink, OfflineRunLink, OfflineRunAfterLink;
+		private StackPanel SupplementaryResultsPanelInGrid;
+		private VisualState PortraitLayout, LandscapeLayout, Wide, Portrait, Wide640, MinSizeLayout, DefaultLayout, DefaultTimestamp, WeekOldTimestamp,
+			ChargesMayApplyCurrencyStatus, FailedCurrencyStatus, CurrencySymbolLeftState, CurrencySymbolRightState;
+		private VisualStateGroup Layout, Sizing, CurrencyTimestampStates, CurrencySecondaryStatusStates, CurrencySymbolStates;
+
+		private RowDefinition _component_0;
+		private global::Microsoft.UI.Xaml.Controls.ProgressRing _component_1;
+		private ElementStub _component_2, _component_4;
+		private ProgressRing _component_3;
+		private Grid _component_5, _component_8, _component_12;
+		private TextBlock _component_6, _component_10, _component_15, _component_16, _component_19, _component_20, _component_21;
+		private CalculationResult _component_7, _component_11;
+		private ComboBox _component_9, _component_13;
+		private global::CalculatorApp.SupplementaryResults _component_14;
+		private HyperlinkButton _component_17;
+		private Hyperlink _component_18;
+		private StackPanel _component_22, _component_23;
+		private CalculatorButton _component_24, _component_25, _component_27;
+		private global::CalculatorApp.NumberPad _component_26;
+		private AspectRatioTrigger _component_28;
+		private AdaptiveTrigger _component_29;
+
+		private object[] Components => new object[]
+		{
+			_component_0, _component_1, _component_2, _component_3, _component_4, _component_5, _component_6, _component_7, _component_8, _component_9,
+			_component_10, _component_11, _component_12, _component_13, _component_14, _component_15, _component_16, _component_17, _component_18,
+			_component_19, _component_20, _component_21, _component_22, _component_23, _component_24, _component_25, _component_26, _component_27,
+			_component_28, _component_29,
+		};
+
+		/// <summary>x:Bind (the generated Bindings): Update evaluates every x:Bind again, UpdateResources the resource lookups.</summary>
+		private sealed class UnitConverter_Bindings
+		{
+			private readonly UnitConverter _owner;
+
+			public UnitConverter_Bindings(UnitConverter owner)
+			{
+				_owner = owner;
+			}
+
+			public void Update()
+			{
+				foreach (var component in _owner.Components)
+				{
+					BindingHelper.ApplyXBind(component);
+				}
+			}
+
+			public void UpdateResources()
+			{
+				foreach (var component in _owner.Components)
+				{
+					BindingHelper.UpdateResourceBindings(component);
+				}
+			}
+		}
+
+		/// <summary>A value of the view model; none while there is no view model.</summary>
+		private static bool FromModel(UnitConverter owner, System.Func<UnitConverterViewModel, object> read, out object instance)
+		{
+			var model = owner.Model;
+			instance = model == null ? null : read(model);
+			return model != null;
+		}
+
+		// The two loading rings: this platform has no WinUI 2 ring, so the Windows one loads (once Bindings exists).
+		private static bool TryGetInstance_xBind_1(UnitConverter owner, out object instance) { instance = false; return owner.Bindings != null; }
+		private static bool TryGetInstance_xBind_2(UnitConverter owner, out object instance) { instance = true; return owner.Bindings != null; }
+		private static bool TryGetInstance_xBind_3(UnitConverter owner, out object instance) => FromModel(owner, m => m.IsCurrencyLoadingVisible, out instance);
+		private static bool TryGetInstance_xBind_4(UnitConverter owner, out object instance) => FromModel(owner, m => m.CurrencySymbol1, out instance);
+		private static bool TryGetInstance_xBind_5(UnitConverter owner, out object instance) => FromModel(owner, m => m.CurrencySymbolVisibility, out instance);
+		private static bool TryGetInstance_xBind_6(UnitConverter owner, out object instance) => FromModel(owner, m => m.Value1, out instance);
+		private static bool TryGetInstance_xBind_7(UnitConverter owner, out object instance) { instance = owner.LayoutDirection; return true; }
+		private static bool TryGetInstance_xBind_8(UnitConverter owner, out object instance) => FromModel(owner, m => m.IsCurrencyLoadingVisible, out instance);
+		private static bool TryGetInstance_xBind_9(UnitConverter owner, out object instance) { instance = owner.FlowDirectionHorizontalAlignment; return true; }
+		private static bool TryGetInstance_xBind_10(UnitConverter owner, out object instance) { instance = owner.LayoutDirection; return true; }
+		private static bool TryGetInstance_xBind_11(UnitConverter owner, out object instance) => FromModel(owner, m => m.IsCurrencyLoadingVisible, out instance);
+		private static bool TryGetInstance_xBind_12(UnitConverter owner, out object instance) => FromModel(owner, m => m.CurrencySymbol2, out instance);
+		private static bool TryGetInstance_xBind_13(UnitConverter owner, out object instance) => FromModel(owner, m => m.CurrencySymbolVisibility, out instance);
+		private static bool TryGetInstance_xBind_14(UnitConverter owner, out object instance) => FromModel(owner, m => m.Value2, out instance);
+		private static bool TryGetInstance_xBind_15(UnitConverter owner, out object instance) { instance = owner.LayoutDirection; return true; }
+		private static bool TryGetInstance_xBind_16(UnitConverter owner, out object instance) => FromModel(owner, m => m.IsCurrencyLoadingVisible, out instance);
+		private static bool TryGetInstance_xBind_17(UnitConverter owner, out object instance) { instance = owner.FlowDirectionHorizontalAlignment; return true; }
+		private static bool TryGetInstance_xBind_18(UnitConverter owner, out object instance) { instance = owner.LayoutDirection; return true; }
+		private static bool TryGetInstance_xBind_19(UnitConverter owner, out object instance) => FromModel(owner, m => m.IsCurrencyLoadingVisible, out instance);
+		private static bool TryGetInstance_xBind_20(UnitConverter owner, out object instance) => FromModel(owner, m => m.SupplementaryResults, out instance);
+		private static bool TryGetInstance_xBind_21(UnitConverter owner, out object instance) => FromModel(owner, m => m.SupplementaryVisibility, out instance);
+		private static bool TryGetInstance_xBind_22(UnitConverter owner, out object instance) => FromModel(owner, m => m.CurrencyRatioEqualityAutomationName, out instance);
+		private static bool TryGetInstance_xBind_23(UnitConverter owner, out object instance) => FromModel(owner, m => m.CurrencyRatioEquality, out instance);
+		private static bool TryGetInstance_xBind_24(UnitConverter owner, out object instance) => FromModel(owner, m => m.CurrencyTimestamp, out instance);
+		private static bool TryGetInstance_xBind_25(UnitConverter owner, out object instance) => FromModel(owner, m => m.IsCurrencyCurrentCategory, out instance);
+		private static bool TryGetInstance_xBind_26(UnitConverter owner, out object instance) { instance = owner.FlowDirectionHorizontalAlignment; return true; }
+		private static bool TryGetInstance_xBind_27(UnitConverter owner, out object instance) { instance = owner.LayoutDirection; return true; }
+		private static bool TryGetInstance_xBind_28(UnitConverter owner, out object instance) => FromModel(owner, m => m.IsCurrencyLoadingVisible, out instance);
+		private static bool TryGetInstance_xBind_29(UnitConverter owner, out object instance) => FromModel(owner, m => m.CurrentCategory?.NegateVisibility, out instance);
+
+		// UnitTemplate, SelectedUnitTemplate and the unit lists' items panel, as UnitConverter.xaml.cs defines them.
+		private sealed class _UnitConverter_9fc8f27dde80a5ace887b2eecb241f5d_CalculatorAppUnitConverterSC0
+		{
+			public global::Android.Views.View Build(object owner) => UnitNameTemplate.LoadContent();
+		}
+
+		private sealed class _UnitConverter_9fc8f27dde80a5ace887b2eecb241f5d_CalculatorAppUnitConverterSC1
+		{
+			public global::Android.Views.View Build(object owner) => UnitNameSemiBoldTemplate.LoadContent();
+		}
+
+		private sealed class _UnitConverter_9fc8f27dde80a5ace887b2eecb241f5d_CalculatorAppUnitConverterSC2
+		{
+			public global::Android.Views.View Build(object owner) => CarouselItemsPanelTemplate.LoadContent();
+		}
+
+		// The names of the unit lists' template (Build above).
+		partial class _UnitConverter_9fc8f27dde80a5ace887b2eecb241f5d_CalculatorAppUnitConverterSC3
+		{
+			private readonly global::Windows.UI.Xaml.NameScope __nameScope = new global::Windows.UI.Xaml.NameScope();
+			private readonly ElementNameSubject _BackgroundElementSubject = new ElementNameSubject();
+			private readonly ElementNameSubject _SelectedContentPresenterSubject = new ElementNameSubject();
+			private readonly ElementNameSubject _DropDownGlyphSubject = new ElementNameSubject();
+			private Border BackgroundElement { get => _BackgroundElementSubject.ElementInstance as Border; set => _BackgroundElementSubject.ElementInstance = value; }
+			private ContentPresenter SelectedContentPresenter { get => _SelectedContentPresenterSubject.ElementInstance as ContentPresenter; set => _SelectedContentPresenterSubject.ElementInstance = value; }
+			private Path DropDownGlyph { get => _DropDownGlyphSubject.ElementInstance as Path; set => _DropDownGlyphSubject.ElementInstance = value; }
+			private ContentPresenter ContentPresenter, _component_0;
+			private Path _component_1;
+			private ScrollViewer ScrollViewer, _component_2;
+			private Border PopupBorder, _component_3;
+			private global::Windows.UI.Xaml.Controls.Primitives.Popup Popup;
+			private VisualState Normal, PointerOver, Pressed, Disabled, Opened, Closed;
+			private VisualStateGroup CommonStates, DropDownStates;
+		}
+	}
+}
+
+namespace Calculator.Mobile
+{
+	internal static class UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions
+	{
+		/// <summary>Runs the markup's settings on a new object and gives the object back.</summary>
+		public static T UnitConverter_9fc8f27dde80a5ace887b2eecb241f5d_XamlApply<T>(this T instance, System.Action<T> apply)
+		{
+			apply(instance);
+			return instance;
+		}
+	}
+}

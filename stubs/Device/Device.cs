@@ -2,7 +2,9 @@
 // (tap, type, pick, date, size, show), each answered on the output.
 using System.Globalization;
 using System.Reflection;
+using System.Collections.Concurrent;
 using System.Xml.Linq;
+using RatesService;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Automation.Peers;
 using Windows.UI.Xaml.Controls;
@@ -13,13 +15,19 @@ namespace Calculator.Device;
 public sealed class Device
 {
     static readonly XNamespace AndroidNs = "http://schemas.android.com/apk/res/android";
+    /// <summary>The currency-rates service the app's setting points at, one for the process.</summary>
+    static readonly Lazy<RatesServer> s_rates = new(() => { var server = new RatesServer(); server.Start(); return server; });
     readonly TextWriter _output;
+    readonly MainThread _mainThread = new();
 
     public Device(TextWriter output) { _output = output; }
 
-    /// <summary>The application class, then the launcher activity, as the manifest names them.</summary>
+    /// <summary>Starts the rates service and points the app's setting at it, then starts the application class and the
+    /// launcher activity, as the manifest names them.</summary>
     public void Start()
     {
+        Windows.Storage.ApplicationData.Current.LocalSettings.Values["CurrencyServiceAddress"] = s_rates.Value.Address;
+        SynchronizationContext.SetSynchronizationContext(_mainThread);
         var manifest = XDocument.Load(Path.Combine(AppContext.BaseDirectory, "Properties", "AndroidManifest.xml"));
         var application = manifest.Root.Element("application");
         var launcher = application.Elements("activity").First(a => a.Descendants("category").Any(c => (string)c.Attribute(AndroidNs + "name") == "android.intent.category.LAUNCHER"));
@@ -28,6 +36,7 @@ public sealed class Device
         var native = (global::Android.App.Application)Activator.CreateInstance(app.GetType((string)application.Attribute(AndroidNs + "name"), true), IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
         native.OnCreate();
         ((global::Android.App.Activity)Activator.CreateInstance(app.GetType((string)launcher.Attribute(AndroidNs + "name"), true))).Create();
+        _mainThread.RunUntilIdle();
     }
 
     public void Run(TextReader input)
@@ -36,7 +45,15 @@ public sealed class Device
         while ((line = input.ReadLine()) != null) Execute(line);
     }
 
+    /// <summary>Carries out one command, then lets the app finish what it started on its main thread (such as a load).</summary>
     public void Execute(string line)
+    {
+        SynchronizationContext.SetSynchronizationContext(_mainThread);
+        Command(line);
+        _mainThread.RunUntilIdle();
+    }
+
+    void Command(string line)
     {
         var parts = line.Trim().Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
         if (parts.Length == 0) return;
@@ -71,7 +88,7 @@ public sealed class Device
             if (e is ButtonBase button) { new ButtonAutomationPeer(button).Invoke(); return; }
             if (e is ContentControl container && container.TreeParent is Selector list) { list.Choose(container.DataContext); return; }
         }
-        _output.WriteLine($"{element.Name} can't be tapped");
+        if (!element.RaiseTapped()) _output.WriteLine($"{element.Name} can't be tapped");
     }
 
     void Pick(FrameworkElement element, string text)
@@ -133,5 +150,30 @@ public sealed class Device
             if (d is Control c && !c.IsEnabled) return false;
         }
         return true;
+    }
+}
+
+/// <summary>
+/// The app's main thread: work posted back to it (the rest of an async method) runs here, between commands.
+/// </summary>
+sealed class MainThread : SynchronizationContext
+{
+    readonly BlockingCollection<(SendOrPostCallback callback, object state)> _posted = new();
+    int _running;
+
+    public override void Post(SendOrPostCallback d, object state) => _posted.Add((d, state));
+    public override void OperationStarted() => Interlocked.Increment(ref _running);
+    public override void OperationCompleted() => Interlocked.Decrement(ref _running);
+    public override SynchronizationContext CreateCopy() => this;
+
+    /// <summary>Runs what is posted until nothing is and no async handler started here still runs (10 s at most each wait).</summary>
+    public void RunUntilIdle()
+    {
+        while (true)
+        {
+            while (_posted.TryTake(out var work)) work.callback(work.state);
+            if (Volatile.Read(ref _running) == 0 || !_posted.TryTake(out var next, TimeSpan.FromSeconds(10))) return;
+            next.callback(next.state);
+        }
     }
 }

@@ -97,7 +97,11 @@ namespace Windows.UI.Xaml
         public static Window Current => s_current ??= new Window();
 
         /// <summary>Starts again with an empty window (each start of the app by the device).</summary>
-        public static void Reset() => s_current = null;
+        public static void Reset()
+        {
+            if (s_current != null) s_current.Content = null; // the old app leaves the tree: its keys and states stop
+            s_current = null;
+        }
 
         public CoreWindow CoreWindow { get; } = new CoreWindow();
         public Rect Bounds { get; private set; } = new Rect(0, 0, 360, 640);
@@ -324,14 +328,24 @@ namespace Uno.UI.Xaml
         public static RoutedEventFlag RegisterImplementedRoutedEvents(Type type, RoutedEventFlag flags) => flags;
         public static RoutedEventFlag RegisterImplementedRoutedEvents(Type type, int flags) => default;
     }
+}
 
-    /// <summary>A deferred element: its content is built when it turns visible or is found by name.</summary>
+namespace Windows.UI.Xaml
+{
+    public delegate void MaterializationChangedHandler(ElementStub sender);
+
+    /// <summary>A deferred element: its content is built when it turns visible, is found by name or Load turns true.</summary>
     public partial class ElementStub : FrameworkElement
     {
         public ElementStub() { Visibility = Visibility.Collapsed; }
         public ElementStub(Func<Android.Views.View> builder) : this() { ContentBuilder = builder; }
+        public static readonly DependencyProperty LoadProperty = DependencyProperty.Register("Load", typeof(bool), typeof(ElementStub), new PropertyMetadata(false, (d, e) => { if ((bool)e.NewValue) ((ElementStub)d).Materialize(); }));
         public Func<Android.Views.View> ContentBuilder { get; set; }
-        public event EventHandler<UIElement> MaterializationChanged;
+        public bool Load { get => (bool)GetValue(LoadProperty); set => SetValue(LoadProperty, value); }
+        public bool IsMaterialized => _content != null;
+        /// <summary>Raised once the content is built, before it takes the stub's place.</summary>
+        public event MaterializationChangedHandler Materializing;
+        public event MaterializationChangedHandler MaterializationChanged;
         UIElement _content;
 
         internal override void OnPropertyChanged(DependencyProperty dp, object oldValue, object newValue)
@@ -344,7 +358,8 @@ namespace Uno.UI.Xaml
         {
             if (_content != null) return _content;
             _content = (UIElement)ContentBuilder();
-            if (TreeParent is Windows.UI.Xaml.Controls.Panel panel)
+            Materializing?.Invoke(this);
+            if (TreeParent is Controls.Panel panel)
             {
                 var index = panel.Children.IndexOf(this);
                 panel.Children[index] = _content;
@@ -353,7 +368,7 @@ namespace Uno.UI.Xaml
             {
                 _content.SetTreeParent(TreeParent);
             }
-            MaterializationChanged?.Invoke(this, _content);
+            MaterializationChanged?.Invoke(this);
             return _content;
         }
     }

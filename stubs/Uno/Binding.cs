@@ -116,9 +116,10 @@ namespace Windows.UI.Xaml.Data
             Unsubscribe();
             var b = _binding;
             var once = b.Mode == BindingMode.OneTime;
+            // Even OneTime takes its value again when the DataContext changes.
+            if (!b.IsXBind || b.CompiledSource == null) WatchContext();
             if (!once || b.IsXBind)
             {
-                if (!b.IsXBind || b.CompiledSource == null) WatchContext();
                 if (b.ElementName is ElementNameSubject subject)
                 {
                     EventHandler<object> h = (s, e) => Refresh();

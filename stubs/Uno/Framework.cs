@@ -330,7 +330,7 @@ namespace Windows.UI.Xaml
         public object FindName(string name)
         {
             if (!_names.TryGetValue(name, out var found)) return null;
-            return found is Uno.UI.Xaml.ElementStub stub ? stub.Materialize() : found;
+            return found is ElementStub stub ? stub.Materialize() : found;
         }
 
         public static NameScope GetNameScope(DependencyObject dependencyObject)
@@ -351,7 +351,7 @@ namespace Windows.UI.Xaml
     public partial class TargetPropertyPath
     {
         public TargetPropertyPath(ElementNameSubject target, PropertyPath path) { Subject = target; Path = path; }
-        public TargetPropertyPath(object target, PropertyPath path) { Target = target; Path = path; }
+        public TargetPropertyPath(object target, PropertyPath path) { Subject = target as ElementNameSubject; Target = Subject == null ? target : null; Path = path; }
         public TargetPropertyPath(string path) { Path = path; }
         internal ElementNameSubject Subject { get; }
         internal object Target { get; }
@@ -361,7 +361,7 @@ namespace Windows.UI.Xaml
         {
             var target = Subject?.ElementInstance ?? Target;
             if (target is string name) target = owner?.FindName(name);
-            return (target as Uno.UI.Xaml.ElementStub)?.Materialize() ?? target as DependencyObject;
+            return (target as ElementStub)?.Materialize() ?? target as DependencyObject;
         }
     }
 

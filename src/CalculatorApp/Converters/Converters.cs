@@ -31,4 +31,32 @@ namespace CalculatorApp.Converters
             throw new NotImplementedException();
         }
     }
+
+    /// <summary>Visible when true.</summary>
+    public sealed class BooleanToVisibilityConverter : IValueConverter
+    {
+        public object Convert(object value, Type targetType, object parameter, string language)
+        {
+            return value is true ? Visibility.Visible : Visibility.Collapsed;
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, string language)
+        {
+            return value is Visibility.Visible;
+        }
+    }
+
+    /// <summary>Visible when false.</summary>
+    public sealed class BooleanToVisibilityNegationConverter : IValueConverter
+    {
+        public object Convert(object value, Type targetType, object parameter, string language)
+        {
+            return value is true ? Visibility.Collapsed : Visibility.Visible;
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, string language)
+        {
+            return value is not Visibility.Visible;
+        }
+    }
 }

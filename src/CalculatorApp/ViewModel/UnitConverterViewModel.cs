@@ -35,7 +35,7 @@ namespace CalculatorApp.ViewModel
             var categories = UnitData.Create();
             AddCategories(categories);
             Categories = categories;
-            ButtonPressed = new Command(OnButtonPressed);
+            ButtonPressed = new Common.DelegateCommand(OnButtonPressed);
             CurrentCategory = categories[0];
         }
 
@@ -228,18 +228,5 @@ namespace CalculatorApp.ViewModel
         }
 
         void Raise([CallerMemberName] string name = null) => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
-
-        sealed class Command : ICommand
-        {
-            readonly Action<object> _execute;
-
-            public Command(Action<object> execute) => _execute = execute;
-
-            public event EventHandler CanExecuteChanged { add { } remove { } }
-
-            public bool CanExecute(object parameter) => true;
-
-            public void Execute(object parameter) => _execute(parameter);
-        }
     }
 }

@@ -1,0 +1,59 @@
+using Xunit;
+
+// The device drives one window and one settings store for the whole process: device tests must not run side by side.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Calculator.Tests;
+
+/// <summary>The unit converter, driven through the device.</summary>
+public class UnitConverterTests
+{
+    static string Lines(string screen, string prefix) => string.Join("|", screen.Split('\n').Select(l => l.TrimEnd()).Where(l => l.StartsWith(prefix)));
+
+    [Theory]
+    [InlineData("Meter", "tap num5Button", "Value2: 5000")]
+    [InlineData("Mile", "type 5", "Value2: 3.10685596118667")]
+    public void TypedValueShowsConvertedInTheOtherUnit(string unit2, string keys, string expected)
+    {
+        var screen = DeviceTests.Run("pick NavView Length", "pick Units1 Kilometer", $"pick Units2 {unit2}", keys, "show");
+        Assert.Contains("Value1: 5", screen);
+        Assert.Contains(expected, screen);
+    }
+
+    [Fact]
+    public void TappingTheOtherValueMakesItTheOneTyped()
+    {
+        var screen = DeviceTests.Run("pick NavView Length", "pick Units1 Kilometer", "pick Units2 Mile", "type 5", "tap Value2", "type 1", "show");
+        Assert.Equal("Value1: 1.609344", Lines(screen, "Value1"));
+        Assert.Equal("Value2: 1", Lines(screen, "Value2"));
+    }
+
+    [Fact]
+    public void TemperatureConvertsByOffsetAndNegates()
+    {
+        var screen = DeviceTests.Run("pick NavView Temperature", "pick Units1 Celsius", "pick Units2 Fahrenheit", "type 100", "show",
+            "tap ConverterNegateButton", "show");
+        Assert.Equal("Value2: 212|Value2: -148", Lines(screen, "Value2"));
+        Assert.Equal("Value1: 100|Value1: -100", Lines(screen, "Value1"));
+    }
+
+    [Fact]
+    public void NegateIsHiddenWhereValuesCannotBeNegative()
+    {
+        Assert.Contains("ConverterNegateButton is hidden", DeviceTests.Run("pick NavView Length", "tap ConverterNegateButton"));
+    }
+
+    [Fact]
+    public void SupplementaryResultsListTheValueInOtherUnits()
+    {
+        var screen = DeviceTests.Run("pick NavView Length", "pick Units1 Kilometer", "pick Units2 Mile", "type 5", "show");
+        Assert.Contains("TextBlock: About equal to\nTextBlock: 2.69978401727862\nTextBlock: NM\nTextBlock: 5000\nTextBlock: m\n", screen.Replace("\r", ""));
+    }
+
+    [Fact]
+    public void BackspaceAndClearEditTheActiveValue()
+    {
+        var screen = DeviceTests.Run("pick NavView Length", "type 123", "tap BackSpaceButtonSmall", "show", "tap ClearEntryButtonPos0", "show");
+        Assert.Equal("Value1: 12|Value1: 0", Lines(screen, "Value1"));
+    }
+}
