@@ -1,3 +1,7 @@
+using System.Net;
+using System.Net.Sockets;
+using CalculatorApp.ViewModel;
+using Windows.Storage;
 using Xunit;
 
 // The device drives one window and one settings store for the whole process: device tests must not run side by side.
@@ -55,5 +59,47 @@ public class UnitConverterTests
     {
         var screen = DeviceTests.Run("pick NavView Length", "type 123", "tap BackSpaceButtonSmall", "show", "tap ClearEntryButtonPos0", "show");
         Assert.Equal("Value1: 12|Value1: 0", Lines(screen, "Value1"));
+    }
+
+    [Fact]
+    public void CurrencyListsTheServicesCurrenciesAndConvertsByTheirRatio()
+    {
+        var screen = DeviceTests.Run("pick NavView Currency", "show", "pick Units1 Euro", "pick Units2 Japanese yen", "tap num1Button", "tap num0Button", "show");
+        foreach (var name in new[] { "US dollar", "Euro", "British pound", "Japanese yen", "Swiss franc", "Canadian dollar", "Indian rupee", "Brazilian real" })
+        {
+            Assert.Contains($"TextBlock: {name}\n", screen);
+        }
+        Assert.Contains("Value2: 1636.36363636364", screen); // 10 x 144 / 0.88
+        Assert.Contains("CurrencyRatioEqualityBlock: 1 EUR = 163.64 JPY", screen);
+        Assert.Contains("CurrencyTimestampTextBlock: Updated 2025-06-02", screen);
+        Assert.Contains("CurrencySymbol2Block: ¥", screen);
+    }
+
+    [Fact]
+    public void WithoutTheServiceTheNoticeShowsAndARefreshAfterItIsBackBringsTheRates()
+    {
+        var output = new StringWriter();
+        var device = new Device.Device(output);
+        device.Start();
+        var settings = ApplicationData.Current.LocalSettings.Values;
+        var service = settings[CurrencyDataLoader.ServiceAddressSetting];
+        var probe = new TcpListener(IPAddress.Loopback, 0);
+        probe.Start();
+        settings[CurrencyDataLoader.ServiceAddressSetting] = $"http://127.0.0.1:{((IPEndPoint)probe.LocalEndpoint).Port}/";
+        probe.Stop();
+
+        device.Execute("pick NavView Currency");
+        device.Execute("show");
+        var offline = output.ToString();
+        Assert.Contains("CurrencyTimestampTextBlock: Could not update currency rates", offline);
+        Assert.Contains("TextBlock: The rates service does not answer. Check your network settings and refresh.", offline);
+        Assert.DoesNotContain("CurrencyRatioEqualityBlock", offline);
+
+        settings[CurrencyDataLoader.ServiceAddressSetting] = service;
+        device.Execute("tap CurrencyRefreshBlock");
+        device.Execute("show");
+        var online = output.ToString().Substring(offline.Length);
+        Assert.Contains("CurrencyRatioEqualityBlock: 1 USD = 0.88 EUR", online);
+        Assert.DoesNotContain("does not answer", online);
     }
 }
