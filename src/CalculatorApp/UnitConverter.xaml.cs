@@ -61,7 +61,6 @@ namespace CalculatorApp
             text.SetBinding(TextBlock.TextProperty, new Binding { Path = new PropertyPath(nameof(Unit.Name)), Mode = BindingMode.OneTime });
             return text;
         }
-    
 
         private void OnDataContextChanged(FrameworkElement sender, DataContextChangedEventArgs args)
         {
@@ -193,5 +192,5 @@ namespace CalculatorApp
         {
             SupplementaryResults.MaxWidth = e.NewSize.Width;
         }
-}
+    }
 }
