@@ -12,16 +12,20 @@ namespace CalculatorApp
     {
         static readonly string[] StyleKeys =
         {
-            "BaseTextBlockStyle", "BodyTextBlockStyle", "TitleTextBlockStyle", "ClearAllHistoryMemoryButtonStyle", "HistoryMemoryItemContainerStyle",
-            "SymbolOperatorButtonStyle", "AccentCalcButtonStyle", "OperatorButtonStyle", "DecimalButtonStyle",
-            "NumericButtonStyle18", "NumericButtonStyle24", "NumericButtonStyle28", "NumericButtonStyle34",
+            "BaseTextBlockStyle", "BodyTextBlockStyle", "TitleTextBlockStyle", "ClearAllHistoryMemoryButtonStyle",
+            "HistoryMemoryItemContainerStyle", "SymbolOperatorButtonStyle", "AccentCalcButtonStyle", "OperatorButtonStyle",
+            "DecimalButtonStyle", "NumericButtonStyle18", "NumericButtonStyle24", "NumericButtonStyle28", "NumericButtonStyle34",
             "NumericButtonStyle12", "ParenthesisCalcButtonStyle", "CaptionToggleButtonStyle", "CaptionToggleButtonSmallStyle",
+            "CaptionTextBlockStyle", "CalculationResultStyleL", "NumericButtonStyle46",
         };
 
         static readonly string[] BrushKeys =
         {
             "SystemControlChromeMediumLowAcrylicElementMediumBrush", "SystemControlForegroundChromeHighBrush", "SystemControlPageTextBaseHighBrush",
-            "SystemControlForegroundBaseMediumBrush",
+            "SystemControlForegroundBaseMediumBrush", "SystemControlForegroundBaseHighBrush", "SystemControlBackgroundTransparentBrush",
+            "SystemControlForegroundBaseMediumLowBrush", "SystemControlHyperlinkBaseHighBrush", "SystemControlPageTextBaseMediumBrush",
+            "AppControlPageTextRedColorBrush", "AppControlPageTextBaseHighColorBrush", "SystemControlHighlightTransparentBrush",
+            "SystemControlHighlightAltBaseMediumHighBrush", "SystemControlHighlightAltBaseMediumBrush", "SystemControlBackgroundChromeMediumLowBrush",
         };
 
         public App()
@@ -48,6 +52,10 @@ namespace CalculatorApp
             Resources["BooleanNegationConverter"] = new Converters.BooleanNegationConverter();
             Resources["BooleanToVisibilityConverter"] = new Converters.BooleanToVisibilityConverter();
             Resources["BooleanToVisibilityNegationConverter"] = new Converters.BooleanToVisibilityNegationConverter();
+            Resources["ComboBoxDropdownBorderThickness"] = new Thickness(1);
+            Resources["HamburgerHeightGridLength"] = new GridLength(48);
+            Resources["CalcResultFontSizeM"] = 24.0;
+            Resources["BodyFontSize"] = 15.0;
         }
 
         protected override void OnLaunched(LaunchActivatedEventArgs args)

@@ -25,6 +25,7 @@ namespace CalculatorApp
         readonly CalculatorProgrammerOperators m_radixSelector = new CalculatorProgrammerOperators();
         readonly ToggleButton m_bitFlip = new ToggleButton { Name = "bitFlip" };
         DateCalculator m_dateView;
+        UnitConverter m_unitConverter;
 
         public MainPage()
         {
@@ -82,6 +83,18 @@ namespace CalculatorApp
                 m_dateView ??= new DateCalculator { DataContext = m_dateCalculator };
                 m_modeView.Children.Add(m_dateView);
             }
+            else if (index >= 4)
+            {
+                ShowConverter(m_converter.Categories[index - 4]);
+            }
+        }
+
+        /// <summary>The unit converter with the chosen category.</summary>
+        void ShowConverter(Category category)
+        {
+            m_unitConverter ??= new UnitConverter { DataContext = m_converter };
+            m_converter.CurrentCategory = category;
+            m_modeView.Children.Add(m_unitConverter);
         }
 
         /// <summary>The calculator screen of the Standard, Scientific and Programmer modes.</summary>

@@ -16,8 +16,6 @@ namespace Windows.UI.Xaml
 
     public partial class Setter
     {
-        /// <summary>A setter whose value (a template) the factory makes for the owner.</summary>
-        public Setter(DependencyProperty property, object owner, Func<object, object> factory) { Property = property; Value = factory(owner); }
     }
 }
 

@@ -352,7 +352,7 @@ namespace Windows.UI.Xaml
     public partial class TargetPropertyPath
     {
         public TargetPropertyPath(ElementNameSubject target, PropertyPath path) { Subject = target; Path = path; }
-        public TargetPropertyPath(object target, PropertyPath path) { Target = target; Path = path; }
+        public TargetPropertyPath(object target, PropertyPath path) { Subject = target as ElementNameSubject; Target = Subject == null ? target : null; Path = path; }
         public TargetPropertyPath(string path) { Path = path; }
         internal ElementNameSubject Subject { get; }
         internal object Target { get; }

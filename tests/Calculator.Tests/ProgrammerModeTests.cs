@@ -10,7 +10,7 @@ public class ProgrammerModeTests
 
     static string[] Lines(string screen) => screen.Split('\n').Select(l => l.TrimEnd()).ToArray();
 
-    static string Display(string screen) => Lines(screen).Last(l => l.StartsWith("NormalOutput: ")).Substring(14);
+    static string Display(string screen) => Lines(screen).Last(l => l.StartsWith("CalculationResult: ")).Substring(19);
 
     [Fact]
     public void TheSelectorShowsTheValueInEachRadix()
@@ -47,7 +47,7 @@ public class ProgrammerModeTests
     public void DivisionByZeroShowsTheErrorAndDisablesTheOperators()
     {
         var lines = Lines(Programmer("tap num5Button", "tap divideButton", "tap num0Button", "tap equalButton", "tap andButton", "show"));
-        Assert.Contains("NormalOutput: Cannot divide by zero", lines);
+        Assert.Contains("CalculationResult: Cannot divide by zero", lines);
         Assert.Contains("andButton is disabled", lines);
     }
 
@@ -64,7 +64,7 @@ public class ProgrammerModeTests
     {
         var screen = Programmer("tap aButton", "type A", "show", "tap binaryButton", "tap num2Button", "tap decimalButton", "tap num2Button");
         Assert.Contains("aButton is disabled", screen);
-        Assert.StartsWith("NormalOutput: 0", screen.Substring(screen.IndexOf("NormalOutput")));
+        Assert.StartsWith("CalculationResult: 0", screen.Substring(screen.IndexOf("CalculationResult:")));
         Assert.Single(Lines(screen), "num2Button is disabled");
         Assert.Equal("2", Display(screen));
     }

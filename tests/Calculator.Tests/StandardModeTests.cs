@@ -6,7 +6,7 @@ namespace Calculator.Tests;
 /// <summary>Standard mode from the start, as a user taps and types.</summary>
 public class StandardModeTests
 {
-    static string Display(string screen) => screen.Split('\n').Last(l => l.StartsWith("NormalOutput: ")).Substring(14).TrimEnd();
+    static string Display(string screen) => screen.Split('\n').Last(l => l.StartsWith("CalculationResult: ")).Substring(19).TrimEnd();
 
     [Fact]
     public void TappedCalculationShowsItsResult()
@@ -32,7 +32,7 @@ public class StandardModeTests
     {
         var screen = Run("type 5/0=", "show", "tap plusButton", "tap clearButton", "tap plusButton", "show");
         var lines = screen.Split('\n').Select(l => l.TrimEnd()).ToList();
-        Assert.Contains("NormalOutput: Cannot divide by zero", lines);
+        Assert.Contains("CalculationResult: Cannot divide by zero", lines);
         Assert.Single(lines, "plusButton is disabled");
         Assert.Equal("0", Display(screen));
     }
@@ -41,7 +41,7 @@ public class StandardModeTests
     public void HistoryKeepsEachResultRecallsOneAndClears()
     {
         var screen = Run("type 7+8=", "type 2*3=", "show", "pick HistoryListView 15", "show", "tap ClearHistory", "show");
-        var shows = screen.Split("NormalOutput: ");
+        var shows = screen.Split("CalculationResult: ");
         Assert.Contains("ExprTextBlock: 7 + 8 =", shows[1]);
         Assert.Contains("ResultTextBlock: 6", shows[1]);
         Assert.StartsWith("15", shows[2]);

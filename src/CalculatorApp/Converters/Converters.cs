@@ -51,12 +51,12 @@ namespace CalculatorApp.Converters
     {
         public object Convert(object value, Type targetType, object parameter, string language)
         {
-            return value is bool b && b ? Visibility.Visible : Visibility.Collapsed;
+            return value is true ? Visibility.Visible : Visibility.Collapsed;
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, string language)
         {
-            throw new NotImplementedException();
+            return value is Visibility.Visible;
         }
     }
 
@@ -65,12 +65,12 @@ namespace CalculatorApp.Converters
     {
         public object Convert(object value, Type targetType, object parameter, string language)
         {
-            return value is bool b && b ? Visibility.Collapsed : Visibility.Visible;
+            return value is true ? Visibility.Collapsed : Visibility.Visible;
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, string language)
         {
-            throw new NotImplementedException();
+            return value is not Visibility.Visible;
         }
     }
 
