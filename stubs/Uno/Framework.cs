@@ -331,7 +331,7 @@ namespace Windows.UI.Xaml
         public object FindName(string name)
         {
             if (!_names.TryGetValue(name, out var found)) return null;
-            return found is Uno.UI.Xaml.ElementStub stub ? stub.Materialize() : found;
+            return found is ElementStub stub ? stub.Materialize() : found;
         }
 
         public static NameScope GetNameScope(DependencyObject dependencyObject)
@@ -352,7 +352,7 @@ namespace Windows.UI.Xaml
     public partial class TargetPropertyPath
     {
         public TargetPropertyPath(ElementNameSubject target, PropertyPath path) { Subject = target; Path = path; }
-        public TargetPropertyPath(object target, PropertyPath path) { Target = target; Path = path; }
+        public TargetPropertyPath(object target, PropertyPath path) { Subject = target as ElementNameSubject; Target = Subject == null ? target : null; Path = path; }
         public TargetPropertyPath(string path) { Path = path; }
         internal ElementNameSubject Subject { get; }
         internal object Target { get; }
@@ -362,7 +362,7 @@ namespace Windows.UI.Xaml
         {
             var target = Subject?.ElementInstance ?? Target;
             if (target is string name) target = owner?.FindName(name);
-            return (target as Uno.UI.Xaml.ElementStub)?.Materialize() ?? target as DependencyObject;
+            return (target as ElementStub)?.Materialize() ?? target as DependencyObject;
         }
     }
 
@@ -662,16 +662,20 @@ namespace Windows.UI.Xaml.Media.Animation
     }
 }
 
-namespace Windows.UI.Xaml.Automation
+namespace Windows.UI.Xaml.Automation.Peers
 {
     public enum AutomationHeadingLevel { None, Level1, Level2, Level3 }
+}
+
+namespace Windows.UI.Xaml.Automation
+{
 
     public static partial class AutomationProperties
     {
         public static readonly DependencyProperty NameProperty = DependencyProperty.RegisterAttached("Name", typeof(string), typeof(AutomationProperties), null);
         public static readonly DependencyProperty AutomationIdProperty = DependencyProperty.RegisterAttached("AutomationId", typeof(string), typeof(AutomationProperties), null);
         public static readonly DependencyProperty HeadingLevelProperty = DependencyProperty.RegisterAttached("HeadingLevel", typeof(object), typeof(AutomationProperties), null);
-        public static void SetHeadingLevel(DependencyObject element, AutomationHeadingLevel value) => element.SetValue(HeadingLevelProperty, value);
+        public static void SetHeadingLevel(DependencyObject element, Peers.AutomationHeadingLevel value) => element.SetValue(HeadingLevelProperty, value);
         public static void SetName(DependencyObject element, string value) => element.SetValue(NameProperty, value);
         public static string GetName(DependencyObject element) => (string)element.GetValue(NameProperty);
         public static void SetAutomationId(DependencyObject element, string value) => element.SetValue(AutomationIdProperty, value);

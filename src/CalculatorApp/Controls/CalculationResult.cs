@@ -1,12 +1,12 @@
+using Windows.Foundation;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
-using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Input;
 
 namespace CalculatorApp.Controls
 {
     /// <summary>
-    /// Shows a calculation's value in a text block of its template, sized between MinFontSize and
-    /// MaxFontSize.
+    /// A displayed value. A tap selects it (ValueSelected); IsActive marks the value that receives input.
     /// </summary>
     public sealed class CalculationResult : Control
     {
@@ -14,22 +14,12 @@ namespace CalculatorApp.Controls
             DependencyProperty.Register("DisplayValue", typeof(string), typeof(CalculationResult), new PropertyMetadata(""));
         public static readonly DependencyProperty IsActiveProperty =
             DependencyProperty.Register("IsActive", typeof(bool), typeof(CalculationResult), new PropertyMetadata(false));
-        public static readonly DependencyProperty MaxFontSizeProperty =
-            DependencyProperty.Register("MaxFontSize", typeof(double), typeof(CalculationResult), new PropertyMetadata(30.0));
         public static readonly DependencyProperty MinFontSizeProperty =
             DependencyProperty.Register("MinFontSize", typeof(double), typeof(CalculationResult), new PropertyMetadata(0.0));
+        public static readonly DependencyProperty MaxFontSizeProperty =
+            DependencyProperty.Register("MaxFontSize", typeof(double), typeof(CalculationResult), new PropertyMetadata(30.0));
         public static readonly DependencyProperty DisplayMarginProperty =
             DependencyProperty.Register("DisplayMargin", typeof(Thickness), typeof(CalculationResult), new PropertyMetadata(default(Thickness)));
-
-        public CalculationResult()
-        {
-            Template = new ControlTemplate(() =>
-            {
-                var text = new TextBlock { Name = "NormalOutput", TextAlignment = TextAlignment.Right };
-                text.SetBinding(TextBlock.TextProperty, new Binding { Path = "DisplayValue", RelativeSource = new RelativeSource(RelativeSourceMode.TemplatedParent) });
-                return text;
-            });
-        }
 
         public string DisplayValue
         {
@@ -43,22 +33,17 @@ namespace CalculatorApp.Controls
             set { SetValue(IsActiveProperty, value); }
         }
 
-        public double MaxFontSize
-        {
-            get { return (double)GetValue(MaxFontSizeProperty); }
-            set { SetValue(MaxFontSizeProperty, value); }
-        }
+        public Visibility ExpressionVisibility { get; set; }
 
-        public double MinFontSize
-        {
-            get { return (double)GetValue(MinFontSizeProperty); }
-            set { SetValue(MinFontSizeProperty, value); }
-        }
+        /// <summary>What the display shows.</summary>
+        public string Text => DisplayValue;
 
-        public Thickness DisplayMargin
+        public event TypedEventHandler<object, CalculationResult> ValueSelected;
+
+        protected override void OnTapped(TappedRoutedEventArgs e)
         {
-            get { return (Thickness)GetValue(DisplayMarginProperty); }
-            set { SetValue(DisplayMarginProperty, value); }
+            ValueSelected?.Invoke(this, this);
+            e.Handled = true;
         }
     }
 }
