@@ -37,6 +37,7 @@ namespace Calculator.Mobile
             dataType.AddProperty(Windows.UI.Xaml.FrameworkElement.MaxHeightProperty);
             dataType.AddProperty(Windows.UI.Xaml.FrameworkElement.FlowDirectionProperty);
             dataType.AddProperty(Windows.UI.Xaml.FrameworkElement.TagProperty);
+            dataType.AddProperty(Windows.UI.Xaml.FrameworkElement.FocusVisualMarginProperty);
 
             return dataType;
         }

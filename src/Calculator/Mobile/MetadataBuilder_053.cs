@@ -17,17 +17,22 @@ namespace Calculator.Mobile
                 dataType.AddActivator(CreateInstance);
             }
 
-            dataType.AddProperty("FontWeight", typeof(Windows.UI.Text.FontWeight), (instance, precedence) => ((Windows.UI.Xaml.Controls.Control)instance).FontWeight, (instance, value, precedence) => { if (value != null) ((Windows.UI.Xaml.Controls.Control)instance).FontWeight = (Windows.UI.Text.FontWeight)value; });
             dataType.AddProperty("TabIndex", typeof(int), (instance, precedence) => ((Windows.UI.Xaml.Controls.Control)instance).TabIndex, (instance, value, precedence) => { if (value != null) ((Windows.UI.Xaml.Controls.Control)instance).TabIndex = (int)value; });
-            dataType.AddProperty("IsTabStop", typeof(bool), (instance, precedence) => ((Windows.UI.Xaml.Controls.Control)instance).IsTabStop, (instance, value, precedence) => { if (value != null) ((Windows.UI.Xaml.Controls.Control)instance).IsTabStop = (bool)value; });
-            dataType.AddProperty("UseSystemFocusVisuals", typeof(bool), (instance, precedence) => ((Windows.UI.Xaml.Controls.Control)instance).UseSystemFocusVisuals, (instance, value, precedence) => { if (value != null) ((Windows.UI.Xaml.Controls.Control)instance).UseSystemFocusVisuals = (bool)value; });
-            dataType.AddProperty("HorizontalContentAlignment", typeof(Windows.UI.Xaml.HorizontalAlignment), (instance, precedence) => ((Windows.UI.Xaml.Controls.Control)instance).HorizontalContentAlignment, (instance, value, precedence) => { if (value != null) ((Windows.UI.Xaml.Controls.Control)instance).HorizontalContentAlignment = (Windows.UI.Xaml.HorizontalAlignment)value; });
-            dataType.AddProperty("VerticalContentAlignment", typeof(Windows.UI.Xaml.VerticalAlignment), (instance, precedence) => ((Windows.UI.Xaml.Controls.Control)instance).VerticalContentAlignment, (instance, value, precedence) => { if (value != null) ((Windows.UI.Xaml.Controls.Control)instance).VerticalContentAlignment = (Windows.UI.Xaml.VerticalAlignment)value; });
             dataType.AddProperty(Windows.UI.Xaml.Controls.Control.IsEnabledProperty);
             dataType.AddProperty(Windows.UI.Xaml.Controls.Control.PaddingProperty);
             dataType.AddProperty(Windows.UI.Xaml.Controls.Control.ForegroundProperty);
             dataType.AddProperty(Windows.UI.Xaml.Controls.Control.FontSizeProperty);
+            dataType.AddProperty(Windows.UI.Xaml.Controls.Control.FontFamilyProperty);
+            dataType.AddProperty(Windows.UI.Xaml.Controls.Control.FontWeightProperty);
             dataType.AddProperty(Windows.UI.Xaml.Controls.Control.TemplateProperty);
+            dataType.AddProperty(Windows.UI.Xaml.Controls.Control.BorderBrushProperty);
+            dataType.AddProperty(Windows.UI.Xaml.Controls.Control.BorderThicknessProperty);
+            dataType.AddProperty(Windows.UI.Xaml.Controls.Control.TabNavigationProperty);
+            dataType.AddProperty(Windows.UI.Xaml.Controls.Control.HorizontalContentAlignmentProperty);
+            dataType.AddProperty(Windows.UI.Xaml.Controls.Control.VerticalContentAlignmentProperty);
+            dataType.AddProperty(Windows.UI.Xaml.Controls.Control.UseSystemFocusVisualsProperty);
+            dataType.AddProperty(Windows.UI.Xaml.Controls.Control.IsTabStopProperty);
+            dataType.AddProperty(Windows.UI.Xaml.Controls.Control.IsTextScaleFactorEnabledProperty);
 
             return dataType;
         }

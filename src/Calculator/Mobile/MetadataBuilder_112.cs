@@ -17,6 +17,12 @@ namespace Calculator.Mobile
                 dataType.AddActivator(CreateInstance);
             }
 
+            dataType.AddProperty(Windows.UI.Xaml.Controls.ContentPresenter.ContentProperty);
+            dataType.AddProperty(Windows.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty);
+            dataType.AddProperty(Windows.UI.Xaml.Controls.ContentPresenter.ContentTransitionsProperty);
+            dataType.AddProperty(Windows.UI.Xaml.Controls.ContentPresenter.BorderBrushProperty);
+            dataType.AddProperty(Windows.UI.Xaml.Controls.ContentPresenter.BorderThicknessProperty);
+
             return dataType;
         }
 
