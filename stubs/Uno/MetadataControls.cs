@@ -1,5 +1,5 @@
 // Stand-in for the Uno.UI (Windows.UI.Xaml) types and properties that the binding metadata builders name, which
-// can't be had here. The app shows none of them: each declares its properties and nothing more.
+// can't be had here. Nothing else uses these members: they are declared and do nothing more.
 using System;
 using System.Collections.Generic;
 using Windows.UI.Xaml.Controls.Primitives;
@@ -33,7 +33,6 @@ namespace Windows.UI.Xaml.Controls
     public enum ItemsUpdatingScrollMode { KeepItemsInView, KeepScrollOffset, KeepLastItemInView }
     public enum PanelScrollingDirection { None, Forward, Backward }
 
-    public partial class ContentPresenter : FrameworkElement { }
     public partial class IconElement : FrameworkElement { }
     public partial class IconSource : DependencyObject { }
 
