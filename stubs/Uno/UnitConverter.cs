@@ -85,9 +85,6 @@ namespace Windows.UI.Xaml
         }
     }
 
-    public partial class AdaptiveTrigger
-    {
-    }
 }
 
 namespace Windows.UI.Xaml.Input
@@ -235,13 +232,7 @@ namespace Windows.UI.Xaml.Media.Animation
         public double? To { get; set; }
     }
 
-    public partial class SplitOpenThemeAnimation : Timeline
-    {
-    }
 
-    public partial class SplitCloseThemeAnimation : Timeline
-    {
-    }
 }
 
 namespace Windows.UI.Xaml.Automation.Peers
@@ -250,9 +241,6 @@ namespace Windows.UI.Xaml.Automation.Peers
 
 namespace Windows.UI.Xaml.Automation
 {
-    public static partial class AutomationProperties
-    {
-    }
 }
 
 namespace Windows.UI.Xaml.Shapes
@@ -295,13 +283,7 @@ namespace Windows.UI.Xaml.Controls
         public KeyboardNavigationMode TabNavigation { get => (KeyboardNavigationMode)GetValue(TabNavigationProperty); set => SetValue(TabNavigationProperty, value); }
     }
 
-    public partial class ItemsControl
-    {
-    }
 
-    public partial class ContentPresenter : FrameworkElement
-    {
-    }
 
     public partial class ItemsPresenter : FrameworkElement { }
 
@@ -334,18 +316,12 @@ namespace Microsoft.UI.Xaml.Controls
 namespace Windows.UI.Xaml.Controls.Primitives
 {
 
-    public partial class Popup : FrameworkElement
-    {
-    }
 
     public partial class CarouselPanel : Panel { }
 }
 
 namespace Uno.UI
 {
-    public partial class ResourceResolverSingleton
-    {
-    }
 }
 
 namespace Uno.UI.Controls
