@@ -12,16 +12,20 @@ namespace CalculatorApp
     {
         static readonly string[] StyleKeys =
         {
-            "BaseTextBlockStyle", "BodyTextBlockStyle", "TitleTextBlockStyle", "ClearAllHistoryMemoryButtonStyle", "HistoryMemoryItemContainerStyle",
-            "OperatorButtonStyle", "SymbolOperatorButtonStyle", "AccentCalcButtonStyle", "ParenthesisCalcButtonStyle", "CaptionButtonStyle",
-            "CaptionToggleButtonStyle", "CaptionToggleButtonSmallStyle", "NumericButtonStyle12", "NumericButtonStyle18", "NumericButtonStyle34",
-            "DecimalButtonStyle",
+            "BaseTextBlockStyle", "BodyTextBlockStyle", "TitleTextBlockStyle", "ClearAllHistoryMemoryButtonStyle",
+            "HistoryMemoryItemContainerStyle", "SymbolOperatorButtonStyle", "AccentCalcButtonStyle", "OperatorButtonStyle",
+            "DecimalButtonStyle", "NumericButtonStyle18", "NumericButtonStyle24", "NumericButtonStyle28", "NumericButtonStyle34",
+            "NumericButtonStyle12", "ParenthesisCalcButtonStyle", "CaptionToggleButtonStyle", "CaptionToggleButtonSmallStyle",
+            "CaptionTextBlockStyle", "CalculationResultStyleL", "NumericButtonStyle46", "CaptionButtonStyle",
         };
 
         static readonly string[] BrushKeys =
         {
             "SystemControlChromeMediumLowAcrylicElementMediumBrush", "SystemControlForegroundChromeHighBrush", "SystemControlPageTextBaseHighBrush",
-            "SystemControlForegroundBaseMediumBrush", "SystemControlBackgroundTransparentBrush",
+            "SystemControlForegroundBaseMediumBrush", "SystemControlForegroundBaseHighBrush", "SystemControlBackgroundTransparentBrush",
+            "SystemControlForegroundBaseMediumLowBrush", "SystemControlHyperlinkBaseHighBrush", "SystemControlPageTextBaseMediumBrush",
+            "AppControlPageTextRedColorBrush", "AppControlPageTextBaseHighColorBrush", "SystemControlHighlightTransparentBrush",
+            "SystemControlHighlightAltBaseMediumHighBrush", "SystemControlHighlightAltBaseMediumBrush", "SystemControlBackgroundChromeMediumLowBrush",
         };
 
         public App()
@@ -35,15 +39,24 @@ namespace CalculatorApp
                 Resources[key] = new SolidColorBrush(Windows.UI.Colors.Transparent);
             }
             Resources["HighContrastThicknessTop"] = new Thickness(0);
-            Resources["ItemSizeToVisibilityConverter"] = new Converters.ItemSizeToVisibilityConverter();
-            Resources["ItemSizeToVisibilityNegationConverter"] = new Converters.ItemSizeToVisibilityNegationConverter();
-            Resources["BooleanToVisibilityConverter"] = new Converters.BooleanToVisibilityConverter();
-            Resources["BooleanToVisibilityNegationConverter"] = new Converters.BooleanToVisibilityNegationConverter();
-            Resources["ZeroToEmptyStringConverter"] = new Converters.ZeroToEmptyStringConverter();
-            Resources["CalculatorFontFamily"] = new FontFamily("Calculator");
             Resources["CalcStandardOperatorCaptionSize"] = 14.0;
+            Resources["CalcStandardOperatorCaptionSizeLarge"] = 18.0;
+            Resources["CalcOperatorCaptionSize"] = 14.0;
+            Resources["CaptionFontSize"] = 12.0;
+            Resources["TitleFontSize"] = 24.0;
             Resources["AppMinWindowHeight"] = 500.0;
             Resources["AppMinWindowWidth"] = 320.0;
+            Resources["ItemSizeToVisibilityConverter"] = new Converters.ItemSizeToVisibilityConverter();
+            Resources["ItemSizeToVisibilityNegationConverter"] = new Converters.ItemSizeToVisibilityNegationConverter();
+            Resources["ZeroToEmptyStringConverter"] = new Converters.ZeroToEmptyStringConverter();
+            Resources["BooleanNegationConverter"] = new Converters.BooleanNegationConverter();
+            Resources["BooleanToVisibilityConverter"] = new Converters.BooleanToVisibilityConverter();
+            Resources["BooleanToVisibilityNegationConverter"] = new Converters.BooleanToVisibilityNegationConverter();
+            Resources["ComboBoxDropdownBorderThickness"] = new Thickness(1);
+            Resources["HamburgerHeightGridLength"] = new GridLength(48);
+            Resources["CalcResultFontSizeM"] = 24.0;
+            Resources["BodyFontSize"] = 15.0;
+            Resources["CalculatorFontFamily"] = new FontFamily("Calculator");
         }
 
         protected override void OnLaunched(LaunchActivatedEventArgs args)

@@ -32,6 +32,20 @@ namespace CalculatorApp.Converters
         }
     }
 
+    /// <summary>True to false and back, both ways (a nullable check box reads null as false).</summary>
+    public sealed class BooleanNegationConverter : IValueConverter
+    {
+        public object Convert(object value, Type targetType, object parameter, string language)
+        {
+            return !(value is bool b && b);
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, string language)
+        {
+            return !(value is bool b && b);
+        }
+    }
+
     /// <summary>Visible when true.</summary>
     public sealed class BooleanToVisibilityConverter : IValueConverter
     {
@@ -42,7 +56,7 @@ namespace CalculatorApp.Converters
 
         public object ConvertBack(object value, Type targetType, object parameter, string language)
         {
-            throw new NotImplementedException();
+            return value is Visibility.Visible;
         }
     }
 
@@ -56,16 +70,16 @@ namespace CalculatorApp.Converters
 
         public object ConvertBack(object value, Type targetType, object parameter, string language)
         {
-            throw new NotImplementedException();
+            return value is not Visibility.Visible;
         }
     }
 
-    /// <summary>A count as text, and nothing for zero.</summary>
+    /// <summary>A count as text, or "" when it is 0.</summary>
     public sealed class ZeroToEmptyStringConverter : IValueConverter
     {
         public object Convert(object value, Type targetType, object parameter, string language)
         {
-            return value is 0 ? "" : value?.ToString();
+            return value is int count && count != 0 ? count.ToString() : "";
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, string language)
