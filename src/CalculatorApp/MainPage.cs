@@ -24,6 +24,7 @@ namespace CalculatorApp
         readonly OperatorsPanel m_operators = new OperatorsPanel();
         readonly CalculatorProgrammerOperators m_radixSelector = new CalculatorProgrammerOperators();
         readonly ToggleButton m_bitFlip = new ToggleButton { Name = "bitFlip" };
+        readonly CalculatorScientificAngleButtons m_angleButtons = new CalculatorScientificAngleButtons();
         DateCalculator m_dateView;
         UnitConverter m_unitConverter;
 
@@ -50,12 +51,18 @@ namespace CalculatorApp
             m_bitFlip.Checked += (sender, e) => m_operators.IsBitFlipChecked = true;
             m_bitFlip.Unchecked += (sender, e) => m_operators.IsBitFlipChecked = false;
             m_calculatorScreen.Children.Add(m_bitFlip);
+            m_angleButtons.DataContext = m_calculator;
+            m_calculatorScreen.Children.Add(m_angleButtons);
             m_calculator.PropertyChanged += (sender, e) =>
             {
                 // The radix changed (or the mode): the keypad disables the digits the radix lacks.
                 if (e.PropertyName == nameof(StandardCalculatorViewModel.AreHEXButtonsEnabled) && m_calculator.IsProgrammer)
                 {
                     ((CalculatorProgrammerRadixOperators)m_operators.FindName("ProgrammerRadixOperators")).ProgModeRadixChange();
+                }
+                if (e.PropertyName == nameof(StandardCalculatorViewModel.IsInError))
+                {
+                    m_angleButtons.IsErrorVisualState = m_calculator.IsInError;
                 }
             };
             m_operators.DataContext = m_calculator;
@@ -116,6 +123,7 @@ namespace CalculatorApp
                 m_operators.EnsureProgrammerRadixOps();
             }
             m_radixSelector.Visibility = m_bitFlip.Visibility = mode == 2 ? Visibility.Visible : Visibility.Collapsed;
+            m_angleButtons.Visibility = mode == 1 ? Visibility.Visible : Visibility.Collapsed;
             if (mode != 2)
             {
                 m_bitFlip.IsChecked = false;
