@@ -159,8 +159,7 @@ namespace CalculatorApp
             public Android.Views.View Build(object __ResourceOwner_1)
             {
                 Root = new Grid();
-                DateText = _component_1 = new TextBlock();
-                DateText.SetBinding(TextBlock.TextProperty, new Binding { Path = "Date", RelativeSource = new RelativeSource(RelativeSourceMode.TemplatedParent) });
+                DateText = _component_1 = new TextBlock { Name = "DateText" };
                 CalendarGlyph = _component_2 = new FontIcon();
                 Grid.SetColumn(CalendarGlyph, 1);
                 Root.Children.Add(DateText);

@@ -129,6 +129,7 @@ namespace Windows.UI.Xaml.Controls
         public static readonly DependencyProperty DateProperty = DependencyProperty.Register("Date", typeof(DateTimeOffset?), typeof(CalendarDatePicker), new PropertyMetadata(null, (d, e) =>
         {
             var picker = (CalendarDatePicker)d;
+            picker.ShowDate();
             picker.DateChanged?.Invoke(picker, new CalendarDatePickerDateChangedEventArgs { NewDate = (DateTimeOffset?)e.NewValue, OldDate = (DateTimeOffset?)e.OldValue });
         }));
         public static readonly DependencyProperty CalendarViewStyleProperty = DependencyProperty.Register("CalendarViewStyle", typeof(Style), typeof(CalendarDatePicker), null);
@@ -136,6 +137,14 @@ namespace Windows.UI.Xaml.Controls
         public DateTimeOffset? Date { get => (DateTimeOffset?)GetValue(DateProperty); set => SetValue(DateProperty, value); }
         public event TypedEventHandler<CalendarDatePicker, CalendarDatePickerDateChangedEventArgs> DateChanged;
         public event EventHandler<object> Closed;
+
+        protected override void OnApplyTemplate() => ShowDate();
+
+        /// <summary>The template's DateText shows the date in the culture's short form.</summary>
+        void ShowDate()
+        {
+            if (GetTemplateChild("DateText") is TextBlock text) text.Text = Date?.ToString("d", global::System.Globalization.CultureInfo.CurrentCulture) ?? "";
+        }
     }
 }
 
