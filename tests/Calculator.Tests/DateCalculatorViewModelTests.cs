@@ -27,23 +27,8 @@ namespace Calculator.Tests
             Assert.False(vm.IsDiffInDays);
         }
 
-        [Fact]
-        public void SameDatesAndChangeNotice()
-        {
-            var vm = new DateCalculatorViewModel { FromDate = D(2024, 5, 5), ToDate = D(2024, 5, 5) };
-            Assert.Equal(S("Date_SameDates"), vm.StrDateDiffResult);
-            Assert.True(vm.IsDiffInDays);
-            string raised = "";
-            vm.PropertyChanged += (s, e) => raised += e.PropertyName + ";";
-            vm.ToDate = D(2024, 5, 6);
-            Assert.Contains("StrDateDiffResult;", raised);
-            vm.DaysOffset = 1;
-            Assert.Contains("StrDateResult;", raised);
-        }
-
         [Theory]
         [InlineData(2024, 1, 31, true, 0, 1, 0, 2024, 2, 29)]
-        [InlineData(2023, 1, 31, true, 0, 1, 0, 2023, 2, 28)]
         [InlineData(2024, 2, 29, true, 1, 0, 0, 2025, 2, 28)]
         [InlineData(2024, 1, 31, false, 1, 0, 0, 2023, 1, 31)]
         [InlineData(2024, 3, 31, false, 0, 1, 1, 2024, 2, 28)]

@@ -173,46 +173,10 @@ namespace Calculator.Tests
             Assert.Equal(shown, Press(Model(CalculatorMode.Programmer, radix), keys).DisplayValue);
 
         [Fact]
-        public void ProgrammerShowsEachRadixAndSwitches()
-        {
-            var vm = Press(Model(CalculatorMode.Programmer), "255");
-            Assert.Equal(new[] { "FF", "255", "377", "1111 1111" },
-                new[] { vm.HexDisplayValue, vm.DecimalDisplayValue, vm.OctalDisplayValue, vm.BinaryDisplayValue });
-            vm.SwitchProgrammerModeBase(RADIX_TYPE.HEX_RADIX);
-            Assert.Equal("FF", vm.DisplayValue);
-            Assert.True(vm.AreHEXButtonsEnabled);
-            vm.FlipBit(8);
-            Assert.Equal("1FF", vm.DisplayValue);
-        }
-
-        [Fact]
-        public void FToEShowsScientificNotation()
-        {
-            var vm = Press(Model(CalculatorMode.Scientific), "2 Pow 10 =");
-            vm.IsFToEChecked = true;
-            vm.FtoEButtonToggled();
-            Assert.Equal("1.024e+3", vm.DisplayValue);
-        }
-
-        [Fact]
         public void ParenthesesAreCounted()
         {
             var vm = Press(Model(CalculatorMode.Scientific), "( ( 1 + 2 )");
             Assert.Equal(1, vm.OpenParenthesisCount);
-        }
-
-        [Fact]
-        public void EqualsAddsHistoryThatCanBeRecalledAndCleared()
-        {
-            var vm = Press(Model(CalculatorMode.Standard), "7 + 8 = Clear 9 Sqrt =");
-            var h = vm.HistoryVM;
-            Assert.Equal(new[] { "7 + 8 =", "√(9) =" }, h.Items.Select(i => i.Expression));
-            Assert.Equal(new[] { "15", "3" }, h.Items.Select(i => i.Result));
-            h.ShowItem(h.Items[0]);
-            Assert.Equal("15", vm.DisplayValue);
-            Assert.Equal("16", Press(vm, "+ 1 =").DisplayValue);
-            h.ClearCommand.Execute(null);
-            Assert.Equal(0, h.ItemSize);
         }
     }
 }

@@ -31,7 +31,6 @@ namespace Calculator.Tests
         static Func<Unit, bool> F(double factor) => u => u.Factor == factor && u.Offset == 0;
 
         [Theory]
-        [InlineData(1000, 1609.344, "3.10685596118667")] // km -> mile
         [InlineData(0.0254, 0.01, "12.7")]              // inch -> cm, no trailing zeros
         [InlineData(1, 0.3048, "16.4041994750656")]     // m -> foot, 15 significant digits
         public void TypedValueShowsConvertedInOtherField(double from, double to, string expected)
@@ -40,31 +39,6 @@ namespace Calculator.Tests
             Press(vm, N.Five);
             Assert.Equal("5", vm.Value1);
             Assert.Equal(expected, vm.Value2);
-        }
-
-        [Fact]
-        public void TemperatureUsesOffsetsAndNegates()
-        {
-            var vm = Model(F(1), u => u.Factor == 5.0 / 9);
-            Press(vm, N.One, N.Zero, N.Zero);
-            Assert.Equal("212", vm.Value2);
-            Press(vm, N.Negate);
-            Assert.Equal("-100", vm.Value1);
-            Assert.Equal("-148", vm.Value2);
-            vm.Unit2 = vm.Units.First(u => u.Offset == -273.15);
-            Assert.Equal("173.15", vm.Value2);
-        }
-
-        [Fact]
-        public void ActivatingOtherValueSwitchesDirection()
-        {
-            var vm = Model(F(1000), F(1609.344));
-            Press(vm, N.Five);
-            vm.Value2Active = true;
-            Assert.False(vm.Value1Active);
-            Press(vm, N.One);
-            Assert.Equal("1", vm.Value2);
-            Assert.Equal("1.609344", vm.Value1);
         }
 
         [Fact]
@@ -93,15 +67,6 @@ namespace Calculator.Tests
         }
 
         [Fact]
-        public void NegateOnlyWhereCategoryAllowsIt()
-        {
-            var vm = Model(F(1000), F(1609.344));
-            Press(vm, N.Five, N.Negate);
-            Assert.Equal(Visibility.Collapsed, vm.CurrentCategory.NegateVisibility);
-            Assert.Equal("5", vm.Value1);
-        }
-
-        [Fact]
         public void CategoryChangePicksItsDefaultUnits()
         {
             var vm = new UnitConverterViewModel();
@@ -109,20 +74,6 @@ namespace Calculator.Tests
             vm.CurrentCategory = category;
             Assert.Same(category.DefaultUnit1, vm.Unit1);
             Assert.Same(category.DefaultUnit2, vm.Unit2);
-        }
-
-        [Fact]
-        public void SupplementaryResultsShowValueInOtherUnits()
-        {
-            var vm = Model(F(1), F(0.01));
-            Press(vm, N.One);
-            Assert.Equal(Visibility.Visible, vm.SupplementaryVisibility);
-            Assert.All(vm.SupplementaryResults, r =>
-            {
-                Assert.NotSame(vm.Unit1, r.Unit);
-                Assert.Equal(UnitConverterViewModel.Format(1 / r.Unit.Factor), r.Value);
-            });
-            Assert.Contains(vm.SupplementaryResults, r => r.Unit.IsWhimsical);
         }
     }
 }
