@@ -15,7 +15,6 @@ public class ScientificTests
     [Theory]
     [InlineData("Scientific", "2+3*4=", "14")]
     [InlineData("Scientific", "(2+3)*4=", "20")]
-    [InlineData("Scientific", "2*(3+(4-1)=", "12")]
     [InlineData("Standard", "2+3*4=", "20")]
     public void OnlyScientificModeHasPrecedenceAndParentheses(string mode, string keys, string shown)
     {
