@@ -127,15 +127,7 @@ public sealed class Device
 
     static IEnumerable<string> Texts(DependencyObject root) => All(root).OfType<UIElement>().Select(TextOf).Where(t => !string.IsNullOrEmpty(t));
 
-    static IEnumerable<DependencyObject> All(DependencyObject root)
-    {
-        if (root == null) yield break;
-        yield return root;
-        foreach (var child in root.TreeChildren.ToList())
-        {
-            foreach (var d in All(child)) yield return d;
-        }
-    }
+    static IEnumerable<DependencyObject> All(DependencyObject root) => DependencyObject.SelfAndDescendants(root);
 
     static bool IsVisible(UIElement e)
     {

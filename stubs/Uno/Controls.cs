@@ -186,9 +186,9 @@ namespace Windows.UI.Xaml.Controls
             _templateRoot = Template?.LoadContent();
             if (_templateRoot != null)
             {
-                foreach (var fe in Descendants(_templateRoot).OfType<FrameworkElement>()) fe.TemplatedParent = this;
+                foreach (var fe in SelfAndDescendants(_templateRoot).OfType<FrameworkElement>()) fe.TemplatedParent = this;
                 _templateRoot.SetTreeParent(this);
-                foreach (var fe in Descendants(_templateRoot).OfType<FrameworkElement>())
+                foreach (var fe in SelfAndDescendants(_templateRoot).OfType<FrameworkElement>())
                 {
                     foreach (var b in fe.Bindings) b.Refresh();
                 }
@@ -197,10 +197,7 @@ namespace Windows.UI.Xaml.Controls
         }
 
         protected DependencyObject GetTemplateChild(string childName)
-            => Descendants(_templateRoot).OfType<FrameworkElement>().FirstOrDefault(e => e.Name == childName);
-
-        static IEnumerable<DependencyObject> Descendants(DependencyObject root)
-            => root == null ? Enumerable.Empty<DependencyObject>() : new[] { root }.Concat(root.TreeChildren.SelectMany(Descendants));
+            => SelfAndDescendants(_templateRoot).OfType<FrameworkElement>().FirstOrDefault(e => e.Name == childName);
     }
 
     public partial class ControlTemplate : FrameworkTemplate
@@ -474,14 +471,11 @@ namespace Windows.UI.Xaml.Controls
             base.OnPropertyChanged(dp, oldValue, newValue);
             if (dp != IsCheckedProperty || (bool?)newValue != true) return;
             var scope = GroupName == null ? TreeParent : Window.Current.Content;
-            foreach (var other in Descendants(scope).OfType<RadioButton>())
+            foreach (var other in SelfAndDescendants(scope).OfType<RadioButton>())
             {
                 if (other != this && other.GroupName == GroupName && (GroupName != null || other.TreeParent == TreeParent)) other.IsChecked = false;
             }
         }
-
-        static IEnumerable<DependencyObject> Descendants(DependencyObject root)
-            => root == null ? Enumerable.Empty<DependencyObject>() : root.TreeChildren.SelectMany(c => new[] { c }.Concat(Descendants(c)));
     }
 
     public partial class ComboBox : Selector

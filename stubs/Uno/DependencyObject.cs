@@ -200,6 +200,10 @@ namespace Windows.UI.Xaml
 
         internal virtual void OnTreeParentChanged() { }
 
+        /// <summary>The object and everything below it in the tree, in tree order.</summary>
+        internal static IEnumerable<DependencyObject> SelfAndDescendants(DependencyObject root)
+            => root == null ? Enumerable.Empty<DependencyObject>() : new[] { root }.Concat(root.TreeChildren.ToList().SelectMany(SelfAndDescendants));
+
         internal static readonly List<DependencyProperty> InheritedProperties = new List<DependencyProperty>();
 
         public override object DataContext
