@@ -383,7 +383,17 @@ namespace CalculatorApp
         
         })
 )
-        }},new global::Calculator.Mobile.HistoryList_f4bc860b6e7356d5ea8a63c8ae566336XamlApplyExtensions.XamlApplyHandler8((global::Windows.UI.Xaml.Controls.StackPanel c16)=>{            global::Uno.UI.FrameworkElementHelper.SetBaseUri(c16, __baseUri_HistoryList_f4bc860b6e7356d5ea8a63c8ae566336);
+        },ContextFlyout = new global::Windows.UI.Xaml.Controls.MenuFlyout() {Items = {
+                global::Calculator.Mobile.HistoryList_f4bc860b6e7356d5ea8a63c8ae566336XamlApplyExtensions.HistoryList_f4bc860b6e7356d5ea8a63c8ae566336_XamlApply(new global::Windows.UI.Xaml.Controls.MenuFlyoutItem() {IsParsing=true,Name = "DeleteHistoryMenuItem"}, new global::Calculator.Mobile.HistoryList_f4bc860b6e7356d5ea8a63c8ae566336XamlApplyExtensions.XamlApplyHandler9((global::Windows.UI.Xaml.Controls.MenuFlyoutItem c17)=>{
+            __nameScope.RegisterName("DeleteHistoryMenuItem",  c17);
+                c17.Text = (global::System.String)Windows.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.String), Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "DeleteHistoryMenuItem/Text"));
+                Windows.UI.Xaml.Automation.AutomationProperties.SetName(c17, (global::System.String)Windows.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.String), Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "DeleteHistoryMenuItem/[using:Windows.UI.Xaml.Automation]AutomationProperties.Name")));
+                var Click_OnDeleteMenuItemClicked_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)__ResourceOwner_1).WeakReference;
+                c17.Click += (OnDeleteMenuItemClicked_sender, OnDeleteMenuItemClicked_e) =>
+                    (Click_OnDeleteMenuItemClicked_That.Target as global::CalculatorApp.HistoryList)?.OnDeleteMenuItemClicked(OnDeleteMenuItemClicked_sender, OnDeleteMenuItemClicked_e);
+            (c17 as global::Windows.UI.Xaml.FrameworkElement)?.CreationComplete();
+        }))
+        }}},new global::Calculator.Mobile.HistoryList_f4bc860b6e7356d5ea8a63c8ae566336XamlApplyExtensions.XamlApplyHandler8((global::Windows.UI.Xaml.Controls.StackPanel c16)=>{            global::Uno.UI.FrameworkElementHelper.SetBaseUri(c16, __baseUri_HistoryList_f4bc860b6e7356d5ea8a63c8ae566336);
             (c16 as global::Windows.UI.Xaml.FrameworkElement)?.CreationComplete();
 
         
@@ -514,6 +524,7 @@ namespace CalculatorApp
         public  HistoryList()
         {
             this.InitializeComponent();
+            HistoryListView.Items.VectorChanged += (sender, e) => { if (e.CollectionChange == CollectionChange.ItemInserted) ScrollToBottom(); };
 
             // This runs after InitializeComponent, which sets the whole control to LeftToRight, so
             // only the empty-history message follows the localized reading direction; moving it

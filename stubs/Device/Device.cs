@@ -1,5 +1,5 @@
 // Stand-in for the Android device: starts the app from its manifest as Android does, then carries out commands
-// (tap, type, pick, date, size, show), each answered on the output.
+// (tap, hold, type, pick, date, size, show), each answered on the output.
 using System.Globalization;
 using System.Reflection;
 using System.Collections.Concurrent;
@@ -65,6 +65,7 @@ public sealed class Device
             case "size" when parts.Length == 3 && double.TryParse(parts[1], out var w) && double.TryParse(parts[2], out var h): Window.Current.SetSize(w, h); break;
             case "tap" when parts.Length == 2: Act(parts[1], Tap); break;
             case "pick" when parts.Length == 3: Act(parts[1], e => Pick(e, parts[2])); break;
+            case "hold" when parts.Length >= 2: Act(parts[1], e => Hold(e, parts.Length == 3 ? parts[2] : null)); break;
             case "date" when parts.Length == 3 && DateTime.TryParseExact(parts[2], "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out var d):
                 Act(parts[1], e => SetDate(e, d)); break;
             default: _output.WriteLine($"unknown command: {line.Trim()}"); break;
@@ -81,22 +82,37 @@ public sealed class Device
         else action(target);
     }
 
+    /// <summary>The element's own tap first (a menu item, a value); else the button or the list item it is in.</summary>
     void Tap(FrameworkElement element)
     {
+        if (element.RaiseTapped()) return;
         for (DependencyObject e = element; e != null; e = e.TreeParent)
         {
             if (e is ButtonBase button) { new ButtonAutomationPeer(button).Invoke(); return; }
             if (e is ContentControl container && container.TreeParent is Selector list) { list.Choose(ItemOf(list, container)); return; }
         }
-        if (!element.RaiseTapped()) _output.WriteLine($"{element.Name} can't be tapped");
+        _output.WriteLine($"{element.Name} can't be tapped");
     }
 
     void Pick(FrameworkElement element, string text)
     {
-        if (element is not ItemsControl list) { _output.WriteLine($"{element.Name} is not a list"); return; }
+        if (ItemShownAs(element, text) is { } container && element is Selector selector) selector.Choose(ItemOf(selector, container));
+    }
+
+    /// <summary>A long press on the element, or where NAME is a list, on what shows TEXT in its item.</summary>
+    void Hold(FrameworkElement element, string text)
+    {
+        var target = text == null ? element : ItemShownAs(element, text) is { } container ? All(container).OfType<UIElement>().LastOrDefault(e => TextOf(e) == text) ?? container : null;
+        if (target != null && !target.RaiseHolding()) _output.WriteLine($"{element.Name} has no context menu");
+    }
+
+    /// <summary>The container of the list's item shown as TEXT; null, with one line said, when there is none.</summary>
+    ContentControl ItemShownAs(FrameworkElement element, string text)
+    {
+        if (element is not ItemsControl list) { _output.WriteLine($"{element.Name} is not a list"); return null; }
         var container = list.Containers.FirstOrDefault(c => Texts(c).Contains(text) || c.DataContext?.ToString() == text);
         if (container == null) _output.WriteLine($"{element.Name} has no item {text}");
-        else if (list is Selector selector) selector.Choose(ItemOf(list, container));
+        return container;
     }
 
     /// <summary>The item a container shows (an item may be its own container, with the list's DataContext).</summary>

@@ -48,4 +48,18 @@ public class StandardModeTests
         Assert.DoesNotContain("ExprTextBlock", shows[3]);
         Assert.Contains("HistoryEmpty:", shows[3]);
     }
+
+    [Fact]
+    public void HistoryEntryIsDeletedFromItsContextMenu()
+    {
+        var screen = Run("type 2+3=", "type 4*5=", "hold HistoryListView 2 + 3 =", "show", "tap DeleteHistoryMenuItem", "show",
+            "hold HistoryListView 9 + 9 =", "hold HistoryListView 4 × 5 =", "tap DeleteHistoryMenuItem", "show");
+        var shows = screen.Split("CalculationResult: ");
+        Assert.Contains("DeleteHistoryMenuItem: Delete", shows[1]);
+        Assert.DoesNotContain("2 + 3 =", shows[2]);
+        Assert.Contains("ExprTextBlock: 4 × 5 =", shows[2]);
+        Assert.DoesNotContain("DeleteHistoryMenuItem", shows[2]);
+        Assert.Contains("HistoryListView has no item 9 + 9 =", screen.Split('\n').Select(l => l.TrimEnd()));
+        Assert.Contains("HistoryEmpty:", shows[3]);
+    }
 }
