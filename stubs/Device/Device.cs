@@ -1,10 +1,11 @@
 // Stand-in for the Android device: starts the app from its manifest as Android does, then carries out commands
-// (tap, hold, type, pick, date, size, show), each answered on the output.
+// (tap, hold, type, key, pick, date, size, show), each answered on the output.
 using System.Globalization;
 using System.Reflection;
 using System.Collections.Concurrent;
 using System.Xml.Linq;
 using RatesService;
+using Windows.System;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Automation.Peers;
 using Windows.UI.Xaml.Controls;
@@ -62,6 +63,7 @@ public sealed class Device
         {
             case "show": Show(Window.Current.Content); break;
             case "type": foreach (var c in rest) Window.Current.CoreWindow.Type(c); break;
+            case "key" when parts.Length == 2: Key(parts[1]); break;
             case "size" when parts.Length == 3 && double.TryParse(parts[1], out var w) && double.TryParse(parts[2], out var h): Window.Current.SetSize(w, h); break;
             case "tap" when parts.Length == 2: Act(parts[1], Tap); break;
             case "pick" when parts.Length == 3: Act(parts[1], e => Pick(e, parts[2])); break;
@@ -70,6 +72,16 @@ public sealed class Device
                 Act(parts[1], e => SetDate(e, d)); break;
             default: _output.WriteLine($"unknown command: {line.Trim()}"); break;
         }
+    }
+
+    /// <summary>A key by name, with Ctrl+ and Shift+ held in front of it.</summary>
+    void Key(string chord)
+    {
+        var names = chord.Split('+');
+        var modifiers = names[..^1].Select(n => n switch { "Ctrl" => VirtualKey.Control, "Shift" => VirtualKey.Shift, _ => VirtualKey.None }).ToArray();
+        if (modifiers.Contains(VirtualKey.None) || !char.IsLetter(names[^1].FirstOrDefault()) || !Enum.TryParse(names[^1], out VirtualKey key) || !Enum.IsDefined(key))
+            _output.WriteLine($"no key {chord}");
+        else Window.Current.CoreWindow.Press(key, modifiers);
     }
 
     void Act(string name, Action<FrameworkElement> action)

@@ -166,9 +166,14 @@ namespace Windows.UI.Core
         public bool Handled { get; set; }
     }
 
+    [Flags]
+    public enum CoreVirtualKeyStates { None = 0, Down = 1, Locked = 2 }
+
     /// <summary>Receives the device's key presses.</summary>
     public partial class CoreWindow
     {
+        readonly HashSet<Windows.System.VirtualKey> _held = new HashSet<Windows.System.VirtualKey>();
+
         public event TypedEventHandler<CoreWindow, KeyEventArgs> KeyDown;
         public event TypedEventHandler<CoreWindow, KeyEventArgs> KeyUp;
         public event TypedEventHandler<CoreWindow, CharacterReceivedEventArgs> CharacterReceived;
@@ -180,6 +185,17 @@ namespace Windows.UI.Core
             KeyDown?.Invoke(this, key);
             if (!key.Handled) CharacterReceived?.Invoke(this, new CharacterReceivedEventArgs { KeyCode = c });
             KeyUp?.Invoke(this, new KeyEventArgs { VirtualKey = key.VirtualKey });
+        }
+
+        public CoreVirtualKeyStates GetKeyState(Windows.System.VirtualKey virtualKey) => _held.Contains(virtualKey) ? CoreVirtualKeyStates.Down : CoreVirtualKeyStates.None;
+
+        /// <summary>A named key pressed while the modifiers are held: it goes down and up, and no character arrives.</summary>
+        public void Press(Windows.System.VirtualKey key, Windows.System.VirtualKey[] modifiers)
+        {
+            _held.UnionWith(modifiers);
+            KeyDown?.Invoke(this, new KeyEventArgs { VirtualKey = key });
+            KeyUp?.Invoke(this, new KeyEventArgs { VirtualKey = key });
+            _held.Clear();
         }
 
         static Windows.System.VirtualKey KeyOf(char c)

@@ -23,6 +23,16 @@ public class ProgrammerModeTests
     }
 
     [Fact]
+    public void AKeyPressesOnlyTheButtonOfTheModifiersHeld()
+    {
+        var screen = Programmer("key F5", "type 1+1=", "key Shift+A", "key Ctrl+Shift+D");
+        Assert.Equal("A", Display(screen));
+        Assert.Contains("HistoryEmpty: There's no history yet", Lines(screen));
+        var inverse = Run("pick NavView Scientific", "type 0.5", "tap shiftButton", "key S", "show");
+        Assert.Equal("30", Display(inverse));
+    }
+
+    [Fact]
     public void HexInputIsTypedAndShownInDecimalToo()
     {
         var screen = Programmer("tap hexButton", "type FF", "tap andButton", "tap num0Button", "type F", "tap equalButton");

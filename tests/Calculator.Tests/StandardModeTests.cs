@@ -22,6 +22,15 @@ public class StandardModeTests
     }
 
     [Fact]
+    public void NamedKeysPressTheirButtons()
+    {
+        var screen = Run("type 7+8", "key Enter", "show", "key Escape", "key Alt+Q", "show");
+        var lines = screen.Split('\n').Select(l => l.TrimEnd()).ToList();
+        Assert.Equal(new[] { "CalculationResult: 15", "CalculationResult: 0" }, lines.Where(l => l.StartsWith("CalculationResult: ")));
+        Assert.Contains("no key Alt+Q", lines);
+    }
+
+    [Fact]
     public void SquareRootActsOnTheShownValue()
     {
         Assert.Equal("3", Display(Run("tap num9Button", "tap squareRootButton", "show")));

@@ -26,7 +26,8 @@ namespace CalculatorApp.Common
 
     /// <summary>
     /// The buttons register their shortcut through the attached setters; a character or key typed
-    /// to the window presses the matching button that is visible and enabled.
+    /// to the window presses the matching button that is visible and enabled, a key only the one
+    /// registered for the modifiers held with it.
     /// </summary>
     public static class KeyboardShortcutManager
     {
@@ -58,15 +59,27 @@ namespace CalculatorApp.Common
         public static void Initialize()
         {
             s_window = Window.Current.CoreWindow;
-            s_window.CharacterReceived += (s, e) => e.Handled = Press(CharacterProperty, ((char)e.KeyCode).ToString());
-            s_window.KeyDown += (s, e) => e.Handled = e.VirtualKey != Windows.System.VirtualKey.None && Press(VirtualKeyProperty, (MyVirtualKey)(int)e.VirtualKey);
+            s_window.CharacterReceived += (s, e) => e.Handled = Press(((char)e.KeyCode).ToString(), CharacterProperty);
+            s_window.KeyDown += (s, e) => e.Handled = e.VirtualKey != Windows.System.VirtualKey.None && PressKey((MyVirtualKey)(int)e.VirtualKey);
         }
 
-        static bool Press(DependencyProperty property, object value)
+        /// <summary>Ctrl and Shift as the window holds them choose the chord; the inverse ones are those shown while 2nd is on.</summary>
+        static bool PressKey(MyVirtualKey key)
+        {
+            bool control = IsDown(Windows.System.VirtualKey.Control), shift = IsDown(Windows.System.VirtualKey.Shift);
+            if (control && shift) return Press(key, VirtualKeyControlShiftChordProperty);
+            if (control) return Press(key, VirtualKeyControlChordProperty, VirtualKeyControlInverseChordProperty);
+            if (shift) return Press(key, VirtualKeyShiftChordProperty);
+            return Press(key, VirtualKeyProperty, VirtualKeyInverseChordProperty);
+        }
+
+        static bool IsDown(Windows.System.VirtualKey key) => s_window.GetKeyState(key).HasFlag(CoreVirtualKeyStates.Down);
+
+        static bool Press(object value, params DependencyProperty[] properties)
         {
             foreach (var weak in s_registered.ToList())
             {
-                if (weak.TryGetTarget(out var target) && Equals(target.GetValue(property), value) && target is ButtonBase button && IsVisibleAndEnabled(button))
+                if (weak.TryGetTarget(out var target) && properties.Any(p => Equals(target.GetValue(p), value)) && target is ButtonBase button && IsVisibleAndEnabled(button))
                 {
                     new ButtonAutomationPeer(button).Invoke();
                     return true;
