@@ -524,6 +524,7 @@ namespace CalculatorApp
         public  HistoryList()
         {
             this.InitializeComponent();
+            // A new entry is brought into view.
             HistoryListView.Items.VectorChanged += (sender, e) => { if (e.CollectionChange == CollectionChange.ItemInserted) ScrollToBottom(); };
 
             // This runs after InitializeComponent, which sets the whole control to LeftToRight, so
