@@ -114,8 +114,13 @@ public sealed class Device
     /// <summary>A long press on the element, or where NAME is a list, on what shows TEXT in its item.</summary>
     void Hold(FrameworkElement element, string text)
     {
-        var target = text == null ? element : ItemShownAs(element, text) is { } container ? All(container).OfType<UIElement>().LastOrDefault(e => TextOf(e) == text) ?? container : null;
-        if (target != null && !target.RaiseHolding()) _output.WriteLine($"{element.Name} has no context menu");
+        UIElement target = element;
+        if (text != null)
+        {
+            if (ItemShownAs(element, text) is not { } container) return;
+            target = All(container).OfType<UIElement>().LastOrDefault(e => TextOf(e) == text) ?? container;
+        }
+        if (!target.RaiseHolding()) _output.WriteLine($"{element.Name} has no context menu");
     }
 
     /// <summary>The container of the list's item shown as TEXT; null, with one line said, when there is none.</summary>

@@ -1,6 +1,5 @@
 // Stand-in for the parts of Uno.UI (Windows.UI.Xaml) that the history list uses, which can't be had here: the context
 // menu (MenuFlyout) that a long press opens, and the change event of a list's items.
-using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using Windows.Foundation.Collections;
@@ -102,7 +101,7 @@ namespace Windows.UI.Xaml.Controls
                 NotifyCollectionChangedAction.Reset => CollectionChange.Reset,
                 _ => CollectionChange.ItemChanged,
             };
-            VectorChanged?.Invoke(this, new VectorChangedEventArgs { CollectionChange = change, Index = (uint)Math.Max(0, Math.Max(e.NewStartingIndex, e.OldStartingIndex)) });
+            VectorChanged?.Invoke(this, new VectorChangedEventArgs { CollectionChange = change });
         }
     }
 }
@@ -114,13 +113,11 @@ namespace Windows.Foundation.Collections
     public interface IVectorChangedEventArgs
     {
         CollectionChange CollectionChange { get; }
-        uint Index { get; }
     }
 
     sealed class VectorChangedEventArgs : IVectorChangedEventArgs
     {
         public CollectionChange CollectionChange { get; set; }
-        public uint Index { get; set; }
     }
 
     public delegate void VectorChangedEventHandler<T>(IObservableVector<T> sender, IVectorChangedEventArgs @event);
