@@ -60,7 +60,7 @@ namespace CalculatorApp.Common
         {
             s_window = Window.Current.CoreWindow;
             s_window.CharacterReceived += (s, e) => e.Handled = Press(((char)e.KeyCode).ToString(), CharacterProperty);
-            s_window.KeyDown += (s, e) => e.Handled = e.VirtualKey != Windows.System.VirtualKey.None && PressKey((MyVirtualKey)(int)e.VirtualKey);
+            s_window.KeyDown += (s, e) => e.Handled = e.VirtualKey != Windows.System.VirtualKey.None && PressKey((MyVirtualKey)e.VirtualKey);
         }
 
         /// <summary>Ctrl and Shift as the window holds them choose the chord; the inverse ones are those shown while 2nd is on.</summary>
