@@ -12,7 +12,7 @@ namespace CalculatorApp
 {
     public sealed partial class CalculatorStandardOperators : Windows.UI.Xaml.Controls.UserControl
     {
-        private sealed partial class gk
+        private sealed partial class XamlApplyClosure
         {
             /// <summary>
             /// Builds the square-root button. Every CONSTRUCTOR_n follows the same order: publish

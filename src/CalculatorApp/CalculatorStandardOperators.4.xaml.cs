@@ -10,7 +10,7 @@ namespace CalculatorApp
 {
 	public sealed partial class CalculatorStandardOperators : global::Windows.UI.Xaml.Controls.UserControl
 	{
-		private sealed partial class gk
+		private sealed partial class XamlApplyClosure
 		{
 			internal void ApplyDisplayControls(Windows.UI.Xaml.Controls.Grid c37)
 			{

@@ -8,7 +8,7 @@ namespace CalculatorApp
 {
     public sealed partial class CalculatorStandardOperators : UserControl
     {
-        private sealed partial class gk
+        private sealed partial class XamlApplyClosure
         {
             /// <summary>
             /// Registers the state under its name, stores it on __that, and defers building its

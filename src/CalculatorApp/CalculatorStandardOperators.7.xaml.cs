@@ -9,7 +9,7 @@ namespace CalculatorApp
 			void UpdateResources();
 			void StopTracking();
 		}
-		private sealed partial class gk
+		private sealed partial class XamlApplyClosure
 		{
 			internal void dkh(global::Windows.UI.Xaml.VisualState state)
 			{
