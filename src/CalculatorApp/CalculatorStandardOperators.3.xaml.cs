@@ -30,7 +30,7 @@ namespace CalculatorApp
                 __that._component_1 = c23;
                 // The registered name has to be unique within this name scope. If two elements
                 // register the same name, only one of them can be found by name.
-                dia.__nameScope.RegisterName("squareRootButton", (object)c23);
+                nameScopeOwner.__nameScope.RegisterName("squareRootButton", (object)c23);
                 __that.squareRootButton = c23;
                 // The x:Uid is the prefix of every resource key read below, in the form
                 // "squareRootButton/[using:Namespace]Property". If the Uid changes, each of those
@@ -64,7 +64,7 @@ namespace CalculatorApp
             internal void CONSTRUCTOR_2(CalculatorApp.Controls.CalculatorButton c24)
             {
                 __that._component_2 = c24;
-                dia.__nameScope.RegisterName("xpower2Button", (object)c24);
+                nameScopeOwner.__nameScope.RegisterName("xpower2Button", (object)c24);
                 __that.xpower2Button = c24;
                 global::Uno.UI.Helpers.MarkupHelper.SetXUid((object)c24, "xpower2Button");
                 Windows.UI.Xaml.Controls.Grid.SetColumn((Android.Views.View)c24, 2);
@@ -87,7 +87,7 @@ namespace CalculatorApp
             internal void CONSTRUCTOR_3(CalculatorApp.Controls.CalculatorButton c25)
             {
                 __that._component_3 = c25;
-                dia.__nameScope.RegisterName("xpower3Button", (object)c25);
+                nameScopeOwner.__nameScope.RegisterName("xpower3Button", (object)c25);
                 __that.xpower3Button = c25;
                 global::Uno.UI.Helpers.MarkupHelper.SetXUid((object)c25, "xpower3Button");
                 Windows.UI.Xaml.Controls.Grid.SetRow((Android.Views.View)c25, 3);
@@ -110,7 +110,7 @@ namespace CalculatorApp
             internal void CONSTRUCTOR_4(CalculatorApp.Controls.CalculatorButton c26)
             {
                 __that._component_4 = c26;
-                dia.__nameScope.RegisterName("invertButton", (object)c26);
+                nameScopeOwner.__nameScope.RegisterName("invertButton", (object)c26);
                 __that.invertButton = c26;
                 global::Uno.UI.Helpers.MarkupHelper.SetXUid((object)c26, "invertButton");
                 Windows.UI.Xaml.Controls.Grid.SetColumn((Android.Views.View)c26, 3);
@@ -132,7 +132,7 @@ namespace CalculatorApp
             /// </summary>
             internal void CONSTRUCTOR_5(Windows.UI.Xaml.Controls.Grid c27)
             {
-                dia.__nameScope.RegisterName("StandardFunctions", (object)c27);
+                nameScopeOwner.__nameScope.RegisterName("StandardFunctions", (object)c27);
                 __that.StandardFunctions = c27;
                 global::Uno.UI.Helpers.MarkupHelper.SetXUid((object)c27, "StandardFunctions");
                 // Row 0, column 2 and ColumnSpan 4 give this grid the outer columns 2 through 5.
@@ -159,7 +159,7 @@ namespace CalculatorApp
             internal void CONSTRUCTOR_6(CalculatorApp.Controls.CalculatorButton c28)
             {
                 __that._component_5 = c28;
-                dia.__nameScope.RegisterName("divideButton", (object)c28);
+                nameScopeOwner.__nameScope.RegisterName("divideButton", (object)c28);
                 __that.divideButton = c28;
                 global::Uno.UI.Helpers.MarkupHelper.SetXUid((object)c28, "divideButton");
                 Windows.UI.Xaml.Controls.Grid.SetRow((Android.Views.View)c28, 0);
@@ -180,7 +180,7 @@ namespace CalculatorApp
             internal void CONSTRUCTOR_7(CalculatorApp.Controls.CalculatorButton c29)
             {
                 __that._component_6 = c29;
-                dia.__nameScope.RegisterName("multiplyButton", (object)c29);
+                nameScopeOwner.__nameScope.RegisterName("multiplyButton", (object)c29);
                 __that.multiplyButton = c29;
                 global::Uno.UI.Helpers.MarkupHelper.SetXUid((object)c29, "multiplyButton");
                 Windows.UI.Xaml.Controls.Grid.SetRow((Android.Views.View)c29, 1);
@@ -199,7 +199,7 @@ namespace CalculatorApp
             internal void CONSTRUCTOR_8(CalculatorApp.Controls.CalculatorButton c30)
             {
                 __that._component_7 = c30;
-                dia.__nameScope.RegisterName("minusButton", (object)c30);
+                nameScopeOwner.__nameScope.RegisterName("minusButton", (object)c30);
                 __that.minusButton = c30;
                 global::Uno.UI.Helpers.MarkupHelper.SetXUid((object)c30, "minusButton");
                 Windows.UI.Xaml.Controls.Grid.SetRow((Android.Views.View)c30, 2);
@@ -218,7 +218,7 @@ namespace CalculatorApp
             internal void CONSTRUCTOR_9(CalculatorApp.Controls.CalculatorButton c31)
             {
                 __that._component_8 = c31;
-                dia.__nameScope.RegisterName("plusButton", (object)c31);
+                nameScopeOwner.__nameScope.RegisterName("plusButton", (object)c31);
                 __that.plusButton = c31;
                 global::Uno.UI.Helpers.MarkupHelper.SetXUid((object)c31, "plusButton");
                 Windows.UI.Xaml.Controls.Grid.SetRow((Android.Views.View)c31, 3);
@@ -237,7 +237,7 @@ namespace CalculatorApp
             internal void CONSTRUCTOR_10(CalculatorApp.Controls.CalculatorButton c32)
             {
                 __that._component_9 = c32;
-                dia.__nameScope.RegisterName("equalButton", (object)c32);
+                nameScopeOwner.__nameScope.RegisterName("equalButton", (object)c32);
                 __that.equalButton = c32;
                 global::Uno.UI.Helpers.MarkupHelper.SetXUid((object)c32, "equalButton");
                 Windows.UI.Xaml.Controls.Grid.SetRow((Android.Views.View)c32, 4);
@@ -261,7 +261,7 @@ namespace CalculatorApp
             /// </summary>
             internal void CONSTRUCTOR_11(Windows.UI.Xaml.Controls.Grid c33)
             {
-                dia.__nameScope.RegisterName("StandardOperators", (object)c33);
+                nameScopeOwner.__nameScope.RegisterName("StandardOperators", (object)c33);
                 __that.StandardOperators = c33;
                 global::Uno.UI.Helpers.MarkupHelper.SetXUid((object)c33, "StandardOperators");
                 // Row 1 with RowSpan 5 gives this grid the outer rows 1 through 5 (1 + 5 - 1 = 5)
@@ -285,7 +285,7 @@ namespace CalculatorApp
             internal void CONSTRUCTOR_12(CalculatorApp.Controls.CalculatorButton c34)
             {
                 __that._component_10 = c34;
-                dia.__nameScope.RegisterName("clearEntryButton", (object)c34);
+                nameScopeOwner.__nameScope.RegisterName("clearEntryButton", (object)c34);
                 __that.clearEntryButton = c34;
                 global::Uno.UI.Helpers.MarkupHelper.SetXUid((object)c34, "clearEntryButton");
                 Windows.UI.Xaml.Controls.Grid.SetColumn((Android.Views.View)c34, 0);
@@ -307,7 +307,7 @@ namespace CalculatorApp
             internal void CONSTRUCTOR_13(CalculatorApp.Controls.CalculatorButton c35)
             {
                 __that._component_11 = c35;
-                dia.__nameScope.RegisterName("clearButton", (object)c35);
+                nameScopeOwner.__nameScope.RegisterName("clearButton", (object)c35);
                 __that.clearButton = c35;
                 global::Uno.UI.Helpers.MarkupHelper.SetXUid((object)c35, "clearButton");
                 Windows.UI.Xaml.Controls.Grid.SetColumn((Android.Views.View)c35, 1);
@@ -327,7 +327,7 @@ namespace CalculatorApp
             internal void CONSTRUCTOR_14(CalculatorApp.Controls.CalculatorButton c36)
             {
                 __that._component_12 = c36;
-                dia.__nameScope.RegisterName("backSpaceButton", (object)c36);
+                nameScopeOwner.__nameScope.RegisterName("backSpaceButton", (object)c36);
                 __that.backSpaceButton = c36;
                 global::Uno.UI.Helpers.MarkupHelper.SetXUid((object)c36, "backSpaceButton");
                 Windows.UI.Xaml.Controls.Grid.SetColumn((Android.Views.View)c36, 2);

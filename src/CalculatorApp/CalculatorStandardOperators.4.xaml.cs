@@ -16,7 +16,7 @@ namespace CalculatorApp
 			{
 				// The name is registered before the field is set, so lookups by name and the field
 				// refer to the same Grid.
-				dia.__nameScope.RegisterName("DisplayControls", c37);
+				nameScopeOwner.__nameScope.RegisterName("DisplayControls", c37);
 				__that.DisplayControls = c37;
 				Uno.UI.Helpers.MarkupHelper.SetXUid(c37, "DisplayControls");
 				// The display sits in row 1 and spans columns 2 to 4, matching the number pad's
@@ -35,7 +35,7 @@ namespace CalculatorApp
 			{
 				// The component slot and the named field both hold this same NumberPad instance.
 				__that._component_13 = c38;
-				dia.__nameScope.RegisterName("NumberPad", c38);
+				nameScopeOwner.__nameScope.RegisterName("NumberPad", c38);
 				__that.NumberPad = c38;
 				Uno.UI.Helpers.MarkupHelper.SetXUid(c38, "NumberPad");
 				// A row span of 4 starting at row 2 covers rows 2 to 5.
@@ -60,7 +60,7 @@ namespace CalculatorApp
 			internal void ApplyNegateButton(CalculatorApp.Controls.CalculatorButton c39)
 			{
 				__that._component_14 = c39;
-				dia.__nameScope.RegisterName("negateButton", c39);
+				nameScopeOwner.__nameScope.RegisterName("negateButton", c39);
 				__that.negateButton = c39;
 				Uno.UI.Helpers.MarkupHelper.SetXUid(c39, "negateButton");
 				Windows.UI.Xaml.Controls.Grid.SetRow(c39, 5);
@@ -80,7 +80,7 @@ namespace CalculatorApp
 
 			internal void ApplyRoot(Windows.UI.Xaml.Controls.Grid c40)
 			{
-				dia.__nameScope.RegisterName("Root", c40);
+				nameScopeOwner.__nameScope.RegisterName("Root", c40);
 				__that.Root = c40;
 				var parent0 = c40;
 				// Two groups are built: the error states and the size-driven layouts. Each group
@@ -166,7 +166,7 @@ namespace CalculatorApp
 			/// </summary>
 			internal void ApplyNoErrorLayout(Windows.UI.Xaml.VisualState c41)
 			{
-				dia.__nameScope.RegisterName("NoErrorLayout", c41);
+				nameScopeOwner.__nameScope.RegisterName("NoErrorLayout", c41);
 				__that.NoErrorLayout = c41;
 			}
 
@@ -174,7 +174,7 @@ namespace CalculatorApp
 			{
 				// The state is registered and stored before its setters exist. Code that reads
 				// ErrorLayout.Setters before the state is first used sees an empty list.
-				dia.__nameScope.RegisterName("ErrorLayout", c42);
+				nameScopeOwner.__nameScope.RegisterName("ErrorLayout", c42);
 				__that.ErrorLayout = c42;
 				Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c42, () =>
 				{
@@ -183,16 +183,16 @@ namespace CalculatorApp
 					// is active, the percent, root, power, invert, four arithmetic and negate keys
 					// are disabled. Any operator key added later needs its own setter here, or it
 					// stays clickable during an error.
-					c42.Setters.Add( new global::Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(dia._percentButtonSubject, new global::Windows.UI.Xaml.PropertyPath("IsEnabled")), "False" ));
-					c42.Setters.Add( new global::Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(dia._squareRootButtonSubject, new global::Windows.UI.Xaml.PropertyPath("IsEnabled")), "False" ));
-					c42.Setters.Add( new global::Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(dia._xpower2ButtonSubject, new global::Windows.UI.Xaml.PropertyPath("IsEnabled")), "False" ));
-					c42.Setters.Add( new global::Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(dia._xpower3ButtonSubject, new global::Windows.UI.Xaml.PropertyPath("IsEnabled")), "False" ));
-					c42.Setters.Add( new global::Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(dia._invertButtonSubject, new global::Windows.UI.Xaml.PropertyPath("IsEnabled")), "False" ));
-					c42.Setters.Add( new global::Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(dia._divideButtonSubject, new global::Windows.UI.Xaml.PropertyPath("IsEnabled")), "False" ));
-					c42.Setters.Add( new global::Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(dia._multiplyButtonSubject, new global::Windows.UI.Xaml.PropertyPath("IsEnabled")), "False" ));
-					c42.Setters.Add( new global::Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(dia._minusButtonSubject, new global::Windows.UI.Xaml.PropertyPath("IsEnabled")), "False" ));
-					c42.Setters.Add( new global::Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(dia._plusButtonSubject, new global::Windows.UI.Xaml.PropertyPath("IsEnabled")), "False" ));
-					c42.Setters.Add( new global::Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(dia._negateButtonSubject, new global::Windows.UI.Xaml.PropertyPath("IsEnabled")), "False" ));
+					c42.Setters.Add( new global::Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(nameScopeOwner._percentButtonSubject, new global::Windows.UI.Xaml.PropertyPath("IsEnabled")), "False" ));
+					c42.Setters.Add( new global::Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(nameScopeOwner._squareRootButtonSubject, new global::Windows.UI.Xaml.PropertyPath("IsEnabled")), "False" ));
+					c42.Setters.Add( new global::Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(nameScopeOwner._xpower2ButtonSubject, new global::Windows.UI.Xaml.PropertyPath("IsEnabled")), "False" ));
+					c42.Setters.Add( new global::Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(nameScopeOwner._xpower3ButtonSubject, new global::Windows.UI.Xaml.PropertyPath("IsEnabled")), "False" ));
+					c42.Setters.Add( new global::Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(nameScopeOwner._invertButtonSubject, new global::Windows.UI.Xaml.PropertyPath("IsEnabled")), "False" ));
+					c42.Setters.Add( new global::Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(nameScopeOwner._divideButtonSubject, new global::Windows.UI.Xaml.PropertyPath("IsEnabled")), "False" ));
+					c42.Setters.Add( new global::Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(nameScopeOwner._multiplyButtonSubject, new global::Windows.UI.Xaml.PropertyPath("IsEnabled")), "False" ));
+					c42.Setters.Add( new global::Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(nameScopeOwner._minusButtonSubject, new global::Windows.UI.Xaml.PropertyPath("IsEnabled")), "False" ));
+					c42.Setters.Add( new global::Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(nameScopeOwner._plusButtonSubject, new global::Windows.UI.Xaml.PropertyPath("IsEnabled")), "False" ));
+					c42.Setters.Add( new global::Windows.UI.Xaml.Setter(new Windows.UI.Xaml.TargetPropertyPath(nameScopeOwner._negateButtonSubject, new global::Windows.UI.Xaml.PropertyPath("IsEnabled")), "False" ));
 				}
 				);
 			}
@@ -203,7 +203,7 @@ namespace CalculatorApp
 			/// </summary>
 			internal void ApplyErrorVisualStates(Windows.UI.Xaml.VisualStateGroup c43)
 			{
-				dia.__nameScope.RegisterName("ErrorVisualStates", c43);
+				nameScopeOwner.__nameScope.RegisterName("ErrorVisualStates", c43);
 				__that.ErrorVisualStates = c43;
 			}
 		}

@@ -19,7 +19,7 @@ namespace CalculatorApp
             {
                 // The state is registered by name before its setters exist, so lookups by name
                 // succeed even while Setters is still empty.
-                dia.__nameScope.RegisterName(
+                nameScopeOwner.__nameScope.RegisterName(
                     name: "Portrait768x1366",
                     value: c45
                 );
@@ -38,23 +38,23 @@ namespace CalculatorApp
                         c45.Name = "Portrait768x1366";
                         // Every operator key gets the same caption size resource, so changing that
                         // one resource resizes them all together.
-                        c45.Setters.Add(new Setter(new TargetPropertyPath(dia._percentButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-                        c45.Setters.Add(new Setter(new TargetPropertyPath(dia._squareRootButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-                        c45.Setters.Add(new Setter(new TargetPropertyPath(dia._xpower2ButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-                        c45.Setters.Add(new Setter(new TargetPropertyPath(dia._xpower3ButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-                        c45.Setters.Add(new Setter(new TargetPropertyPath(dia._invertButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-                        c45.Setters.Add(new Setter(new TargetPropertyPath(dia._negateButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-                        c45.Setters.Add(new Setter(new TargetPropertyPath(dia._clearEntryButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-                        c45.Setters.Add(new Setter(new TargetPropertyPath(dia._clearButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-                        c45.Setters.Add(new Setter(new TargetPropertyPath(dia._backSpaceButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-                        c45.Setters.Add(new Setter(new TargetPropertyPath(dia._divideButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-                        c45.Setters.Add(new Setter(new TargetPropertyPath(dia._multiplyButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-                        c45.Setters.Add(new Setter(new TargetPropertyPath(dia._minusButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-                        c45.Setters.Add(new Setter(new TargetPropertyPath(dia._plusButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-                        c45.Setters.Add(new Setter(new TargetPropertyPath(dia._equalButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+                        c45.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._percentButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+                        c45.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._squareRootButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+                        c45.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._xpower2ButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+                        c45.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._xpower3ButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+                        c45.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._invertButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+                        c45.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._negateButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+                        c45.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._clearEntryButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+                        c45.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._clearButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+                        c45.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._backSpaceButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+                        c45.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._divideButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+                        c45.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._multiplyButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+                        c45.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._minusButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+                        c45.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._plusButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+                        c45.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._equalButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
                         // The number pad is sized through its ButtonStyle rather than a FontSize
                         // setter, so its captions follow a separate style resource.
-                        c45.Setters.Add(new Setter(new TargetPropertyPath(dia._NumberPadSubject, "ButtonStyle"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"NumericButtonStyle18", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+                        c45.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._NumberPadSubject, "ButtonStyle"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"NumericButtonStyle18", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
                     }
                 );
             }
@@ -68,7 +68,7 @@ namespace CalculatorApp
             internal void RegisterLandscape13InchLaptopState(VisualState c47)
             {
                 // The registered name and the Name assigned in the callback must stay identical.
-                dia.__nameScope.RegisterName(
+                nameScopeOwner.__nameScope.RegisterName(
                     name: "Landscape13InchLaptop",
                     value: c47
                 );
@@ -80,61 +80,61 @@ namespace CalculatorApp
                         c47.Name = "Landscape13InchLaptop";
                         // Together with the zero-height R0, this turns the layout sideways: the
                         // top row collapses and column C0 takes a star share of the width.
-                        c47.Setters.Add(new Setter(new TargetPropertyPath(dia._C0Subject, "Width"), @"1*"));
-                        c47.Setters.Add(new Setter(new TargetPropertyPath(dia._R0Subject, "Height"), @"0"));
+                        c47.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._C0Subject, "Width"), @"1*"));
+                        c47.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._R0Subject, "Height"), @"0"));
                         // Attached properties need the parenthesised, namespace-qualified path; a
                         // plain "Grid.Row" would not resolve to the attached property.
-                        c47.Setters.Add(new Setter(new TargetPropertyPath(dia._StandardFunctionsSubject, "(Windows.UI.Xaml.Controls:Grid.Row)"), @"1"));
-                        c47.Setters.Add(new Setter(new TargetPropertyPath(dia._StandardFunctionsSubject, "(Windows.UI.Xaml.Controls:Grid.Column)"), @"1"));
+                        c47.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._StandardFunctionsSubject, "(Windows.UI.Xaml.Controls:Grid.Row)"), @"1"));
+                        c47.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._StandardFunctionsSubject, "(Windows.UI.Xaml.Controls:Grid.Column)"), @"1"));
                         // Spans five rows, so the function block runs the full height beside the
                         // operator rows instead of sitting in the collapsed top row.
-                        c47.Setters.Add(new Setter(new TargetPropertyPath(dia._StandardFunctionsSubject, "(Windows.UI.Xaml.Controls:Grid.RowSpan)"), @"5"));
-                        c47.Setters.Add(new Setter(new TargetPropertyPath(dia._StandardFunctionsSubject, "(Windows.UI.Xaml.Controls:Grid.ColumnSpan)"), @"1"));
+                        c47.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._StandardFunctionsSubject, "(Windows.UI.Xaml.Controls:Grid.RowSpan)"), @"5"));
+                        c47.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._StandardFunctionsSubject, "(Windows.UI.Xaml.Controls:Grid.ColumnSpan)"), @"1"));
                         // Values are given as strings and are converted to GridLength or int when
                         // the setter is applied, so "1*" must stay valid GridLength syntax.
-                        c47.Setters.Add(new Setter(new TargetPropertyPath(dia._FnR1Subject, "Height"), @"1*"));
-                        c47.Setters.Add(new Setter(new TargetPropertyPath(dia._FnR2Subject, "Height"), @"1*"));
-                        c47.Setters.Add(new Setter(new TargetPropertyPath(dia._FnR3Subject, "Height"), @"1*"));
-                        c47.Setters.Add(new Setter(new TargetPropertyPath(dia._FnR4Subject, "Height"), @"1*"));
+                        c47.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._FnR1Subject, "Height"), @"1*"));
+                        c47.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._FnR2Subject, "Height"), @"1*"));
+                        c47.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._FnR3Subject, "Height"), @"1*"));
+                        c47.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._FnR4Subject, "Height"), @"1*"));
                         // Columns FnC1 to FnC3 are zero width, which leaves column 0 as the only
                         // visible one. Every function key placed below must therefore use column
                         // 0, or it disappears.
-                        c47.Setters.Add(new Setter(new TargetPropertyPath(dia._FnC1Subject, "Width"), @"0"));
-                        c47.Setters.Add(new Setter(new TargetPropertyPath(dia._FnC2Subject, "Width"), @"0"));
-                        c47.Setters.Add(new Setter(new TargetPropertyPath(dia._FnC3Subject, "Width"), @"0"));
+                        c47.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._FnC1Subject, "Width"), @"0"));
+                        c47.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._FnC2Subject, "Width"), @"0"));
+                        c47.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._FnC3Subject, "Width"), @"0"));
                         // The keys are spread over rows 1, 2 and 4 of that single column, and FnR1
                         // to FnR4 share the height equally.
-                        c47.Setters.Add(new Setter(new TargetPropertyPath(dia._squareRootButtonSubject, "(Windows.UI.Xaml.Controls:Grid.Row)"), @"1"));
-                        c47.Setters.Add(new Setter(new TargetPropertyPath(dia._squareRootButtonSubject, "(Windows.UI.Xaml.Controls:Grid.Column)"), @"0"));
-                        c47.Setters.Add(new Setter(new TargetPropertyPath(dia._xpower2ButtonSubject, "(Windows.UI.Xaml.Controls:Grid.Row)"), @"2"));
-                        c47.Setters.Add(new Setter(new TargetPropertyPath(dia._xpower2ButtonSubject, "(Windows.UI.Xaml.Controls:Grid.Column)"), @"0"));
+                        c47.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._squareRootButtonSubject, "(Windows.UI.Xaml.Controls:Grid.Row)"), @"1"));
+                        c47.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._squareRootButtonSubject, "(Windows.UI.Xaml.Controls:Grid.Column)"), @"0"));
+                        c47.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._xpower2ButtonSubject, "(Windows.UI.Xaml.Controls:Grid.Row)"), @"2"));
+                        c47.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._xpower2ButtonSubject, "(Windows.UI.Xaml.Controls:Grid.Column)"), @"0"));
                         // The cube key is only made visible here; in other states it keeps
                         // whatever visibility it has by default.
-                        c47.Setters.Add(new Setter(new TargetPropertyPath(dia._xpower3ButtonSubject, "Visibility"), @"Visible"));
-                        c47.Setters.Add(new Setter(new TargetPropertyPath(dia._invertButtonSubject, "(Windows.UI.Xaml.Controls:Grid.Row)"), @"4"));
-                        c47.Setters.Add(new Setter(new TargetPropertyPath(dia._invertButtonSubject, "(Windows.UI.Xaml.Controls:Grid.Column)"), @"0"));
+                        c47.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._xpower3ButtonSubject, "Visibility"), @"Visible"));
+                        c47.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._invertButtonSubject, "(Windows.UI.Xaml.Controls:Grid.Row)"), @"4"));
+                        c47.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._invertButtonSubject, "(Windows.UI.Xaml.Controls:Grid.Column)"), @"0"));
                         // Negate alone goes to column 2 rather than column 0, so it stays visible
                         // after the other function columns collapse.
-                        c47.Setters.Add(new Setter(new TargetPropertyPath(dia._negateButtonSubject, "(Windows.UI.Xaml.Controls:Grid.Row)"), @"5"));
-                        c47.Setters.Add(new Setter(new TargetPropertyPath(dia._negateButtonSubject, "(Windows.UI.Xaml.Controls:Grid.Column)"), @"2"));
+                        c47.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._negateButtonSubject, "(Windows.UI.Xaml.Controls:Grid.Row)"), @"5"));
+                        c47.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._negateButtonSubject, "(Windows.UI.Xaml.Controls:Grid.Column)"), @"2"));
                         // Same set of keys as the portrait state, but using the large caption
                         // resource.
-                        c47.Setters.Add(new Setter(new TargetPropertyPath(dia._percentButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-                        c47.Setters.Add(new Setter(new TargetPropertyPath(dia._squareRootButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-                        c47.Setters.Add(new Setter(new TargetPropertyPath(dia._xpower2ButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-                        c47.Setters.Add(new Setter(new TargetPropertyPath(dia._invertButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-                        c47.Setters.Add(new Setter(new TargetPropertyPath(dia._negateButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-                        c47.Setters.Add(new Setter(new TargetPropertyPath(dia._clearEntryButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-                        c47.Setters.Add(new Setter(new TargetPropertyPath(dia._clearButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-                        c47.Setters.Add(new Setter(new TargetPropertyPath(dia._backSpaceButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-                        c47.Setters.Add(new Setter(new TargetPropertyPath(dia._divideButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-                        c47.Setters.Add(new Setter(new TargetPropertyPath(dia._multiplyButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-                        c47.Setters.Add(new Setter(new TargetPropertyPath(dia._minusButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-                        c47.Setters.Add(new Setter(new TargetPropertyPath(dia._plusButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-                        c47.Setters.Add(new Setter(new TargetPropertyPath(dia._equalButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+                        c47.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._percentButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+                        c47.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._squareRootButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+                        c47.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._xpower2ButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+                        c47.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._invertButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+                        c47.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._negateButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+                        c47.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._clearEntryButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+                        c47.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._clearButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+                        c47.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._backSpaceButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+                        c47.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._divideButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+                        c47.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._multiplyButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+                        c47.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._minusButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+                        c47.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._plusButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+                        c47.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._equalButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
                         // Like the portrait state, the number pad changes size through its own
                         // style resource, not through a caption size setter.
-                        c47.Setters.Add(new Setter(new TargetPropertyPath(dia._NumberPadSubject, "ButtonStyle"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"NumericButtonStyle34", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+                        c47.Setters.Add(new Setter(new TargetPropertyPath(nameScopeOwner._NumberPadSubject, "ButtonStyle"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"NumericButtonStyle34", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
                     }
                 );
             }

@@ -16,7 +16,7 @@ namespace CalculatorApp
 				// Registering in the name scope lets the state be found by name, for example by a
 				// storyboard or VisualStateManager.GoToState lookup; the field assignment below
 				// only gives code-behind a typed reference.
-				dia.__nameScope.RegisterName("Portrait6InchPhone", state);
+				nameScopeOwner.__nameScope.RegisterName("Portrait6InchPhone", state);
 				__that.Portrait6InchPhone = state;
 				// Setters are attached lazily, so the resource lookups below run only when the
 				// state is first materialized, not while the template is being built.
@@ -32,23 +32,23 @@ namespace CalculatorApp
 						// the sibling Portrait5InchPhone state sets the same thirteen targets to
 						// CalcStandardOperatorCaptionSize, so adding a button here means adding it
 						// there too.
-						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(dia._percentButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(dia._squareRootButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(dia._xpower2ButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(dia._invertButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(dia._negateButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(dia._clearEntryButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(dia._clearButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(dia._backSpaceButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(dia._divideButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(dia._multiplyButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(dia._minusButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(dia._plusButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(dia._equalButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(nameScopeOwner._percentButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(nameScopeOwner._squareRootButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(nameScopeOwner._xpower2ButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(nameScopeOwner._invertButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(nameScopeOwner._negateButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(nameScopeOwner._clearEntryButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(nameScopeOwner._clearButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(nameScopeOwner._backSpaceButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(nameScopeOwner._divideButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(nameScopeOwner._multiplyButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(nameScopeOwner._minusButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(nameScopeOwner._plusButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(nameScopeOwner._equalButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSizeLarge", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
 						// The number pad gets NumericButtonStyle34 here and NumericButtonStyle28
 						// in the smaller-phone state; the style is applied through the ButtonStyle
 						// property path rather than as a FontSize.
-						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(dia._NumberPadSubject, "ButtonStyle"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("NumericButtonStyle34", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(nameScopeOwner._NumberPadSubject, "ButtonStyle"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("NumericButtonStyle34", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
 					});
 			}
 
@@ -59,7 +59,7 @@ namespace CalculatorApp
 			/// </summary>
 			internal void dki(global::Windows.UI.Xaml.VisualState state)
 			{
-				dia.__nameScope.RegisterName("Portrait5InchPhone", state);
+				nameScopeOwner.__nameScope.RegisterName("Portrait5InchPhone", state);
 				__that.Portrait5InchPhone = state;
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(
 					state,
@@ -69,22 +69,22 @@ namespace CalculatorApp
 						// Resolved statically at materialization time, so a later change to the
 						// CalcStandardOperatorCaptionSize resource is not picked up by this
 						// setter.
-						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(dia._percentButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(dia._squareRootButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(dia._xpower2ButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(dia._invertButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(dia._negateButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(dia._clearEntryButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(dia._clearButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(dia._backSpaceButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(dia._divideButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(dia._multiplyButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(dia._minusButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(dia._plusButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
-						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(dia._equalButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(nameScopeOwner._percentButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(nameScopeOwner._squareRootButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(nameScopeOwner._xpower2ButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(nameScopeOwner._invertButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(nameScopeOwner._negateButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(nameScopeOwner._clearEntryButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(nameScopeOwner._clearButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(nameScopeOwner._backSpaceButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(nameScopeOwner._divideButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(nameScopeOwner._multiplyButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(nameScopeOwner._minusButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(nameScopeOwner._plusButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(nameScopeOwner._equalButtonSubject, "FontSize"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("CalcStandardOperatorCaptionSize", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
 						// NumericButtonStyle28 is the smaller counterpart of the
 						// NumericButtonStyle34 used for the larger phone layout.
-						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(dia._NumberPadSubject, "ButtonStyle"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("NumericButtonStyle28", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
+						state.Setters.Add(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(nameScopeOwner._NumberPadSubject, "ButtonStyle"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("NumericButtonStyle28", typeof(object), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)));
 					});
 			}
 
@@ -114,7 +114,7 @@ namespace CalculatorApp
 			/// </summary>
 			internal void dkk(global::Windows.UI.Xaml.VisualState state)
 			{
-				dia.__nameScope.RegisterName("MinSizeLayout", state);
+				nameScopeOwner.__nameScope.RegisterName("MinSizeLayout", state);
 				__that.MinSizeLayout = state;
 			}
 
@@ -124,7 +124,7 @@ namespace CalculatorApp
 			/// </summary>
 			internal void dkl(global::Windows.UI.Xaml.VisualState state)
 			{
-				dia.__nameScope.RegisterName("DefaultLayout", state);
+				nameScopeOwner.__nameScope.RegisterName("DefaultLayout", state);
 				__that.DefaultLayout = state;
 			}
 
@@ -135,7 +135,7 @@ namespace CalculatorApp
 			/// </summary>
 			internal void dkm(global::CalculatorApp.CalculatorStandardOperators control)
 			{
-				dia.__nameScope.RegisterName("ControlRoot", control);
+				nameScopeOwner.__nameScope.RegisterName("ControlRoot", control);
 				__that.ControlRoot = control;
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(control, __baseUri_CalculatorStandardOperators_4be2b494fb3dc183cb9fe06c9829cfce);
 				// CreationComplete is called last, after the name and base URI are in place, so
