@@ -92,11 +92,11 @@ namespace CalculatorApp
 						new global::Windows.UI.Xaml.VisualStateGroup() { Name="ErrorVisualStates", States=
 						{
 							XamlApplyExtensions.CalculatorStandardOperators_4be2b494fb3dc183cb9fe06c9829cfce_XamlApply(
-								new global::Windows.UI.Xaml.VisualState() { Name="NoErrorLayout" }, dib ??= ApplyNoErrorLayout),
+								new global::Windows.UI.Xaml.VisualState() { Name="NoErrorLayout" }, cachedApplyHandler1 ??= ApplyNoErrorLayout),
 							XamlApplyExtensions.CalculatorStandardOperators_4be2b494fb3dc183cb9fe06c9829cfce_XamlApply(
-								new global::Windows.UI.Xaml.VisualState() { Name="ErrorLayout" }, dic ??= ApplyErrorLayout)
+								new global::Windows.UI.Xaml.VisualState() { Name="ErrorLayout" }, cachedApplyHandler2 ??= ApplyErrorLayout)
 						}
-						}, did ??= ApplyErrorVisualStates),
+						}, cachedApplyHandler3 ??= ApplyErrorVisualStates),
 					new global::Windows.UI.Xaml.VisualStateGroup() { States=
 					{
 						XamlApplyExtensions.CalculatorStandardOperators_4be2b494fb3dc183cb9fe06c9829cfce_XamlApply(
@@ -104,50 +104,50 @@ namespace CalculatorApp
 							{
 								new global::Windows.UI.Xaml.AdaptiveTrigger() { MinWindowHeight=1366, MinWindowWidth=768 }
 							}
-							}, die ??= dkd),
+							}, cachedApplyHandler4 ??= dkd),
 						XamlApplyExtensions.CalculatorStandardOperators_4be2b494fb3dc183cb9fe06c9829cfce_XamlApply(
 							new global::Windows.UI.Xaml.VisualState() { Name="Landscape13InchLaptop", StateTriggers=
 							{
 								new global::Windows.UI.Xaml.AdaptiveTrigger() { MinWindowHeight=768, MinWindowWidth=1366 }
 							}
-							}, dif ??= dke),
+							}, cachedApplyHandler5 ??= dke),
 						XamlApplyExtensions.CalculatorStandardOperators_4be2b494fb3dc183cb9fe06c9829cfce_XamlApply(
 							new global::Windows.UI.Xaml.VisualState() { Name="Landscape8InchTab", StateTriggers=
 							{
 								new global::Windows.UI.Xaml.AdaptiveTrigger() { MinWindowHeight=640, MinWindowWidth=1024 }
 							}
-							}, dig ??= dkf),
+							}, cachedApplyHandler6 ??= dkf),
 						XamlApplyExtensions.CalculatorStandardOperators_4be2b494fb3dc183cb9fe06c9829cfce_XamlApply(
 							new global::Windows.UI.Xaml.VisualState() { Name="Portrait8InchTab", StateTriggers=
 							{
 								new global::Windows.UI.Xaml.AdaptiveTrigger() { MinWindowHeight=1024, MinWindowWidth=640 }
 							}
-							}, dih ??= dkg),
+							}, cachedApplyHandler7 ??= dkg),
 						XamlApplyExtensions.CalculatorStandardOperators_4be2b494fb3dc183cb9fe06c9829cfce_XamlApply(
 							new global::Windows.UI.Xaml.VisualState() { Name="Portrait6InchPhone", StateTriggers=
 							{
 								new global::Windows.UI.Xaml.AdaptiveTrigger() { MinWindowHeight=854, MinWindowWidth=480 }
 							}
-							}, dii ??= dkh),
+							}, cachedApplyHandler8 ??= dkh),
 						XamlApplyExtensions.CalculatorStandardOperators_4be2b494fb3dc183cb9fe06c9829cfce_XamlApply(
 							new global::Windows.UI.Xaml.VisualState() { Name="Portrait5InchPhone", StateTriggers=
 							{
 								new global::Windows.UI.Xaml.AdaptiveTrigger() { MinWindowHeight=640, MinWindowWidth=360 }
 							}
-							}, dij ??= dki),
+							}, cachedApplyHandler9 ??= dki),
 						XamlApplyExtensions.CalculatorStandardOperators_4be2b494fb3dc183cb9fe06c9829cfce_XamlApply(
 							new global::Windows.UI.Xaml.VisualState() { Name="MinSizeLayout", StateTriggers=
 							{
 								XamlApplyExtensions.CalculatorStandardOperators_4be2b494fb3dc183cb9fe06c9829cfce_XamlApply(
-									new global::Windows.UI.Xaml.AdaptiveTrigger(), dik ??= dkj)
+									new global::Windows.UI.Xaml.AdaptiveTrigger(), cachedApplyHandler10 ??= dkj)
 							}
-							}, dil ??= dkk),
+							}, cachedApplyHandler11 ??= dkk),
 						XamlApplyExtensions.CalculatorStandardOperators_4be2b494fb3dc183cb9fe06c9829cfce_XamlApply(
 							new global::Windows.UI.Xaml.VisualState() { Name="DefaultLayout", StateTriggers=
 							{
 								new global::Windows.UI.Xaml.AdaptiveTrigger() { MinWindowHeight=0, MinWindowWidth=0 }
 							}
-							}, dim ??= dkl)
+							}, cachedApplyHandler12 ??= dkl)
 					}
 					}
 				};
