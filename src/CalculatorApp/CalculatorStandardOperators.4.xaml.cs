@@ -104,50 +104,50 @@ namespace CalculatorApp
 							{
 								new global::Windows.UI.Xaml.AdaptiveTrigger() { MinWindowHeight=1366, MinWindowWidth=768 }
 							}
-							}, cachedApplyHandler4 ??= dkd),
+							}, cachedApplyHandler4 ??= RegisterPortrait768x1366State),
 						XamlApplyExtensions.CalculatorStandardOperators_4be2b494fb3dc183cb9fe06c9829cfce_XamlApply(
 							new global::Windows.UI.Xaml.VisualState() { Name="Landscape13InchLaptop", StateTriggers=
 							{
 								new global::Windows.UI.Xaml.AdaptiveTrigger() { MinWindowHeight=768, MinWindowWidth=1366 }
 							}
-							}, cachedApplyHandler5 ??= dke),
+							}, cachedApplyHandler5 ??= RegisterLandscape13InchLaptopState),
 						XamlApplyExtensions.CalculatorStandardOperators_4be2b494fb3dc183cb9fe06c9829cfce_XamlApply(
 							new global::Windows.UI.Xaml.VisualState() { Name="Landscape8InchTab", StateTriggers=
 							{
 								new global::Windows.UI.Xaml.AdaptiveTrigger() { MinWindowHeight=640, MinWindowWidth=1024 }
 							}
-							}, cachedApplyHandler6 ??= dkf),
+							}, cachedApplyHandler6 ??= RegisterLandscape8InchTabState),
 						XamlApplyExtensions.CalculatorStandardOperators_4be2b494fb3dc183cb9fe06c9829cfce_XamlApply(
 							new global::Windows.UI.Xaml.VisualState() { Name="Portrait8InchTab", StateTriggers=
 							{
 								new global::Windows.UI.Xaml.AdaptiveTrigger() { MinWindowHeight=1024, MinWindowWidth=640 }
 							}
-							}, cachedApplyHandler7 ??= dkg),
+							}, cachedApplyHandler7 ??= RegisterPortrait8InchTabState),
 						XamlApplyExtensions.CalculatorStandardOperators_4be2b494fb3dc183cb9fe06c9829cfce_XamlApply(
 							new global::Windows.UI.Xaml.VisualState() { Name="Portrait6InchPhone", StateTriggers=
 							{
 								new global::Windows.UI.Xaml.AdaptiveTrigger() { MinWindowHeight=854, MinWindowWidth=480 }
 							}
-							}, cachedApplyHandler8 ??= dkh),
+							}, cachedApplyHandler8 ??= RegisterPortrait6InchPhoneState),
 						XamlApplyExtensions.CalculatorStandardOperators_4be2b494fb3dc183cb9fe06c9829cfce_XamlApply(
 							new global::Windows.UI.Xaml.VisualState() { Name="Portrait5InchPhone", StateTriggers=
 							{
 								new global::Windows.UI.Xaml.AdaptiveTrigger() { MinWindowHeight=640, MinWindowWidth=360 }
 							}
-							}, cachedApplyHandler9 ??= dki),
+							}, cachedApplyHandler9 ??= RegisterPortrait5InchPhoneState),
 						XamlApplyExtensions.CalculatorStandardOperators_4be2b494fb3dc183cb9fe06c9829cfce_XamlApply(
 							new global::Windows.UI.Xaml.VisualState() { Name="MinSizeLayout", StateTriggers=
 							{
 								XamlApplyExtensions.CalculatorStandardOperators_4be2b494fb3dc183cb9fe06c9829cfce_XamlApply(
-									new global::Windows.UI.Xaml.AdaptiveTrigger(), cachedApplyHandler10 ??= dkj)
+									new global::Windows.UI.Xaml.AdaptiveTrigger(), cachedApplyHandler10 ??= ApplyMinSizeTrigger)
 							}
-							}, cachedApplyHandler11 ??= dkk),
+							}, cachedApplyHandler11 ??= RegisterMinSizeLayoutState),
 						XamlApplyExtensions.CalculatorStandardOperators_4be2b494fb3dc183cb9fe06c9829cfce_XamlApply(
 							new global::Windows.UI.Xaml.VisualState() { Name="DefaultLayout", StateTriggers=
 							{
 								new global::Windows.UI.Xaml.AdaptiveTrigger() { MinWindowHeight=0, MinWindowWidth=0 }
 							}
-							}, cachedApplyHandler12 ??= dkl)
+							}, cachedApplyHandler12 ??= RegisterDefaultLayoutState)
 					}
 					}
 				};

@@ -11,7 +11,7 @@ namespace CalculatorApp
 		}
 		private sealed partial class XamlApplyClosure
 		{
-			internal void dkh(global::Windows.UI.Xaml.VisualState state)
+			internal void RegisterPortrait6InchPhoneState(global::Windows.UI.Xaml.VisualState state)
 			{
 				// Registering in the name scope lets the state be found by name, for example by a
 				// storyboard or VisualStateManager.GoToState lookup; the field assignment below
@@ -57,7 +57,7 @@ namespace CalculatorApp
 			/// numeric button style; keep both target lists identical so switching states resets
 			/// every property.
 			/// </summary>
-			internal void dki(global::Windows.UI.Xaml.VisualState state)
+			internal void RegisterPortrait5InchPhoneState(global::Windows.UI.Xaml.VisualState state)
 			{
 				nameScopeOwner.__nameScope.RegisterName("Portrait5InchPhone", state);
 				__that.Portrait5InchPhone = state;
@@ -93,7 +93,7 @@ namespace CalculatorApp
 			/// at whatever AppMinWindowHeight and AppMinWindowWidth resolve to; both must be met
 			/// for the trigger to be active.
 			/// </summary>
-			internal void dkj(global::Windows.UI.Xaml.AdaptiveTrigger trigger)
+			internal void ApplyMinSizeTrigger(global::Windows.UI.Xaml.AdaptiveTrigger trigger)
 			{
 				// The trigger is kept in a field so its thresholds can be reapplied or inspected
 				// after construction.
@@ -112,7 +112,7 @@ namespace CalculatorApp
 			/// MinSizeLayout carries no setters here; it exists so that the trigger above has a
 			/// state to activate and so it can be reached by name.
 			/// </summary>
-			internal void dkk(global::Windows.UI.Xaml.VisualState state)
+			internal void RegisterMinSizeLayoutState(global::Windows.UI.Xaml.VisualState state)
 			{
 				nameScopeOwner.__nameScope.RegisterName("MinSizeLayout", state);
 				__that.MinSizeLayout = state;
@@ -122,7 +122,7 @@ namespace CalculatorApp
 			/// DefaultLayout is likewise empty; being active means the compact-layout overrides are
 			/// not applied.
 			/// </summary>
-			internal void dkl(global::Windows.UI.Xaml.VisualState state)
+			internal void RegisterDefaultLayoutState(global::Windows.UI.Xaml.VisualState state)
 			{
 				nameScopeOwner.__nameScope.RegisterName("DefaultLayout", state);
 				__that.DefaultLayout = state;
@@ -133,7 +133,7 @@ namespace CalculatorApp
 			/// base URI so relative resource paths resolve against this view, then signalling
 			/// creation complete.
 			/// </summary>
-			internal void dkm(global::CalculatorApp.CalculatorStandardOperators control)
+			internal void ApplyControlRoot(global::CalculatorApp.CalculatorStandardOperators control)
 			{
 				nameScopeOwner.__nameScope.RegisterName("ControlRoot", control);
 				__that.ControlRoot = control;
@@ -147,7 +147,7 @@ namespace CalculatorApp
 			/// Handler that refreshes resource-backed bindings, keeping theme or resource dependent
 			/// values current when the element raises the event it is wired to.
 			/// </summary>
-			internal void dkn(global::Windows.UI.Xaml.FrameworkElement s, object e)
+			internal void ControlRoot_Loading(global::Windows.UI.Xaml.FrameworkElement s, object e)
 			{
 				__that.Bindings.UpdateResources();
 			}
