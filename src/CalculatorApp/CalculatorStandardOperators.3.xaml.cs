@@ -15,13 +15,13 @@ namespace CalculatorApp
         private sealed partial class XamlApplyClosure
         {
             /// <summary>
-            /// Builds the square-root button. Every CONSTRUCTOR_n follows the same order: publish
+            /// Builds the square-root button. Every Apply method here follows the same order: publish
             /// the element (component slot, name scope, named field), then set its x:Uid, layout,
             /// style and automation values, then call CreationComplete last. CreationComplete comes
             /// after every property is set, so anything it triggers sees the finished element
             /// rather than a half-configured one.
             /// </summary>
-            internal void CONSTRUCTOR_1(CalculatorApp.Controls.CalculatorButton c23)
+            internal void ApplySquareRootButton(CalculatorApp.Controls.CalculatorButton c23)
             {
                 // The component slot, the name-scope entry and the named field all point at this
                 // same instance. Renaming the button means changing the string passed to
@@ -61,7 +61,7 @@ namespace CalculatorApp
             /// <summary>
             /// Builds the x-squared button, placed in grid column 2.
             /// </summary>
-            internal void CONSTRUCTOR_2(CalculatorApp.Controls.CalculatorButton c24)
+            internal void ApplyXpower2Button(CalculatorApp.Controls.CalculatorButton c24)
             {
                 __that._component_2 = c24;
                 nameScopeOwner.__nameScope.RegisterName("xpower2Button", (object)c24);
@@ -84,7 +84,7 @@ namespace CalculatorApp
             /// Builds the x-cubed button. It sets Grid.Row to 3 but no column, so it stays in the
             /// Grid's default column 0.
             /// </summary>
-            internal void CONSTRUCTOR_3(CalculatorApp.Controls.CalculatorButton c25)
+            internal void ApplyXpower3Button(CalculatorApp.Controls.CalculatorButton c25)
             {
                 __that._component_3 = c25;
                 nameScopeOwner.__nameScope.RegisterName("xpower3Button", (object)c25);
@@ -107,7 +107,7 @@ namespace CalculatorApp
             /// Builds the reciprocal button, placed in column 3 with the same symbol style as the
             /// other function buttons.
             /// </summary>
-            internal void CONSTRUCTOR_4(CalculatorApp.Controls.CalculatorButton c26)
+            internal void ApplyInvertButton(CalculatorApp.Controls.CalculatorButton c26)
             {
                 __that._component_4 = c26;
                 nameScopeOwner.__nameScope.RegisterName("invertButton", (object)c26);
@@ -130,7 +130,7 @@ namespace CalculatorApp
             /// not a CalculatorButton, so no component slot is filled and no style, automation id
             /// or shortcut is applied.
             /// </summary>
-            internal void CONSTRUCTOR_5(Windows.UI.Xaml.Controls.Grid c27)
+            internal void ApplyStandardFunctions(Windows.UI.Xaml.Controls.Grid c27)
             {
                 nameScopeOwner.__nameScope.RegisterName("StandardFunctions", (object)c27);
                 __that.StandardFunctions = c27;
@@ -156,7 +156,7 @@ namespace CalculatorApp
             /// Builds the divide button, in row 0 of the operator column and styled as an accent
             /// button.
             /// </summary>
-            internal void CONSTRUCTOR_6(CalculatorApp.Controls.CalculatorButton c28)
+            internal void ApplyDivideButton(CalculatorApp.Controls.CalculatorButton c28)
             {
                 __that._component_5 = c28;
                 nameScopeOwner.__nameScope.RegisterName("divideButton", (object)c28);
@@ -177,7 +177,7 @@ namespace CalculatorApp
             /// <summary>
             /// Builds the multiply button, in row 1.
             /// </summary>
-            internal void CONSTRUCTOR_7(CalculatorApp.Controls.CalculatorButton c29)
+            internal void ApplyMultiplyButton(CalculatorApp.Controls.CalculatorButton c29)
             {
                 __that._component_6 = c29;
                 nameScopeOwner.__nameScope.RegisterName("multiplyButton", (object)c29);
@@ -196,7 +196,7 @@ namespace CalculatorApp
             /// <summary>
             /// Builds the minus button, in row 2.
             /// </summary>
-            internal void CONSTRUCTOR_8(CalculatorApp.Controls.CalculatorButton c30)
+            internal void ApplyMinusButton(CalculatorApp.Controls.CalculatorButton c30)
             {
                 __that._component_7 = c30;
                 nameScopeOwner.__nameScope.RegisterName("minusButton", (object)c30);
@@ -215,7 +215,7 @@ namespace CalculatorApp
             /// <summary>
             /// Builds the plus button, in row 3.
             /// </summary>
-            internal void CONSTRUCTOR_9(CalculatorApp.Controls.CalculatorButton c31)
+            internal void ApplyPlusButton(CalculatorApp.Controls.CalculatorButton c31)
             {
                 __that._component_8 = c31;
                 nameScopeOwner.__nameScope.RegisterName("plusButton", (object)c31);
@@ -234,7 +234,7 @@ namespace CalculatorApp
             /// <summary>
             /// Builds the equals button, in row 4, the last row of the operator stack.
             /// </summary>
-            internal void CONSTRUCTOR_10(CalculatorApp.Controls.CalculatorButton c32)
+            internal void ApplyEqualButton(CalculatorApp.Controls.CalculatorButton c32)
             {
                 __that._component_9 = c32;
                 nameScopeOwner.__nameScope.RegisterName("equalButton", (object)c32);
@@ -259,7 +259,7 @@ namespace CalculatorApp
             /// Creates the StandardOperators grid that holds the divide, multiply, minus, plus and
             /// equals buttons.
             /// </summary>
-            internal void CONSTRUCTOR_11(Windows.UI.Xaml.Controls.Grid c33)
+            internal void ApplyStandardOperators(Windows.UI.Xaml.Controls.Grid c33)
             {
                 nameScopeOwner.__nameScope.RegisterName("StandardOperators", (object)c33);
                 __that.StandardOperators = c33;
@@ -282,7 +282,7 @@ namespace CalculatorApp
             /// Builds the clear-entry button in column 0, with the plain operator style shared only
             /// with the clear button.
             /// </summary>
-            internal void CONSTRUCTOR_12(CalculatorApp.Controls.CalculatorButton c34)
+            internal void ApplyClearEntryButton(CalculatorApp.Controls.CalculatorButton c34)
             {
                 __that._component_10 = c34;
                 nameScopeOwner.__nameScope.RegisterName("clearEntryButton", (object)c34);
@@ -304,7 +304,7 @@ namespace CalculatorApp
             /// Builds the clear button in column 1. Here the shortcut is set before the converted
             /// accessible name, the same order as the x-cubed button.
             /// </summary>
-            internal void CONSTRUCTOR_13(CalculatorApp.Controls.CalculatorButton c35)
+            internal void ApplyClearButton(CalculatorApp.Controls.CalculatorButton c35)
             {
                 __that._component_11 = c35;
                 nameScopeOwner.__nameScope.RegisterName("clearButton", (object)c35);
@@ -324,7 +324,7 @@ namespace CalculatorApp
             /// Builds the backspace button in column 2. Unlike the two clear buttons beside it, it
             /// uses the symbol style.
             /// </summary>
-            internal void CONSTRUCTOR_14(CalculatorApp.Controls.CalculatorButton c36)
+            internal void ApplyBackSpaceButton(CalculatorApp.Controls.CalculatorButton c36)
             {
                 __that._component_12 = c36;
                 nameScopeOwner.__nameScope.RegisterName("backSpaceButton", (object)c36);
