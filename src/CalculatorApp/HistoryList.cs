@@ -411,10 +411,10 @@ namespace CalculatorApp
                 
                  // A name scope is attached only if the row root has none, so an existing scope is
                  // never replaced.
-                 if(o is global::Windows.UI.Xaml.DependencyObject doq && global::Windows.UI.Xaml.NameScope.GetNameScope(doq) == null)
+                 if(o is global::Windows.UI.Xaml.DependencyObject rootObject && global::Windows.UI.Xaml.NameScope.GetNameScope(rootObject) == null)
                  {
-                     global::Windows.UI.Xaml.NameScope.SetNameScope(doq, __nameScope);
-                     __nameScope.Owner = doq;
+                     global::Windows.UI.Xaml.NameScope.SetNameScope(rootObject, __nameScope);
+                     __nameScope.Owner = rootObject;
                  }
                  
                   if(o is global::Windows.UI.Xaml.DependencyObject fwce)
