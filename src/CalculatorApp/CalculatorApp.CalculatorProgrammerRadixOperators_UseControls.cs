@@ -3,7 +3,7 @@ namespace CalculatorApp
 	public sealed partial class CalculatorProgrammerRadixOperators : global::Windows.UI.Xaml.Controls.UserControl
 	{
 #pragma warning disable 105
-		private sealed partial class   fc  
+		private sealed partial class   ContentBuilder  
 #pragma warning restore 105
 	{
 /// <summary>
@@ -19,7 +19,7 @@ internal void ApplyDivideButton(global::CalculatorApp.Controls.CalculatorButton 
 				// Registering under "divideButton" lets FindName and ElementName bindings in this
 				// scope resolve the key. The string must match the field name and automation id,
 				// or those paths diverge.
-				cwo.__nameScope.RegisterName("divideButton", (object) button);
+				owner.__nameScope.RegisterName("divideButton", (object) button);
 				__that.divideButton = button;
 				// The x:Uid has to be set before the resource lookups below. Those lookups build
 				// their keys from this same "divideButton" prefix, so renaming one without the
@@ -44,7 +44,7 @@ internal void ApplyDivideButton(global::CalculatorApp.Controls.CalculatorButton 
 internal void ApplyMultiplyButton(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_11 = button;
-				cwo.__nameScope.RegisterName("multiplyButton", (object) button);
+				owner.__nameScope.RegisterName("multiplyButton", (object) button);
 				__that.multiplyButton = button;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid( button, "multiplyButton");
 				// The operator keys occupy rows 0 to 4 in order: divide, multiply, minus, plus,
@@ -60,7 +60,7 @@ internal void ApplyMultiplyButton(global::CalculatorApp.Controls.CalculatorButto
 internal void ApplyMinusButton(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_12 = button;
-				cwo.__nameScope.RegisterName("minusButton", (object) button);
+				owner.__nameScope.RegisterName("minusButton", (object) button);
 				__that.minusButton = button;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid( button, "minusButton");
 				global::Windows.UI.Xaml.Controls.Grid.SetRow( button, 2);
@@ -74,7 +74,7 @@ internal void ApplyMinusButton(global::CalculatorApp.Controls.CalculatorButton b
 internal void ApplyPlusButton(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_13 = button;
-				cwo.__nameScope.RegisterName("plusButton", (object) button);
+				owner.__nameScope.RegisterName("plusButton", (object) button);
 				__that.plusButton = button;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid( button, "plusButton");
 				global::Windows.UI.Xaml.Controls.Grid.SetRow( button, 3);
@@ -88,7 +88,7 @@ internal void ApplyPlusButton(global::CalculatorApp.Controls.CalculatorButton bu
 internal void ApplyEqualButton(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_14 = button;
-				cwo.__nameScope.RegisterName("equalButton", (object) button);
+				owner.__nameScope.RegisterName("equalButton", (object) button);
 				__that.equalButton = button;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid( button, "equalButton");
 				global::Windows.UI.Xaml.Controls.Grid.SetRow( button, 4);
@@ -110,7 +110,7 @@ internal void ApplyEqualButton(global::CalculatorApp.Controls.CalculatorButton b
 internal void ApplyClearEntryButton(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_15 = button;
-				cwo.__nameScope.RegisterName("clearEntryButton", (object) button);
+				owner.__nameScope.RegisterName("clearEntryButton", (object) button);
 				__that.clearEntryButton = button;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid( button, "clearEntryButton");
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn( button, 0);
@@ -126,7 +126,7 @@ internal void ApplyClearEntryButton(global::CalculatorApp.Controls.CalculatorBut
 internal void ApplyClearButton(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_16 = button;
-				cwo.__nameScope.RegisterName("clearButton", (object) button);
+				owner.__nameScope.RegisterName("clearButton", (object) button);
 				__that.clearButton = button;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid( button, "clearButton");
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn( button, 1);
@@ -140,7 +140,7 @@ internal void ApplyClearButton(global::CalculatorApp.Controls.CalculatorButton b
 internal void ApplyBackSpaceButton(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_17 = button;
-				cwo.__nameScope.RegisterName("backSpaceButton", (object) button);
+				owner.__nameScope.RegisterName("backSpaceButton", (object) button);
 				__that.backSpaceButton = button;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid( button, "backSpaceButton");
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn( button, 2);
@@ -160,7 +160,7 @@ internal void ApplyBackSpaceButton(global::CalculatorApp.Controls.CalculatorButt
 internal void ApplyNumberPad(global::CalculatorApp.NumberPad numberPad)
 			{
 				__that._component_18 = numberPad;
-				cwo.__nameScope.RegisterName("NumberPad", (object) numberPad);
+				owner.__nameScope.RegisterName("NumberPad", (object) numberPad);
 				__that.NumberPad = numberPad;
 				// It spans 4 rows from row 0, and 3 columns starting at column 2, i.e. columns 2
 				// to 4.
@@ -182,7 +182,7 @@ internal void ApplyNumberPad(global::CalculatorApp.NumberPad numberPad)
 internal void ApplyAButton(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_19 = button;
-				cwo.__nameScope.RegisterName("aButton", (object) button);
+				owner.__nameScope.RegisterName("aButton", (object) button);
 				__that.aButton = button;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid( button, "aButton");
 				global::Windows.UI.Xaml.Controls.Grid.SetRow( button, 0);
@@ -195,7 +195,7 @@ internal void ApplyAButton(global::CalculatorApp.Controls.CalculatorButton butto
 		// OneWay: the model's flag drives IsEnabled, and user interaction never writes back to the
 		// model.
 		Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
-	}, cwp ??= BindAButtonIsEnabled));
+	}, aButtonIsEnabledHandler ??= BindAButtonIsEnabled));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri( button, __baseUri_CalculatorProgrammerRadixOperators_04a3befc069b83c677453b5b44d34c9b);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName( button, (string) global::Windows.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(string), global::Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "aButton/[using:Windows.UI.Xaml.Automation]AutomationProperties.Name")));
 				global::CalculatorApp.Common.KeyboardShortcutManager.SetVirtualKey( button, (global::CalculatorApp.Common.MyVirtualKey) global::Windows.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::CalculatorApp.Common.MyVirtualKey), global::Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "aButton/[using:CalculatorApp.Common]KeyboardShortcutManager.VirtualKey")));
@@ -220,7 +220,7 @@ internal void ApplyAButton(global::CalculatorApp.Controls.CalculatorButton butto
 internal void ApplyBButton(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_20 = button;
-				cwo.__nameScope.RegisterName("bButton", (object) button);
+				owner.__nameScope.RegisterName("bButton", (object) button);
 				__that.bButton = button;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid( button, "bButton");
 				global::Windows.UI.Xaml.Controls.Grid.SetRow( button, 0);
@@ -229,7 +229,7 @@ internal void ApplyBButton(global::CalculatorApp.Controls.CalculatorButton butto
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId( button, "bButton");
 				((global::Uno.UI.Controls.BindableView)button).SetBinding(global::Windows.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() {
 		Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
-	}, cwq ??= BindBButtonIsEnabled));
+	}, bButtonIsEnabledHandler ??= BindBButtonIsEnabled));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri( button, __baseUri_CalculatorProgrammerRadixOperators_04a3befc069b83c677453b5b44d34c9b);
 				global::CalculatorApp.Common.KeyboardShortcutManager.SetVirtualKey( button, (global::CalculatorApp.Common.MyVirtualKey) global::Windows.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::CalculatorApp.Common.MyVirtualKey), global::Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "bButton/[using:CalculatorApp.Common]KeyboardShortcutManager.VirtualKey")));
 				global::CalculatorApp.Common.KeyboardShortcutManager.SetVirtualKeyShiftChord( button, (global::CalculatorApp.Common.MyVirtualKey) global::Windows.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::CalculatorApp.Common.MyVirtualKey), global::Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "bButton/[using:CalculatorApp.Common]KeyboardShortcutManager.VirtualKeyShiftChord")));
@@ -248,7 +248,7 @@ internal void ApplyBButton(global::CalculatorApp.Controls.CalculatorButton butto
 internal void ApplyCButton(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_21 = button;
-				cwo.__nameScope.RegisterName("cButton", (object) button);
+				owner.__nameScope.RegisterName("cButton", (object) button);
 				__that.cButton = button;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid( button, "cButton");
 				global::Windows.UI.Xaml.Controls.Grid.SetRow( button, 1);
@@ -257,7 +257,7 @@ internal void ApplyCButton(global::CalculatorApp.Controls.CalculatorButton butto
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAutomationId( button, "cButton");
 				((global::Uno.UI.Controls.BindableView)button).SetBinding(global::Windows.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() {
 		Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay
-	}, cwr ??= BindCButtonIsEnabled));
+	}, cButtonIsEnabledHandler ??= BindCButtonIsEnabled));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri( button, __baseUri_CalculatorProgrammerRadixOperators_04a3befc069b83c677453b5b44d34c9b);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName( button, (string) global::Windows.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(string), global::Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "cButton/[using:Windows.UI.Xaml.Automation]AutomationProperties.Name")));
 				// The C key sets the Shift chord before the plain virtual key. Both are read from
