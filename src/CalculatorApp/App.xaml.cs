@@ -11,7 +11,7 @@ namespace CalculatorApp
 {
 	public sealed partial class DateCalculator : Windows.UI.Xaml.Controls.UserControl
 	{
-		private sealed partial class gt
+		private sealed partial class ContentBuilder
 		{
 			/// <summary>
 			/// Builds the add/subtract date layout: one root grid of ten rows holding the "from"
@@ -116,13 +116,13 @@ namespace CalculatorApp
 					Margin = new Windows.UI.Xaml.Thickness(0d,0d,0d,2d),
 					TextWrapping = Windows.UI.Xaml.TextWrapping.Wrap,
 					Text = Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "Date_FromLabel/Text"),
-				},dmm ?? (dmm = new XamlApplyExtensions.XamlApplyHandler4(dnu))));
+				},applyHandler4A ?? (applyHandler4A = new XamlApplyExtensions.XamlApplyHandler4(dnu))));
 				/* _component_12 */ctrl.Children.Add(XamlApplyExtensions.DateCalculator_5a546e539fbbb69968bc9e1be3463877_XamlApply(new Windows.UI.Xaml.Controls.CalendarDatePicker
 				{
 					IsParsing = true,
 					Name = "AddSubtract_FromDate",
 					Margin = new Windows.UI.Xaml.Thickness(0d,0d,0d,0d),
-				},dmo ?? (dmo = new XamlApplyExtensions.XamlApplyHandler5(dnv))));
+				},applyHandler5A ?? (applyHandler5A = new XamlApplyExtensions.XamlApplyHandler5(dnv))));
 				// The options grid has two Auto columns, so each radio button takes only its own
 				// width, held between the 80 and 160 MinWidth/MaxWidth set below.
 				global::Windows.UI.Xaml.Controls.Grid optionsGrid = new Grid
@@ -151,7 +151,7 @@ namespace CalculatorApp
 					MaxWidth = 160,
 					VerticalAlignment = Windows.UI.Xaml.VerticalAlignment.Top,
 					Content = Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "AddOption/Content"),
-				},dmp ?? (dmp = new XamlApplyExtensions.XamlApplyHandler7(dnx))));
+				},applyHandler7A ?? (applyHandler7A = new XamlApplyExtensions.XamlApplyHandler7(dnx))));
 				// The 20-pixel left margin is the only spacing between the two radio buttons,
 				// since both columns are Auto.
 				optionsGrid.Children.Add(XamlApplyExtensions.DateCalculator_5a546e539fbbb69968bc9e1be3463877_XamlApply(new Windows.UI.Xaml.Controls.RadioButton
@@ -163,7 +163,7 @@ namespace CalculatorApp
 					Margin = new Windows.UI.Xaml.Thickness(20d,0d,0d,0d),
 					VerticalAlignment = Windows.UI.Xaml.VerticalAlignment.Top,
 					Content = Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "SubtractOption/Content"),
-				},dmq ?? (dmq = new XamlApplyExtensions.XamlApplyHandler7(dny))));
+				},applyHandler7B ?? (applyHandler7B = new XamlApplyExtensions.XamlApplyHandler7(dny))));
 				// This grid uses a static handler shared across instances rather than a
 				// per-instance one like its siblings.
 				ctrl.Children.Add(XamlApplyExtensions.DateCalculator_5a546e539fbbb69968bc9e1be3463877_XamlApply(optionsGrid, DateCalculator.gs.dlr ?? (DateCalculator.gs.dlr = new XamlApplyExtensions.XamlApplyHandler6(DateCalculator.gs.dlc.dmh))));
@@ -216,13 +216,13 @@ namespace CalculatorApp
 					Margin = new Windows.UI.Xaml.Thickness(0d,0d,0d,6d),
 					TextWrapping = Windows.UI.Xaml.TextWrapping.Wrap,
 					Text = Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "YearsLabel/Text"),
-				},dmr ?? (dmr = new XamlApplyExtensions.XamlApplyHandler4(dnz))));
+				},applyHandler4B ?? (applyHandler4B = new XamlApplyExtensions.XamlApplyHandler4(dnz))));
 				offsetGrid.Children.Add(XamlApplyExtensions.DateCalculator_5a546e539fbbb69968bc9e1be3463877_XamlApply(new Windows.UI.Xaml.Controls.ComboBox
 				{
 					IsParsing = true,
 					Name = "YearsValue",
 					MinWidth = 84,
-				},dms ?? (dms = new XamlApplyExtensions.XamlApplyHandler3(doa))));
+				},applyHandler3A ?? (applyHandler3A = new XamlApplyExtensions.XamlApplyHandler3(doa))));
 				// The 12-pixel side margins match those on MonthsValue, so the middle label lines
 				// up with its combo box.
 				offsetGrid.Children.Add(XamlApplyExtensions.DateCalculator_5a546e539fbbb69968bc9e1be3463877_XamlApply(new Windows.UI.Xaml.Controls.TextBlock
@@ -232,14 +232,14 @@ namespace CalculatorApp
 					Margin = new Windows.UI.Xaml.Thickness(12d,0d,12d,6d),
 					TextWrapping = Windows.UI.Xaml.TextWrapping.Wrap,
 					Text = Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "MonthsLabel/Text"),
-				},dmt ?? (dmt = new XamlApplyExtensions.XamlApplyHandler4(dob))));
+				},applyHandler4C ?? (applyHandler4C = new XamlApplyExtensions.XamlApplyHandler4(dob))));
 				offsetGrid.Children.Add(XamlApplyExtensions.DateCalculator_5a546e539fbbb69968bc9e1be3463877_XamlApply(new Windows.UI.Xaml.Controls.ComboBox
 				{
 					IsParsing = true,
 					Name = "MonthsValue",
 					MinWidth = 84,
 					Margin = new Windows.UI.Xaml.Thickness(12d,0d,12d,0d),
-				},dmu ?? (dmu = new XamlApplyExtensions.XamlApplyHandler3(doc))));
+				},applyHandler3B ?? (applyHandler3B = new XamlApplyExtensions.XamlApplyHandler3(doc))));
 				offsetGrid.Children.Add(XamlApplyExtensions.DateCalculator_5a546e539fbbb69968bc9e1be3463877_XamlApply(new Windows.UI.Xaml.Controls.TextBlock
 				{
 					IsParsing = true,
@@ -247,27 +247,27 @@ namespace CalculatorApp
 					Margin = new Windows.UI.Xaml.Thickness(0d,0d,0d,6d),
 					TextWrapping = Windows.UI.Xaml.TextWrapping.Wrap,
 					Text = Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "DaysLabel/Text"),
-				},dmv ?? (dmv = new XamlApplyExtensions.XamlApplyHandler4(dod))));
+				},applyHandler4D ?? (applyHandler4D = new XamlApplyExtensions.XamlApplyHandler4(dod))));
 				offsetGrid.Children.Add(XamlApplyExtensions.DateCalculator_5a546e539fbbb69968bc9e1be3463877_XamlApply(new Windows.UI.Xaml.Controls.ComboBox
 				{
 					IsParsing = true,
 					Name = "DaysValue",
 					MinWidth = 84,
-				},dmw ?? (dmw = new XamlApplyExtensions.XamlApplyHandler3(doe))));
-				ctrl.Children.Add(XamlApplyExtensions.DateCalculator_5a546e539fbbb69968bc9e1be3463877_XamlApply(offsetGrid, dmx ?? (dmx = new XamlApplyExtensions.XamlApplyHandler6(dof))));
+				},applyHandler3C ?? (applyHandler3C = new XamlApplyExtensions.XamlApplyHandler3(doe))));
+				ctrl.Children.Add(XamlApplyExtensions.DateCalculator_5a546e539fbbb69968bc9e1be3463877_XamlApply(offsetGrid, applyHandler6A ?? (applyHandler6A = new XamlApplyExtensions.XamlApplyHandler6(dof))));
 				// This caption has no Name, so it gets no field and cannot be looked up by name.
 				ctrl.Children.Add(XamlApplyExtensions.DateCalculator_5a546e539fbbb69968bc9e1be3463877_XamlApply(new Windows.UI.Xaml.Controls.TextBlock
 				{
 					IsParsing = true,
 					Text = Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "DateLabel/Text"),
-				},dmy ?? (dmy = new XamlApplyExtensions.XamlApplyHandler4(dog))));
+				},applyHandler4E ?? (applyHandler4E = new XamlApplyExtensions.XamlApplyHandler4(dog))));
 				ctrl.Children.Add(XamlApplyExtensions.DateCalculator_5a546e539fbbb69968bc9e1be3463877_XamlApply(new Windows.UI.Xaml.Controls.TextBlock
 				{
 					IsParsing = true,
 					Name = "DateResultLabel",
 					FontWeight = Windows.UI.Text.FontWeights.SemiBold,
-				},dmz ?? (dmz = new XamlApplyExtensions.XamlApplyHandler4(doh))));
-				return XamlApplyExtensions.DateCalculator_5a546e539fbbb69968bc9e1be3463877_XamlApply(ctrl, dna ?? (dna = new XamlApplyExtensions.XamlApplyHandler6(doi)));
+				},applyHandler4F ?? (applyHandler4F = new XamlApplyExtensions.XamlApplyHandler4(doh))));
+				return XamlApplyExtensions.DateCalculator_5a546e539fbbb69968bc9e1be3463877_XamlApply(ctrl, applyHandler6B ?? (applyHandler6B = new XamlApplyExtensions.XamlApplyHandler6(doi)));
 			}
 
 			/// <summary>
@@ -279,7 +279,7 @@ namespace CalculatorApp
 				__that._component_11 = c37;
 				// Registering the name lets name lookups and ElementName bindings inside this
 				// scope find the element.
-				dmj.__nameScope.RegisterName("AddSubtract_Date_FromLabel", c37);
+				owner.__nameScope.RegisterName("AddSubtract_Date_FromLabel", c37);
 				__that.AddSubtract_Date_FromLabel = c37;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c37, "Date_FromLabel");
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(c37, 1);
@@ -302,7 +302,7 @@ namespace CalculatorApp
 			{
 				global::CalculatorApp.DateCalculator.gz eventProxy = new global::CalculatorApp.DateCalculator.gz();
 				__that._component_12 = c38;
-				dmj.__nameScope.RegisterName("AddSubtract_FromDate", c38);
+				owner.__nameScope.RegisterName("AddSubtract_FromDate", c38);
 				__that.AddSubtract_FromDate = c38;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(c38, 2);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c38, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "DateCalculation_CalendarPickerStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Mobile.GlobalStaticResources.__ParseContext_);
@@ -313,7 +313,7 @@ namespace CalculatorApp
 				{
 					Mode = Windows.UI.Xaml.Data.BindingMode.OneTime,
 				}
-				, dmn ?? (dmn = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(dnw))));
+				, bindingApplyHandler ?? (bindingApplyHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(dnw))));
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c38, global::Windows.UI.Xaml.Controls.CalendarDatePicker.CalendarViewStyleProperty, "DateCalculation_CalendarViewStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Mobile.GlobalStaticResources.__ParseContext_);
 				// The proxy holds the page only through a weak reference, so subscribing to the
 				// picker's events does not keep the page alive through the picker.
@@ -340,7 +340,7 @@ namespace CalculatorApp
 			/// </summary>
 			internal void dnx(global::Windows.UI.Xaml.Controls.RadioButton c41)
 			{
-				dmj.__nameScope.RegisterName("AddOption", c41);
+				owner.__nameScope.RegisterName("AddOption", c41);
 				__that.AddOption = c41;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c41, "AddOption");
 				global::Uno.UI.DataBinding.ManagedWeakReference Checked_AddSubtractOption_Checked_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)__that).WeakReference;
