@@ -18,7 +18,7 @@ namespace CalculatorApp
 			/// label, the date picker, the add/subtract options, the year/month/day offsets and the
 			/// result. It returns the root after its own apply handler has run.
 			/// </summary>
-			internal global::Android.Views.View dnt()
+			internal global::Android.Views.View CreateAddSubtractDateGrid()
 			{
 				// IsParsing is set first on every element so that it is marked as still being
 				// built while its properties and children are assigned.
@@ -116,13 +116,13 @@ namespace CalculatorApp
 					Margin = new Windows.UI.Xaml.Thickness(0d,0d,0d,2d),
 					TextWrapping = Windows.UI.Xaml.TextWrapping.Wrap,
 					Text = Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "Date_FromLabel/Text"),
-				},applyHandler4A ?? (applyHandler4A = new XamlApplyExtensions.XamlApplyHandler4(dnu))));
+				},applyHandler4A ?? (applyHandler4A = new XamlApplyExtensions.XamlApplyHandler4(BuildAddSubtractFromLabel))));
 				/* _component_12 */ctrl.Children.Add(XamlApplyExtensions.DateCalculator_5a546e539fbbb69968bc9e1be3463877_XamlApply(new Windows.UI.Xaml.Controls.CalendarDatePicker
 				{
 					IsParsing = true,
 					Name = "AddSubtract_FromDate",
 					Margin = new Windows.UI.Xaml.Thickness(0d,0d,0d,0d),
-				},applyHandler5A ?? (applyHandler5A = new XamlApplyExtensions.XamlApplyHandler5(dnv))));
+				},applyHandler5A ?? (applyHandler5A = new XamlApplyExtensions.XamlApplyHandler5(BuildAddSubtractFromDate))));
 				// The options grid has two Auto columns, so each radio button takes only its own
 				// width, held between the 80 and 160 MinWidth/MaxWidth set below.
 				global::Windows.UI.Xaml.Controls.Grid optionsGrid = new Grid
@@ -151,7 +151,7 @@ namespace CalculatorApp
 					MaxWidth = 160,
 					VerticalAlignment = Windows.UI.Xaml.VerticalAlignment.Top,
 					Content = Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "AddOption/Content"),
-				},applyHandler7A ?? (applyHandler7A = new XamlApplyExtensions.XamlApplyHandler7(dnx))));
+				},applyHandler7A ?? (applyHandler7A = new XamlApplyExtensions.XamlApplyHandler7(BuildAddOption))));
 				// The 20-pixel left margin is the only spacing between the two radio buttons,
 				// since both columns are Auto.
 				optionsGrid.Children.Add(XamlApplyExtensions.DateCalculator_5a546e539fbbb69968bc9e1be3463877_XamlApply(new Windows.UI.Xaml.Controls.RadioButton
@@ -163,7 +163,7 @@ namespace CalculatorApp
 					Margin = new Windows.UI.Xaml.Thickness(20d,0d,0d,0d),
 					VerticalAlignment = Windows.UI.Xaml.VerticalAlignment.Top,
 					Content = Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "SubtractOption/Content"),
-				},applyHandler7B ?? (applyHandler7B = new XamlApplyExtensions.XamlApplyHandler7(dny))));
+				},applyHandler7B ?? (applyHandler7B = new XamlApplyExtensions.XamlApplyHandler7(BuildSubtractOption))));
 				// This grid uses a static handler shared across instances rather than a
 				// per-instance one like its siblings.
 				ctrl.Children.Add(XamlApplyExtensions.DateCalculator_5a546e539fbbb69968bc9e1be3463877_XamlApply(optionsGrid, DateCalculator.gs.dlr ?? (DateCalculator.gs.dlr = new XamlApplyExtensions.XamlApplyHandler6(DateCalculator.gs.dlc.dmh))));
@@ -216,13 +216,13 @@ namespace CalculatorApp
 					Margin = new Windows.UI.Xaml.Thickness(0d,0d,0d,6d),
 					TextWrapping = Windows.UI.Xaml.TextWrapping.Wrap,
 					Text = Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "YearsLabel/Text"),
-				},applyHandler4B ?? (applyHandler4B = new XamlApplyExtensions.XamlApplyHandler4(dnz))));
+				},applyHandler4B ?? (applyHandler4B = new XamlApplyExtensions.XamlApplyHandler4(BuildYearsLabel))));
 				offsetGrid.Children.Add(XamlApplyExtensions.DateCalculator_5a546e539fbbb69968bc9e1be3463877_XamlApply(new Windows.UI.Xaml.Controls.ComboBox
 				{
 					IsParsing = true,
 					Name = "YearsValue",
 					MinWidth = 84,
-				},applyHandler3A ?? (applyHandler3A = new XamlApplyExtensions.XamlApplyHandler3(doa))));
+				},applyHandler3A ?? (applyHandler3A = new XamlApplyExtensions.XamlApplyHandler3(BuildYearsValue))));
 				// The 12-pixel side margins match those on MonthsValue, so the middle label lines
 				// up with its combo box.
 				offsetGrid.Children.Add(XamlApplyExtensions.DateCalculator_5a546e539fbbb69968bc9e1be3463877_XamlApply(new Windows.UI.Xaml.Controls.TextBlock
@@ -232,14 +232,14 @@ namespace CalculatorApp
 					Margin = new Windows.UI.Xaml.Thickness(12d,0d,12d,6d),
 					TextWrapping = Windows.UI.Xaml.TextWrapping.Wrap,
 					Text = Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "MonthsLabel/Text"),
-				},applyHandler4C ?? (applyHandler4C = new XamlApplyExtensions.XamlApplyHandler4(dob))));
+				},applyHandler4C ?? (applyHandler4C = new XamlApplyExtensions.XamlApplyHandler4(BuildMonthsLabel))));
 				offsetGrid.Children.Add(XamlApplyExtensions.DateCalculator_5a546e539fbbb69968bc9e1be3463877_XamlApply(new Windows.UI.Xaml.Controls.ComboBox
 				{
 					IsParsing = true,
 					Name = "MonthsValue",
 					MinWidth = 84,
 					Margin = new Windows.UI.Xaml.Thickness(12d,0d,12d,0d),
-				},applyHandler3B ?? (applyHandler3B = new XamlApplyExtensions.XamlApplyHandler3(doc))));
+				},applyHandler3B ?? (applyHandler3B = new XamlApplyExtensions.XamlApplyHandler3(BuildMonthsValue))));
 				offsetGrid.Children.Add(XamlApplyExtensions.DateCalculator_5a546e539fbbb69968bc9e1be3463877_XamlApply(new Windows.UI.Xaml.Controls.TextBlock
 				{
 					IsParsing = true,
@@ -247,34 +247,34 @@ namespace CalculatorApp
 					Margin = new Windows.UI.Xaml.Thickness(0d,0d,0d,6d),
 					TextWrapping = Windows.UI.Xaml.TextWrapping.Wrap,
 					Text = Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "DaysLabel/Text"),
-				},applyHandler4D ?? (applyHandler4D = new XamlApplyExtensions.XamlApplyHandler4(dod))));
+				},applyHandler4D ?? (applyHandler4D = new XamlApplyExtensions.XamlApplyHandler4(BuildDaysLabel))));
 				offsetGrid.Children.Add(XamlApplyExtensions.DateCalculator_5a546e539fbbb69968bc9e1be3463877_XamlApply(new Windows.UI.Xaml.Controls.ComboBox
 				{
 					IsParsing = true,
 					Name = "DaysValue",
 					MinWidth = 84,
-				},applyHandler3C ?? (applyHandler3C = new XamlApplyExtensions.XamlApplyHandler3(doe))));
-				ctrl.Children.Add(XamlApplyExtensions.DateCalculator_5a546e539fbbb69968bc9e1be3463877_XamlApply(offsetGrid, applyHandler6A ?? (applyHandler6A = new XamlApplyExtensions.XamlApplyHandler6(dof))));
+				},applyHandler3C ?? (applyHandler3C = new XamlApplyExtensions.XamlApplyHandler3(BuildDaysValue))));
+				ctrl.Children.Add(XamlApplyExtensions.DateCalculator_5a546e539fbbb69968bc9e1be3463877_XamlApply(offsetGrid, applyHandler6A ?? (applyHandler6A = new XamlApplyExtensions.XamlApplyHandler6(BuildDateOffsetGrid))));
 				// This caption has no Name, so it gets no field and cannot be looked up by name.
 				ctrl.Children.Add(XamlApplyExtensions.DateCalculator_5a546e539fbbb69968bc9e1be3463877_XamlApply(new Windows.UI.Xaml.Controls.TextBlock
 				{
 					IsParsing = true,
 					Text = Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "DateLabel/Text"),
-				},applyHandler4E ?? (applyHandler4E = new XamlApplyExtensions.XamlApplyHandler4(dog))));
+				},applyHandler4E ?? (applyHandler4E = new XamlApplyExtensions.XamlApplyHandler4(BuildDateLabel))));
 				ctrl.Children.Add(XamlApplyExtensions.DateCalculator_5a546e539fbbb69968bc9e1be3463877_XamlApply(new Windows.UI.Xaml.Controls.TextBlock
 				{
 					IsParsing = true,
 					Name = "DateResultLabel",
 					FontWeight = Windows.UI.Text.FontWeights.SemiBold,
-				},applyHandler4F ?? (applyHandler4F = new XamlApplyExtensions.XamlApplyHandler4(doh))));
-				return XamlApplyExtensions.DateCalculator_5a546e539fbbb69968bc9e1be3463877_XamlApply(ctrl, applyHandler6B ?? (applyHandler6B = new XamlApplyExtensions.XamlApplyHandler6(doi)));
+				},applyHandler4F ?? (applyHandler4F = new XamlApplyExtensions.XamlApplyHandler4(BuildDateResultLabel))));
+				return XamlApplyExtensions.DateCalculator_5a546e539fbbb69968bc9e1be3463877_XamlApply(ctrl, applyHandler6B ?? (applyHandler6B = new XamlApplyExtensions.XamlApplyHandler6(BuildAddSubtractDateGrid)));
 			}
 
 			/// <summary>
 			/// Wires up the "from" label: stores it in its field, registers its name, sets its
 			/// x:Uid, places it in row 1 and applies its style and foreground.
 			/// </summary>
-			internal void dnu(global::Windows.UI.Xaml.Controls.TextBlock c37)
+			internal void BuildAddSubtractFromLabel(global::Windows.UI.Xaml.Controls.TextBlock c37)
 			{
 				__that._component_11 = c37;
 				// Registering the name lets name lookups and ElementName bindings inside this
@@ -298,7 +298,7 @@ namespace CalculatorApp
 			/// row 2, applies its styles, binds its automation label and hooks Closed and
 			/// DateChanged through a proxy.
 			/// </summary>
-			internal void dnv(global::Windows.UI.Xaml.Controls.CalendarDatePicker c38)
+			internal void BuildAddSubtractFromDate(global::Windows.UI.Xaml.Controls.CalendarDatePicker c38)
 			{
 				global::CalculatorApp.DateCalculator.gz eventProxy = new global::CalculatorApp.DateCalculator.gz();
 				__that._component_12 = c38;
@@ -313,7 +313,7 @@ namespace CalculatorApp
 				{
 					Mode = Windows.UI.Xaml.Data.BindingMode.OneTime,
 				}
-				, bindingApplyHandler ?? (bindingApplyHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(dnw))));
+				, bindingApplyHandler ?? (bindingApplyHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyAddSubtractFromDateLabeledBy))));
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c38, global::Windows.UI.Xaml.Controls.CalendarDatePicker.CalendarViewStyleProperty, "DateCalculation_CalendarViewStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Mobile.GlobalStaticResources.__ParseContext_);
 				// The proxy holds the page only through a weak reference, so subscribing to the
 				// picker's events does not keep the page alive through the picker.
@@ -329,7 +329,7 @@ namespace CalculatorApp
 			/// x:Bind provider for LabeledBy. It yields the label only when the context is a
 			/// DateCalculator, and otherwise reports no value with (false, null).
 			/// </summary>
-			internal global::Windows.UI.Xaml.Data.Binding dnw(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding ApplyAddSubtractFromDateLabeledBy(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is DateCalculator calculator ? (true, (object)calculator.AddSubtract_Date_FromLabel) : (false, (object)null), default, default);
 			}
@@ -338,7 +338,7 @@ namespace CalculatorApp
 			/// Wires up the Add option: stores it in its field, registers its name, sets its x:Uid,
 			/// hooks Checked weakly and binds IsChecked to IsAddMode.
 			/// </summary>
-			internal void dnx(global::Windows.UI.Xaml.Controls.RadioButton c41)
+			internal void BuildAddOption(global::Windows.UI.Xaml.Controls.RadioButton c41)
 			{
 				owner.__nameScope.RegisterName("AddOption", c41);
 				__that.AddOption = c41;
