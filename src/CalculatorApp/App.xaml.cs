@@ -166,7 +166,7 @@ namespace CalculatorApp
 				},applyHandler7B ?? (applyHandler7B = new XamlApplyExtensions.XamlApplyHandler7(BuildSubtractOption))));
 				// This grid uses a static handler shared across instances rather than a
 				// per-instance one like its siblings.
-				ctrl.Children.Add(XamlApplyExtensions.DateCalculator_5a546e539fbbb69968bc9e1be3463877_XamlApply(optionsGrid, DateCalculator.gs.dlr ?? (DateCalculator.gs.dlr = new XamlApplyExtensions.XamlApplyHandler6(DateCalculator.gs.dlc.dmh))));
+				ctrl.Children.Add(XamlApplyExtensions.DateCalculator_5a546e539fbbb69968bc9e1be3463877_XamlApply(optionsGrid, DateCalculator.SharedHandlers.optionsGridHandler ?? (DateCalculator.SharedHandlers.optionsGridHandler = new XamlApplyExtensions.XamlApplyHandler6(DateCalculator.SharedHandlers.Instance.BuildOptionsGrid))));
 				// The offset grid has two Auto rows and three Auto columns, giving a label row
 				// above a row of combo boxes for years, months and days.
 				global::Windows.UI.Xaml.Controls.Grid offsetGrid = new Grid
