@@ -300,7 +300,7 @@ namespace CalculatorApp
 			/// </summary>
 			internal void BuildAddSubtractFromDate(global::Windows.UI.Xaml.Controls.CalendarDatePicker c38)
 			{
-				global::CalculatorApp.DateCalculator.gz eventProxy = new global::CalculatorApp.DateCalculator.gz();
+				global::CalculatorApp.DateCalculator.AddSubtractDateEventProxy eventProxy = new global::CalculatorApp.DateCalculator.AddSubtractDateEventProxy();
 				__that._component_12 = c38;
 				owner.__nameScope.RegisterName("AddSubtract_FromDate", c38);
 				__that.AddSubtract_FromDate = c38;
@@ -318,9 +318,9 @@ namespace CalculatorApp
 				// The proxy holds the page only through a weak reference, so subscribing to the
 				// picker's events does not keep the page alive through the picker.
 				eventProxy.Closed_CalendarFlyoutClosed_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)__that).WeakReference;
-				c38.Closed += new global::System.EventHandler<object>(eventProxy.doy);
+				c38.Closed += new global::System.EventHandler<object>(eventProxy.CalendarFlyoutClosed);
 				eventProxy.DateChanged_AddSubtract_DateChanged_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)__that).WeakReference;
-				c38.DateChanged += new global::Windows.Foundation.TypedEventHandler<global::Windows.UI.Xaml.Controls.CalendarDatePicker, global::Windows.UI.Xaml.Controls.CalendarDatePickerDateChangedEventArgs>(eventProxy.doz);
+				c38.DateChanged += new global::Windows.Foundation.TypedEventHandler<global::Windows.UI.Xaml.Controls.CalendarDatePicker, global::Windows.UI.Xaml.Controls.CalendarDatePickerDateChangedEventArgs>(eventProxy.AddSubtract_DateChanged);
 				FrameworkElementHelper.SetBaseUri(c38, __baseUri_DateCalculator_5a546e539fbbb69968bc9e1be3463877);
 				c38.CreationComplete();
 			}
