@@ -4,7 +4,7 @@ namespace CalculatorApp
 {
     public sealed partial class CalculatorScientificOperators : global::Windows.UI.Xaml.Controls.UserControl
     {
-        private sealed partial class fq
+        private sealed partial class ContentBuilder
         {
             internal void dfw(global::Windows.UI.Xaml.Controls.Grid c90) {
                 dcc.__nameScope.RegisterName("ScientificOperators", (object)c90);

@@ -2,7 +2,7 @@ namespace CalculatorApp;
 
 public sealed partial class CalculatorScientificOperators : global::Windows.UI.Xaml.Controls.UserControl
 {
-	private sealed partial class fq
+	private sealed partial class ContentBuilder
 	{
 		/// <summary>
 		/// Configures the tan button: it registers the button in the name scope and on the owner,

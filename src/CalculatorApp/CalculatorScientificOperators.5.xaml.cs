@@ -4,7 +4,7 @@ namespace CalculatorApp
 {
     public sealed partial class CalculatorScientificOperators : global::Windows.UI.Xaml.Controls.UserControl
 	{
-		private sealed partial class fq
+		private sealed partial class ContentBuilder
 	{
 		/// <summary>
 		/// Builds the WideMINI state: it collapses rows R0 and R2, gives columns C0 to C3 equal

@@ -2,7 +2,7 @@ namespace CalculatorApp
 {
 	public sealed partial class CalculatorScientificOperators : global::Windows.UI.Xaml.Controls.UserControl
 	{
-		private sealed partial class @fq
+		private sealed partial class ContentBuilder
 		{
 			/// <summary>
 			/// Sets up the degree/minute/second conversion button in column 3 of its parent grid.

@@ -2,7 +2,7 @@ namespace CalculatorApp
 {
 	public sealed partial class CalculatorScientificOperators : global::Windows.UI.Xaml.Controls.UserControl
 	{
-		private sealed partial class fq
+		private sealed partial class ContentBuilder
 		{
 			#region component_13
 

@@ -61,7 +61,7 @@ namespace CalculatorApp
     }
 
     // The join of the parts above: the constructor and InitializeComponent that create every element and hand each to its
-    // builder, the fields those builders fill, and the handlers of fq and LayoutBuilder that are called under other names.
+    // builder, the fields those builders fill, and the handlers of ContentBuilder and LayoutBuilder that are called under other names.
     public sealed partial class CalculatorScientificOperators
     {
         private const string __baseUri_CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb = "ms-appx:///Views/CalculatorScientificOperators.xaml";
@@ -139,7 +139,7 @@ namespace CalculatorApp
         private void InitializeComponent()
         {
             NameScope.SetNameScope(this, __nameScope);
-            var b = new fq { __that = this, dcc = this };
+            var b = new ContentBuilder { __that = this, dcc = this };
             InitializeOperatorLayout();
             var star = new GridLength(1, GridUnitType.Star);
             var none = new GridLength(0);
@@ -268,7 +268,7 @@ namespace CalculatorApp
             public void StopTracking() { }
         }
 
-        private sealed partial class fq
+        private sealed partial class ContentBuilder
         {
             internal CalculatorScientificOperators __that;
             internal CalculatorScientificOperators dcc;
