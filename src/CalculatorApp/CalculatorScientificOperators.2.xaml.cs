@@ -18,7 +18,7 @@ public sealed partial class CalculatorScientificOperators : global::Windows.UI.X
 			__that._component_4 = button;
 			// Registering the name in the name scope lets FindName resolve "tanButton". The field
 			// assignment that follows gives the owning control direct access to the same instance.
-			dcc.__nameScope.RegisterName("tanButton", (object)button);
+			_parentScope.__nameScope.RegisterName("tanButton", (object)button);
 			__that.tanButton = button;
 			// The x:Uid is the prefix of every resource key looked up below, such as
 			// "tanButton/...AutomationProperties.Name". If it is renamed, those keys must be
@@ -64,7 +64,7 @@ public sealed partial class CalculatorScientificOperators : global::Windows.UI.X
 		internal void BuildSinhButton(CalculatorApp.Controls.CalculatorButton button)
 		{
 			__that._component_5 = button;
-			dcc.__nameScope.RegisterName("sinhButton", (object)button);
+			_parentScope.__nameScope.RegisterName("sinhButton", (object)button);
 			__that.sinhButton = button;
 			Uno.UI.Helpers.MarkupHelper.SetXUid((object)button, "sinhButton");
 			global::Windows.UI.Xaml.Controls.Grid.SetColumn((global::Android.Views.View)(object)button, 2);
@@ -94,7 +94,7 @@ public sealed partial class CalculatorScientificOperators : global::Windows.UI.X
 		internal void BuildCoshButton(CalculatorApp.Controls.CalculatorButton button)
 		{
 			__that._component_6 = button;
-			dcc.__nameScope.RegisterName("coshButton", (object)button);
+			_parentScope.__nameScope.RegisterName("coshButton", (object)button);
 			__that.coshButton = button;
 			Uno.UI.Helpers.MarkupHelper.SetXUid((object)button, "coshButton");
 			global::Windows.UI.Xaml.Controls.Grid.SetColumn((global::Android.Views.View)(object)button, 3);
@@ -121,7 +121,7 @@ public sealed partial class CalculatorScientificOperators : global::Windows.UI.X
 		internal void BuildTanhButton(CalculatorApp.Controls.CalculatorButton button)
 		{
 			__that._component_7 = button;
-			dcc.__nameScope.RegisterName("tanhButton", (object)button);
+			_parentScope.__nameScope.RegisterName("tanhButton", (object)button);
 			__that.tanhButton = button;
 			Uno.UI.Helpers.MarkupHelper.SetXUid((object)button, "tanhButton");
 			global::Windows.UI.Xaml.Controls.Grid.SetColumn((global::Android.Views.View)(object)button, 4);
@@ -149,7 +149,7 @@ public sealed partial class CalculatorScientificOperators : global::Windows.UI.X
 		{
 			// The name "Row1" must match the field assigned below, because both are used to look
 			// up the same grid.
-			dcc.__nameScope.RegisterName("Row1", (object)grid);
+			_parentScope.__nameScope.RegisterName("Row1", (object)grid);
 			__that.Row1 = grid;
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Windows.UI.Xaml.FrameworkElement)grid, __baseUri_CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb);
 			((global::Windows.UI.Xaml.FrameworkElement)grid).CreationComplete();
@@ -161,19 +161,19 @@ public sealed partial class CalculatorScientificOperators : global::Windows.UI.X
 		/// </summary>
 		internal void BuildColumn0(global::Windows.UI.Xaml.Controls.ColumnDefinition column)
 		{
-			dcc.__nameScope.RegisterName("CX0", (object)column);
+			_parentScope.__nameScope.RegisterName("CX0", (object)column);
 			__that.CX0 = column;
 		}
 
 		internal void BuildColumn1(global::Windows.UI.Xaml.Controls.ColumnDefinition column)
 		{
-			dcc.__nameScope.RegisterName("CX1", (object)column);
+			_parentScope.__nameScope.RegisterName("CX1", (object)column);
 			__that.CX1 = column;
 		}
 
 		internal void BuildColumn2(global::Windows.UI.Xaml.Controls.ColumnDefinition column)
 		{
-			dcc.__nameScope.RegisterName("CX2", (object)column);
+			_parentScope.__nameScope.RegisterName("CX2", (object)column);
 			__that.CX2 = column;
 		}
 
@@ -181,13 +181,13 @@ public sealed partial class CalculatorScientificOperators : global::Windows.UI.X
 		{
 			// The name scope key and the field are both spelled "Cx3", unlike the other columns.
 			// Lookups by name must use that exact spelling.
-			dcc.__nameScope.RegisterName("Cx3", (object)column);
+			_parentScope.__nameScope.RegisterName("Cx3", (object)column);
 			__that.Cx3 = column;
 		}
 
 		internal void BuildColumn4(global::Windows.UI.Xaml.Controls.ColumnDefinition column)
 		{
-			dcc.__nameScope.RegisterName("CX4", (object)column);
+			_parentScope.__nameScope.RegisterName("CX4", (object)column);
 			__that.CX4 = column;
 		}
 
@@ -198,7 +198,7 @@ public sealed partial class CalculatorScientificOperators : global::Windows.UI.X
 		internal void BuildXPower3Button(CalculatorApp.Controls.CalculatorButton button)
 		{
 			__that._component_8 = button;
-			dcc.__nameScope.RegisterName("xpower3Button", (object)button);
+			_parentScope.__nameScope.RegisterName("xpower3Button", (object)button);
 			__that.xpower3Button = button;
 			Uno.UI.Helpers.MarkupHelper.SetXUid((object)button, "xpower3Button");
 			// No Grid.SetColumn call is made for this button, so it takes the Grid default, column
@@ -223,7 +223,7 @@ public sealed partial class CalculatorScientificOperators : global::Windows.UI.X
 		internal void BuildYSquareRootButton(CalculatorApp.Controls.CalculatorButton button)
 		{
 			__that._component_9 = button;
-			dcc.__nameScope.RegisterName("ySquareRootButton", (object)button);
+			_parentScope.__nameScope.RegisterName("ySquareRootButton", (object)button);
 			__that.ySquareRootButton = button;
 			Uno.UI.Helpers.MarkupHelper.SetXUid((object)button, "ySquareRootButton");
 			global::Windows.UI.Xaml.Controls.Grid.SetColumn((global::Android.Views.View)(object)button, 1);
@@ -245,7 +245,7 @@ public sealed partial class CalculatorScientificOperators : global::Windows.UI.X
 		internal void BuildInvSinButton(CalculatorApp.Controls.CalculatorButton button)
 		{
 			__that._component_10 = button;
-			dcc.__nameScope.RegisterName("invsinButton", (object)button);
+			_parentScope.__nameScope.RegisterName("invsinButton", (object)button);
 			__that.invsinButton = button;
 			Uno.UI.Helpers.MarkupHelper.SetXUid((object)button, "invsinButton");
 			global::Windows.UI.Xaml.Controls.Grid.SetColumn((global::Android.Views.View)(object)button, 2);
@@ -275,7 +275,7 @@ public sealed partial class CalculatorScientificOperators : global::Windows.UI.X
 		internal void BuildInvCosButton(CalculatorApp.Controls.CalculatorButton button)
 		{
 			__that._component_11 = button;
-			dcc.__nameScope.RegisterName("invcosButton", (object)button);
+			_parentScope.__nameScope.RegisterName("invcosButton", (object)button);
 			__that.invcosButton = button;
 			Uno.UI.Helpers.MarkupHelper.SetXUid((object)button, "invcosButton");
 			global::Windows.UI.Xaml.Controls.Grid.SetColumn((global::Android.Views.View)(object)button, 3);
@@ -306,7 +306,7 @@ public sealed partial class CalculatorScientificOperators : global::Windows.UI.X
 		internal void BuildInvTanButton(CalculatorApp.Controls.CalculatorButton button)
 		{
 			__that._component_12 = button;
-			dcc.__nameScope.RegisterName("invtanButton", (object)button);
+			_parentScope.__nameScope.RegisterName("invtanButton", (object)button);
 			__that.invtanButton = button;
 			Uno.UI.Helpers.MarkupHelper.SetXUid((object)button, "invtanButton");
 			global::Windows.UI.Xaml.Controls.Grid.SetColumn((global::Android.Views.View)(object)button, 4);

@@ -16,7 +16,7 @@ namespace CalculatorApp
 				__that._component_24 = button;
 								// Registering in the name scope lets lookups by name find the
 								// button as well as the typed field.
-								dcc.__nameScope.RegisterName("dmsButton", button);
+								_parentScope.__nameScope.RegisterName("dmsButton", button);
 				__that.dmsButton = button;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(button, "dmsButton");
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 3);
@@ -41,7 +41,7 @@ namespace CalculatorApp
 			internal void dez(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_25 = button;
-								dcc.__nameScope.RegisterName("degreesButton", button);
+								_parentScope.__nameScope.RegisterName("degreesButton", button);
 				__that.degreesButton = button;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(button, "degreesButton");
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 4);
@@ -58,7 +58,7 @@ namespace CalculatorApp
 			/// </summary>
 			internal void dfa(global::Windows.UI.Xaml.Controls.Grid grid)
 			{
-								dcc.__nameScope.RegisterName("InvRow2", grid);
+								_parentScope.__nameScope.RegisterName("InvRow2", grid);
 				__that.InvRow2 = grid;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(grid, 1);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(grid, __baseUri_CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb);
@@ -71,7 +71,7 @@ namespace CalculatorApp
 			/// </summary>
 			internal void dfb(global::Windows.UI.Xaml.Controls.Grid grid)
 			{
-								dcc.__nameScope.RegisterName("ScientificFunctions", grid);
+								_parentScope.__nameScope.RegisterName("ScientificFunctions", grid);
 				__that.ScientificFunctions = grid;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(grid, "ScientificFunctions");
 				global::Windows.UI.Xaml.Controls.Grid.SetRowSpan(grid, 4);
@@ -94,7 +94,7 @@ namespace CalculatorApp
 				// three events share its stored references.
 				var handlers = new CalculatorScientificOperators.fr();
 				__that._component_26 = toggle;
-								dcc.__nameScope.RegisterName("shiftButton", toggle);
+								_parentScope.__nameScope.RegisterName("shiftButton", toggle);
 				__that.shiftButton = toggle;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(toggle, "shiftButton");
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(toggle, 4);
@@ -164,7 +164,7 @@ return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (
 			internal void dfe(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_27 = button;
-								dcc.__nameScope.RegisterName("divideButton", button);
+								_parentScope.__nameScope.RegisterName("divideButton", button);
 				__that.divideButton = button;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(button, "divideButton");
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 0);
@@ -185,7 +185,7 @@ return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (
 			internal void dff(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_28 = button;
-								dcc.__nameScope.RegisterName("multiplyButton", button);
+								_parentScope.__nameScope.RegisterName("multiplyButton", button);
 				__that.multiplyButton = button;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(button, "multiplyButton");
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 1);
@@ -203,7 +203,7 @@ return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (
 			internal void dfg(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_29 = button;
-								dcc.__nameScope.RegisterName("minusButton", button);
+								_parentScope.__nameScope.RegisterName("minusButton", button);
 				__that.minusButton = button;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(button, "minusButton");
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 2);
@@ -221,7 +221,7 @@ return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (
 			internal void dfh(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_30 = button;
-								dcc.__nameScope.RegisterName("plusButton", button);
+								_parentScope.__nameScope.RegisterName("plusButton", button);
 				__that.plusButton = button;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(button, "plusButton");
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 3);
@@ -239,7 +239,7 @@ return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (
 			internal void dfi(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_31 = button;
-								dcc.__nameScope.RegisterName("equalButton", button);
+								_parentScope.__nameScope.RegisterName("equalButton", button);
 				__that.equalButton = button;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(button, "equalButton");
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(button, 4);
@@ -262,7 +262,7 @@ return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (
 			/// </summary>
 			internal void dfj(global::Windows.UI.Xaml.Controls.Grid grid)
 			{
-								dcc.__nameScope.RegisterName("StandardOperators", grid);
+								_parentScope.__nameScope.RegisterName("StandardOperators", grid);
 				__that.StandardOperators = grid;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(grid, "StandardOperators");
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(grid, 4);
@@ -282,7 +282,7 @@ return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (
 			internal void dfk(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_32 = button;
-								dcc.__nameScope.RegisterName("clearEntryButton", button);
+								_parentScope.__nameScope.RegisterName("clearEntryButton", button);
 				__that.clearEntryButton = button;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(button, "clearEntryButton");
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(button, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "OperatorButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Mobile.GlobalStaticResources.__ParseContext_);
@@ -301,7 +301,7 @@ return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (
 			internal void dfl(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_33 = button;
-								dcc.__nameScope.RegisterName("clearButton", button);
+								_parentScope.__nameScope.RegisterName("clearButton", button);
 				__that.clearButton = button;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(button, "clearButton");
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(button, 1);

@@ -22,7 +22,7 @@ namespace CalculatorApp
 				// Registering the name lets FindName on this control's name scope return the
 				// button. The string must match the element name used elsewhere, or the lookup
 				// returns null.
-				this.dcc.__nameScope.RegisterName(
+				this._parentScope.__nameScope.RegisterName(
 					@"invsinhButton", // Element Name
 					(c46)); // Element
 				__that.invsinhButton = (c46);
@@ -86,7 +86,7 @@ namespace CalculatorApp
 
 
 				__that._component_14 = (c47);
-				this.dcc.__nameScope.RegisterName(
+				this._parentScope.__nameScope.RegisterName(
 					@"invcoshButton", // Element Name
 					(c47)); // Element
 				__that.invcoshButton = (c47);
@@ -133,7 +133,7 @@ namespace CalculatorApp
 
 
 				__that._component_15 = (c48);
-				this.dcc.__nameScope.RegisterName(
+				this._parentScope.__nameScope.RegisterName(
 					@"invtanhButton", // Element Name
 					(c48)); // Element
 				__that.invtanhButton = (c48);
@@ -177,7 +177,7 @@ namespace CalculatorApp
 			{
 				// The name must stay unique within this scope so that FindName for "InvRow1"
 				// resolves to this grid.
-				this.dcc.__nameScope.RegisterName(
+				this._parentScope.__nameScope.RegisterName(
 					@"InvRow1", // Element Name
 					(c49)); // Element
 				__that.InvRow1 = (c49);
@@ -202,7 +202,7 @@ namespace CalculatorApp
 
 
 				__that._component_16 = (c55);
-				this.dcc.__nameScope.RegisterName(
+				this._parentScope.__nameScope.RegisterName(
 					@"squareRootButton", // Element Name
 					(c55)); // Element
 				__that.squareRootButton = (c55);
@@ -240,7 +240,7 @@ namespace CalculatorApp
 
 
 				__that._component_17 = (c56);
-				this.dcc.__nameScope.RegisterName(
+				this._parentScope.__nameScope.RegisterName(
 					@"powerOf10Button", // Element Name
 					(c56)); // Element
 				__that.powerOf10Button = (c56);
@@ -280,7 +280,7 @@ namespace CalculatorApp
 
 
 				__that._component_18 = (c57);
-				this.dcc.__nameScope.RegisterName(
+				this._parentScope.__nameScope.RegisterName(
 					@"logBase10Button", // Element Name
 					(c57)); // Element
 				__that.logBase10Button = (c57);
@@ -319,7 +319,7 @@ namespace CalculatorApp
 
 
 				__that._component_19 = (c58);
-				this.dcc.__nameScope.RegisterName(
+				this._parentScope.__nameScope.RegisterName(
 					@"expButton", // Element Name
 					(c58)); // Element
 				__that.expButton = (c58);
@@ -358,7 +358,7 @@ namespace CalculatorApp
 
 
 				__that._component_20 = (c59);
-				this.dcc.__nameScope.RegisterName(
+				this._parentScope.__nameScope.RegisterName(
 					@"modButton", // Element Name
 					(c59)); // Element
 				__that.modButton = (c59);
@@ -394,7 +394,7 @@ namespace CalculatorApp
 			/// </summary>
 			internal void deu(global::Windows.UI.Xaml.Controls.Grid c60)
 			{
-				this.dcc.__nameScope.RegisterName(
+				this._parentScope.__nameScope.RegisterName(
 					@"Row2", // Element Name
 					(c60)); // Element
 				__that.Row2 = (c60);
@@ -419,7 +419,7 @@ namespace CalculatorApp
 
 
 				__that._component_21 = (c66);
-				this.dcc.__nameScope.RegisterName(
+				this._parentScope.__nameScope.RegisterName(
 					@"invertButton", // Element Name
 					(c66)); // Element
 				__that.invertButton = (c66);
@@ -457,7 +457,7 @@ namespace CalculatorApp
 
 
 				__that._component_22 = (c67);
-				this.dcc.__nameScope.RegisterName(
+				this._parentScope.__nameScope.RegisterName(
 					@"powerOfEButton", // Element Name
 					(c67)); // Element
 				__that.powerOfEButton = (c67);
@@ -497,7 +497,7 @@ namespace CalculatorApp
 
 
 				__that._component_23 = (c68);
-				this.dcc.__nameScope.RegisterName(
+				this._parentScope.__nameScope.RegisterName(
 					@"logBaseEButton", // Element Name
 					(c68)); // Element
 				__that.logBaseEButton = (c68);

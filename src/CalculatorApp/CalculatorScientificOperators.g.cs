@@ -139,7 +139,7 @@ namespace CalculatorApp
         private void InitializeComponent()
         {
             NameScope.SetNameScope(this, __nameScope);
-            var b = new ContentBuilder { __that = this, dcc = this };
+            var b = new ContentBuilder { __that = this, _parentScope = this };
             InitializeOperatorLayout();
             var star = new GridLength(1, GridUnitType.Star);
             var none = new GridLength(0);
@@ -271,7 +271,7 @@ namespace CalculatorApp
         private sealed partial class ContentBuilder
         {
             internal CalculatorScientificOperators __that;
-            internal CalculatorScientificOperators dcc;
+            internal CalculatorScientificOperators _parentScope;
             internal Func<Binding, Binding> dcd;
             internal XA.XamlApplyHandler6 dcg, dch, dck, dcm, dco, dcq, dcs, dcu, dcx, dcz;
             internal XA.XamlApplyHandler7 dci, dda;
@@ -279,11 +279,11 @@ namespace CalculatorApp
             internal XA.XamlApplyHandler9 dcn, dcp, dcr, dct, dcw;
             private LayoutBuilder m_layout;
 
-            internal void dga(VisualState state) => (m_layout ??= new LayoutBuilder { __that = __that, _parentScope = dcc }).BuildPortraitState(state);
+            internal void dga(VisualState state) => (m_layout ??= new LayoutBuilder { __that = __that, _parentScope = _parentScope }).BuildPortraitState(state);
 
             internal void dgc(VisualState state)
             {
-                dcc.__nameScope.RegisterName("WideL", state);
+                _parentScope.__nameScope.RegisterName("WideL", state);
                 __that.InitializeWideLayoutState(state);
             }
 
