@@ -92,7 +92,7 @@ namespace CalculatorApp
 			{
 				// A single handler object serves Checked, Unchecked and IsEnabledChanged, so all
 				// three events share its stored references.
-				var handlers = new CalculatorScientificOperators.fr();
+				var handlers = new CalculatorScientificOperators.ShiftButtonHandlers();
 				__that._component_26 = toggle;
 								_parentScope.__nameScope.RegisterName("shiftButton", toggle);
 				__that.shiftButton = toggle;
@@ -108,16 +108,16 @@ namespace CalculatorApp
 				// Each handler holds only a weak reference to the owning control. This keeps the
 				// toggle's event subscriptions from keeping the whole operator panel alive.
 				handlers.Checked_shiftButton_Check_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)__that).WeakReference;
-// Checked and Unchecked go to separate handlers (dgu and dgw), so shift on and shift off can each
+// Checked and Unchecked go to separate handlers (OnShiftButtonChecked and OnShiftButtonUnchecked), so shift on and shift off can each
 // run their own logic.
-toggle.Checked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.dgu);
+toggle.Checked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.OnShiftButtonChecked);
 				((global::Uno.UI.Controls.BindableView)toggle).SetBinding(global::Windows.UI.Xaml.Controls.Control.IsEnabledProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding{Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay}, dcd ??= dfd));
 				// The IsEnabledChanged handler is attached after the binding is applied. Only
 				// enabled-state changes that happen after this line reach it.
 				handlers.IsEnabledChanged_shiftButton_IsEnabledChanged_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)__that).WeakReference;
-((global::Windows.UI.Xaml.Controls.Control)toggle).IsEnabledChanged += new global::Windows.UI.Xaml.DependencyPropertyChangedEventHandler(handlers.dgv);
+((global::Windows.UI.Xaml.Controls.Control)toggle).IsEnabledChanged += new global::Windows.UI.Xaml.DependencyPropertyChangedEventHandler(handlers.OnShiftButtonIsEnabledChanged);
 				handlers.Unchecked_shiftButton_Check_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)__that).WeakReference;
-toggle.Unchecked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.dgw);
+toggle.Unchecked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.OnShiftButtonUnchecked);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(toggle, __baseUri_CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb);
 				global::Windows.UI.Xaml.Automation.AutomationProperties.SetName(toggle, (global::System.String)global::Windows.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.String), global::Uno.UI.Helpers.MarkupHelper.GetResourceStringForXUid("Resources", "shiftButton/[using:Windows.UI.Xaml.Automation]AutomationProperties.Name")));
 				((global::Windows.UI.Xaml.FrameworkElement)toggle).CreationComplete();

@@ -300,16 +300,16 @@ namespace CalculatorApp
         }
 
         /// <summary>The shift button's handlers, holding the control weakly.</summary>
-        private sealed class fr
+        private sealed class ShiftButtonHandlers
         {
             internal ManagedWeakReference Checked_shiftButton_Check_That, Unchecked_shiftButton_Check_That, IsEnabledChanged_shiftButton_IsEnabledChanged_That;
 
-            internal void dgu(object sender, RoutedEventArgs e) => (Checked_shiftButton_Check_That.Target as CalculatorScientificOperators)?.shiftButton_Check(sender, e);
+            internal void OnShiftButtonChecked(object sender, RoutedEventArgs e) => (Checked_shiftButton_Check_That.Target as CalculatorScientificOperators)?.shiftButton_Check(sender, e);
 
-            internal void dgv(object sender, DependencyPropertyChangedEventArgs e)
+            internal void OnShiftButtonIsEnabledChanged(object sender, DependencyPropertyChangedEventArgs e)
                 => (IsEnabledChanged_shiftButton_IsEnabledChanged_That.Target as CalculatorScientificOperators)?.shiftButton_IsEnabledChanged(sender, e);
 
-            internal void dgw(object sender, RoutedEventArgs e) => (Unchecked_shiftButton_Check_That.Target as CalculatorScientificOperators)?.shiftButton_Check(sender, e);
+            internal void OnShiftButtonUnchecked(object sender, RoutedEventArgs e) => (Unchecked_shiftButton_Check_That.Target as CalculatorScientificOperators)?.shiftButton_Check(sender, e);
         }
     }
 }
