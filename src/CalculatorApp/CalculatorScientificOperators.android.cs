@@ -111,7 +111,7 @@ namespace CalculatorApp
 // Checked and Unchecked go to separate handlers (OnShiftButtonChecked and OnShiftButtonUnchecked), so shift on and shift off can each
 // run their own logic.
 toggle.Checked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.OnShiftButtonChecked);
-				((global::Uno.UI.Controls.BindableView)toggle).SetBinding(global::Windows.UI.Xaml.Controls.Control.IsEnabledProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding{Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay}, dcd ??= dfd));
+				((global::Uno.UI.Controls.BindableView)toggle).SetBinding(global::Windows.UI.Xaml.Controls.Control.IsEnabledProperty, (global::Windows.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding{Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay}, _shiftButtonIsEnabledBindingHandler ??= ApplyShiftButtonIsEnabledBinding));
 				// The IsEnabledChanged handler is attached after the binding is applied. Only
 				// enabled-state changes that happen after this line reach it.
 				handlers.IsEnabledChanged_shiftButton_IsEnabledChanged_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)__that).WeakReference;
@@ -127,7 +127,7 @@ toggle.Unchecked += new global::Windows.UI.Xaml.RoutedEventHandler(handlers.OnSh
 			/// when IsWideLayout or IsErrorVisualState changes, so both layout width and the error
 			/// state control whether shift can be used.
 			/// </summary>
-			internal global::Windows.UI.Xaml.Data.Binding dfd(global::Windows.UI.Xaml.Data.Binding ___b)
+			internal global::Windows.UI.Xaml.Data.Binding ApplyShiftButtonIsEnabledBinding(global::Windows.UI.Xaml.Data.Binding ___b)
 			{
 // The lambda returns a (success, value) pair instead of throwing. On false, the binding keeps no
 // value from this source.

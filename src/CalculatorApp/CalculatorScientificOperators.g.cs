@@ -272,7 +272,7 @@ namespace CalculatorApp
         {
             internal CalculatorScientificOperators __that;
             internal CalculatorScientificOperators _parentScope;
-            internal Func<Binding, Binding> dcd;
+            internal Func<Binding, Binding> _shiftButtonIsEnabledBindingHandler;
             internal XA.XamlApplyHandler6 dcg, dch, dck, dcm, dco, dcq, dcs, dcu, dcx, dcz;
             internal XA.XamlApplyHandler7 dci, dda;
             internal XA.XamlApplyHandler8 dcv;
