@@ -6,7 +6,7 @@ namespace CalculatorApp
     {
         private sealed partial class ContentBuilder
         {
-            internal void dfw(global::Windows.UI.Xaml.Controls.Grid c90) {
+            internal void BuildScientificOperators(global::Windows.UI.Xaml.Controls.Grid c90) {
                 _parentScope.__nameScope.RegisterName("ScientificOperators", (object)c90);
                 __that.ScientificOperators = c90;
                 global::Windows.UI.Xaml.Controls.Grid c91 = (c90);

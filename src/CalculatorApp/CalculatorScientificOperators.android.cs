@@ -9,7 +9,7 @@ namespace CalculatorApp
 			/// The button gets no row, so it stays in row 0. Unlike the degrees button beside it,
 			/// it also gets a keyboard virtual key read from the resource file.
 			/// </summary>
-			internal void dey(global::CalculatorApp.Controls.CalculatorButton button)
+			internal void BuildDmsButton(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				// The same instance is kept in both a numbered component slot and the named field,
 				// so code using either one reaches this button.
@@ -38,7 +38,7 @@ namespace CalculatorApp
 			/// Sets up the degrees button in column 4, right after the DMS button in column 3. It
 			/// has a style and an accessible name but no keyboard shortcut.
 			/// </summary>
-			internal void dez(global::CalculatorApp.Controls.CalculatorButton button)
+			internal void BuildDegreesButton(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_25 = button;
 								_parentScope.__nameScope.RegisterName("degreesButton", button);
@@ -56,7 +56,7 @@ namespace CalculatorApp
 			/// Sets up InvRow2 in row 1. It has no x:Uid and no automation name, so it gets no
 			/// localized text; only its grid position and base URI are set here.
 			/// </summary>
-			internal void dfa(global::Windows.UI.Xaml.Controls.Grid grid)
+			internal void BuildInvRow2(global::Windows.UI.Xaml.Controls.Grid grid)
 			{
 								_parentScope.__nameScope.RegisterName("InvRow2", grid);
 				__that.InvRow2 = grid;
@@ -69,7 +69,7 @@ namespace CalculatorApp
 			/// column 5, which covers columns 5 to 9. Because it is a Level1 heading, screen
 			/// readers can jump to it.
 			/// </summary>
-			internal void dfb(global::Windows.UI.Xaml.Controls.Grid grid)
+			internal void BuildScientificFunctions(global::Windows.UI.Xaml.Controls.Grid grid)
 			{
 								_parentScope.__nameScope.RegisterName("ScientificFunctions", grid);
 				__that.ScientificFunctions = grid;
@@ -88,7 +88,7 @@ namespace CalculatorApp
 			/// Sets up the shift toggle at row 4, column 5. That is the first row below the 4-row
 			/// scientific functions block and the same column where that block starts.
 			/// </summary>
-			internal void dfc(global::Windows.UI.Xaml.Controls.Primitives.ToggleButton toggle)
+			internal void BuildShiftButton(global::Windows.UI.Xaml.Controls.Primitives.ToggleButton toggle)
 			{
 				// A single handler object serves Checked, Unchecked and IsEnabledChanged, so all
 				// three events share its stored references.
@@ -161,7 +161,7 @@ return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (
 			/// minus, plus and equal fill rows 0 to 4 in that order, and each uses the accent
 			/// style.
 			/// </summary>
-			internal void dfe(global::CalculatorApp.Controls.CalculatorButton button)
+			internal void BuildDivideButton(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_27 = button;
 								_parentScope.__nameScope.RegisterName("divideButton", button);
@@ -182,7 +182,7 @@ return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (
 			/// Sets up the multiply button at row 1, below divide, with the same accent style and
 			/// character shortcut.
 			/// </summary>
-			internal void dff(global::CalculatorApp.Controls.CalculatorButton button)
+			internal void BuildMultiplyButton(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_28 = button;
 								_parentScope.__nameScope.RegisterName("multiplyButton", button);
@@ -200,7 +200,7 @@ return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (
 			/// <summary>
 			/// Sets up the minus button at row 2 of the arithmetic column.
 			/// </summary>
-			internal void dfg(global::CalculatorApp.Controls.CalculatorButton button)
+			internal void BuildMinusButton(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_29 = button;
 								_parentScope.__nameScope.RegisterName("minusButton", button);
@@ -218,7 +218,7 @@ return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (
 			/// <summary>
 			/// Sets up the plus button at row 3 of the arithmetic column.
 			/// </summary>
-			internal void dfh(global::CalculatorApp.Controls.CalculatorButton button)
+			internal void BuildPlusButton(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_30 = button;
 								_parentScope.__nameScope.RegisterName("plusButton", button);
@@ -236,7 +236,7 @@ return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (
 			/// <summary>
 			/// Sets up the equal button at row 4, the last row of the arithmetic column.
 			/// </summary>
-			internal void dfi(global::CalculatorApp.Controls.CalculatorButton button)
+			internal void BuildEqualButton(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_31 = button;
 								_parentScope.__nameScope.RegisterName("equalButton", button);
@@ -260,7 +260,7 @@ return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (
 			/// rows, which matches the five arithmetic buttons placed in rows 0 to 4 inside it.
 			/// Column 9 is also the last column covered by the scientific functions block.
 			/// </summary>
-			internal void dfj(global::Windows.UI.Xaml.Controls.Grid grid)
+			internal void BuildStandardOperators(global::Windows.UI.Xaml.Controls.Grid grid)
 			{
 								_parentScope.__nameScope.RegisterName("StandardOperators", grid);
 				__that.StandardOperators = grid;
@@ -279,7 +279,7 @@ return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (
 			/// Sets up the clear-entry button. No row or column is set, so it sits at row 0, column
 			/// 0 of its parent grid, to the left of the clear button in column 1.
 			/// </summary>
-			internal void dfk(global::CalculatorApp.Controls.CalculatorButton button)
+			internal void BuildClearEntryButton(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_32 = button;
 								_parentScope.__nameScope.RegisterName("clearEntryButton", button);
@@ -298,7 +298,7 @@ return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (
 			/// <summary>
 			/// Sets up the clear button in column 1, next to clear-entry.
 			/// </summary>
-			internal void dfl(global::CalculatorApp.Controls.CalculatorButton button)
+			internal void BuildClearButton(global::CalculatorApp.Controls.CalculatorButton button)
 			{
 				__that._component_33 = button;
 								_parentScope.__nameScope.RegisterName("clearButton", button);

@@ -11,7 +11,7 @@ namespace CalculatorApp
 			/// here, its visibility follows the hyperbolic toggle, so it shows only while
 			/// IsHyperbolicChecked is true.
 			/// </summary>
-			internal void del(global::CalculatorApp.Controls.CalculatorButton c46)
+			internal void BuildInvSinhButton(global::CalculatorApp.Controls.CalculatorButton c46)
 			{
 
 
@@ -81,7 +81,7 @@ namespace CalculatorApp
 			/// Inverse hyperbolic cosine key in column 3. It is set up like the sinh key, including
 			/// the binding that hides it unless hyperbolic mode is on.
 			/// </summary>
-			internal void dem(global::CalculatorApp.Controls.CalculatorButton c47)
+			internal void BuildInvCoshButton(global::CalculatorApp.Controls.CalculatorButton c47)
 			{
 
 
@@ -128,7 +128,7 @@ namespace CalculatorApp
 			/// Inverse hyperbolic tangent key in column 4, the last of the three hyperbolic keys
 			/// (columns 2 to 4). Its visibility follows IsHyperbolicChecked.
 			/// </summary>
-			internal void den(global::CalculatorApp.Controls.CalculatorButton c48)
+			internal void BuildInvTanhButton(global::CalculatorApp.Controls.CalculatorButton c48)
 			{
 
 
@@ -173,7 +173,7 @@ namespace CalculatorApp
 			/// The grid for the first row of inverse keys. It sets no Grid.Row, so it sits in row 0
 			/// of its parent.
 			/// </summary>
-			internal void deo(global::Windows.UI.Xaml.Controls.Grid c49)
+			internal void BuildInvRow1(global::Windows.UI.Xaml.Controls.Grid c49)
 			{
 				// The name must stay unique within this scope so that FindName for "InvRow1"
 				// resolves to this grid.
@@ -197,7 +197,7 @@ namespace CalculatorApp
 			/// The square root key sets no column, so it takes column 0 of its row. It uses the
 			/// symbol style because its label is a glyph, not text.
 			/// </summary>
-			internal void dep(global::CalculatorApp.Controls.CalculatorButton c55)
+			internal void BuildSquareRootButton(global::CalculatorApp.Controls.CalculatorButton c55)
 			{
 
 
@@ -235,7 +235,7 @@ namespace CalculatorApp
 			/// <summary>
 			/// Powers-of-ten key in column 1, using the symbol style.
 			/// </summary>
-			internal void deq(global::CalculatorApp.Controls.CalculatorButton c56)
+			internal void BuildPowerOf10Button(global::CalculatorApp.Controls.CalculatorButton c56)
 			{
 
 
@@ -275,7 +275,7 @@ namespace CalculatorApp
 			/// <summary>
 			/// Base-10 log key in column 2, using the text operator style.
 			/// </summary>
-			internal void der(global::CalculatorApp.Controls.CalculatorButton c57)
+			internal void BuildLogBase10Button(global::CalculatorApp.Controls.CalculatorButton c57)
 			{
 
 
@@ -314,7 +314,7 @@ namespace CalculatorApp
 			/// <summary>
 			/// Exponent key in column 3. Its shortcut is a single unmodified virtual key.
 			/// </summary>
-			internal void des(global::CalculatorApp.Controls.CalculatorButton c58)
+			internal void BuildExpButton(global::CalculatorApp.Controls.CalculatorButton c58)
 			{
 
 
@@ -353,7 +353,7 @@ namespace CalculatorApp
 			/// <summary>
 			/// Modulo key in column 4, the last cell of the second row.
 			/// </summary>
-			internal void det(global::CalculatorApp.Controls.CalculatorButton c59)
+			internal void BuildModButton(global::CalculatorApp.Controls.CalculatorButton c59)
 			{
 
 
@@ -392,7 +392,7 @@ namespace CalculatorApp
 			/// <summary>
 			/// The second row grid. Rows are zero-based, so row 1 puts it just below row 0.
 			/// </summary>
-			internal void deu(global::Windows.UI.Xaml.Controls.Grid c60)
+			internal void BuildRow2(global::Windows.UI.Xaml.Controls.Grid c60)
 			{
 				this._parentScope.__nameScope.RegisterName(
 					@"Row2", // Element Name
@@ -414,7 +414,7 @@ namespace CalculatorApp
 			/// <summary>
 			/// The reciprocal key sets no column, so it sits in column 0. It uses the symbol style.
 			/// </summary>
-			internal void dev(global::CalculatorApp.Controls.CalculatorButton c66)
+			internal void BuildInvertButton(global::CalculatorApp.Controls.CalculatorButton c66)
 			{
 
 
@@ -452,7 +452,7 @@ namespace CalculatorApp
 			/// <summary>
 			/// Powers-of-e key in column 1, using the symbol style.
 			/// </summary>
-			internal void dew(global::CalculatorApp.Controls.CalculatorButton c67)
+			internal void BuildPowerOfEButton(global::CalculatorApp.Controls.CalculatorButton c67)
 			{
 
 
@@ -492,7 +492,7 @@ namespace CalculatorApp
 			/// Natural log key in column 2, in the same column as the base-10 log key but on its
 			/// own row.
 			/// </summary>
-			internal void dex(global::CalculatorApp.Controls.CalculatorButton c68)
+			internal void BuildLogBaseEButton(global::CalculatorApp.Controls.CalculatorButton c68)
 			{
 
 

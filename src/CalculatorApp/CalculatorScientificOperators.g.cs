@@ -185,34 +185,34 @@ namespace CalculatorApp
             var invRow1 = AddTo(FiveColumns("InvRow1"),
                 Key("xpower3Button", N.Cube, "\uF7CB", b.BuildXPower3Button), Key("ySquareRootButton", N.Root, "ʸ√x", b.BuildYSquareRootButton),
                 Key("invsinButton", N.InvSin, "sin⁻¹", b.BuildInvSinButton), Key("invcosButton", N.InvCos, "cos⁻¹", b.BuildInvCosButton),
-                Key("invtanButton", N.InvTan, "tan⁻¹", b.BuildInvTanButton), Key("invsinhButton", N.InvSinh, "sinh⁻¹", b.del),
-                Key("invcoshButton", N.InvCosh, "cosh⁻¹", b.dem), Key("invtanhButton", N.InvTanh, "tanh⁻¹", b.den));
-            b.deo(invRow1);
+                Key("invtanButton", N.InvTan, "tan⁻¹", b.BuildInvTanButton), Key("invsinhButton", N.InvSinh, "sinh⁻¹", b.BuildInvSinhButton),
+                Key("invcoshButton", N.InvCosh, "cosh⁻¹", b.BuildInvCoshButton), Key("invtanhButton", N.InvTanh, "tanh⁻¹", b.BuildInvTanhButton));
+            b.BuildInvRow1(invRow1);
             var row2 = AddTo(FiveColumns("Row2"),
-                Key("squareRootButton", N.Sqrt, "\uE94B", b.dep), Key("powerOf10Button", N.PowerOf10, "10ˣ", b.deq),
-                Key("logBase10Button", N.LogBase10, "log", b.der), Key("expButton", N.Exp, "exp", b.des), Key("modButton", N.Mod, "mod", b.det));
-            b.deu(row2);
+                Key("squareRootButton", N.Sqrt, "\uE94B", b.BuildSquareRootButton), Key("powerOf10Button", N.PowerOf10, "10ˣ", b.BuildPowerOf10Button),
+                Key("logBase10Button", N.LogBase10, "log", b.BuildLogBase10Button), Key("expButton", N.Exp, "exp", b.BuildExpButton), Key("modButton", N.Mod, "mod", b.BuildModButton));
+            b.BuildRow2(row2);
             var invRow2 = AddTo(FiveColumns("InvRow2"),
-                Key("invertButton", N.Invert, "\uF7C9", b.dev), Key("powerOfEButton", N.PowerOfE, "eˣ", b.dew),
-                Key("logBaseEButton", N.LogBaseE, "ln", b.dex), Key("dmsButton", N.Dms, "dms", b.dey), Key("degreesButton", N.Degrees, "deg", b.dez));
-            b.dfa(invRow2);
+                Key("invertButton", N.Invert, "\uF7C9", b.BuildInvertButton), Key("powerOfEButton", N.PowerOfE, "eˣ", b.BuildPowerOfEButton),
+                Key("logBaseEButton", N.LogBaseE, "ln", b.BuildLogBaseEButton), Key("dmsButton", N.Dms, "dms", b.BuildDmsButton), Key("degreesButton", N.Degrees, "deg", b.BuildDegreesButton));
+            b.BuildInvRow2(invRow2);
             invRow1.Visibility = Visibility.Collapsed;
             invRow2.Visibility = Visibility.Collapsed;
-            b.dfb(AddTo(functions, row1, invRow1, row2, invRow2));
+            b.BuildScientificFunctions(AddTo(functions, row1, invRow1, row2, invRow2));
 
             var shift = new ToggleButton { Name = "shiftButton", Content = "2ⁿᵈ" };
-            b.dfc(shift);
+            b.BuildShiftButton(shift);
 
             var operators = new Grid { Name = "StandardOperators" };
             operators.RowDefinitions.AddRange(new[] { new Row(), new Row(), new Row(), new Row(), new Row() });
-            b.dfj(AddTo(operators,
-                Key("divideButton", N.Divide, "\uE94A", b.dfe), Key("multiplyButton", N.Multiply, "\uE947", b.dff),
-                Key("minusButton", N.Subtract, "\uE949", b.dfg), Key("plusButton", N.Add, "\uE948", b.dfh), Key("equalButton", N.Equals, "\uE94E", b.dfi)));
+            b.BuildStandardOperators(AddTo(operators,
+                Key("divideButton", N.Divide, "\uE94A", b.BuildDivideButton), Key("multiplyButton", N.Multiply, "\uE947", b.BuildMultiplyButton),
+                Key("minusButton", N.Subtract, "\uE949", b.BuildMinusButton), Key("plusButton", N.Add, "\uE948", b.BuildPlusButton), Key("equalButton", N.Equals, "\uE94E", b.BuildEqualButton)));
 
             var display = new Grid { Name = "DisplayControls" };
             display.ColumnDefinitions.AddRange(new[] { new Column(), new Column(), new Column() });
             ConfigureDisplayControls(AddTo(display,
-                Key("clearEntryButton", N.ClearEntry, "CE", b.dfk), Key("clearButton", N.Clear, "C", b.dfl),
+                Key("clearEntryButton", N.ClearEntry, "CE", b.BuildClearEntryButton), Key("clearButton", N.Clear, "C", b.BuildClearButton),
                 Key("backSpaceButton", N.Backspace, "\uE94F", ConfigureBackSpaceButton)));
 
             var pad = new CalculatorApp.NumberPad { Name = "NumberPad" };
@@ -223,7 +223,7 @@ namespace CalculatorApp
                 Key("closeParenthesisButton", N.CloseParenthesis, ")", ConfigureCloseParenthesisButton), pad);
 
             // The visual states name the elements above, so they come last.
-            b.dfw(root);
+            b.BuildScientificOperators(root);
             Content = root;
             InitializeControlRoot(this);
             Loading += ControlRoot_Loading;
