@@ -21,27 +21,27 @@ namespace CalculatorApp
                 global::System.Collections.Generic.IList<global::Windows.UI.Xaml.VisualState> c97 = (c96.States);
                 global::Windows.UI.Xaml.VisualState c98 = (new global::Windows.UI.Xaml.VisualState());
                 c98.Name = "NoErrorLayout";
-                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c99 = dcg;
+                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c99 = _noErrorLayoutStateHandler;
                 global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c100;
                 if (c99 is null) {
-                    dcg = c100 = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6(dfx);
+                    _noErrorLayoutStateHandler = c100 = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6(BuildNoErrorLayoutState);
                     c99 = c100;
                 }
                 c97.Add(global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(c98, c99));
                 global::System.Collections.Generic.IList<global::Windows.UI.Xaml.VisualState> c101 = (c96.States);
                 global::Windows.UI.Xaml.VisualState c102 = (new global::Windows.UI.Xaml.VisualState());
                 c102.Name = "ErrorLayout";
-                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c103 = dch;
+                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c103 = _errorLayoutStateHandler;
                 global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c104;
                 if (c103 is null) {
-                    dch = c104 = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6(dfy);
+                    _errorLayoutStateHandler = c104 = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6(BuildErrorLayoutState);
                     c103 = c104;
                 }
                 c101.Add(global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(c102, c103));
-                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler7 c105 = dci;
+                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler7 c105 = _errorVisualStatesHandler;
                 global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler7 c106;
                 if (c105 is null) {
-                    dci = c106 = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler7(dfz);
+                    _errorVisualStatesHandler = c106 = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler7(BuildErrorVisualStates);
                     c105 = c106;
                 }
                 c94[c95] = global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(c96, c105);
@@ -66,11 +66,11 @@ namespace CalculatorApp
                 ));
                 global::Windows.UI.Xaml.VisualStateGroup c110 = c109;
                 global::Windows.UI.Xaml.VisualState c111 = c36;
-                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c112 = dck;
+                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c112 = _portraitStateHandler;
                 var c113 = c111;
                 global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c114;
                 if (c112 is null) {
-                    dck = c114 = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6(dga);
+                    _portraitStateHandler = c114 = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6(BuildPortraitState);
                     c112 = c114;
                 }
                 c35.Add(global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(c113, c112));
@@ -88,11 +88,11 @@ namespace CalculatorApp
                 ));
                 global::Windows.UI.Xaml.VisualStateGroup c117 = c109;
                 global::Windows.UI.Xaml.VisualState c37 = c116;
-                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c118 = dcm;
+                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c118 = _wideLStateHandler;
                 var c119 = c37;
                 global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c120;
                 if (c118 is null) {
-                    dcm = c120 = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6(dgc);
+                    _wideLStateHandler = c120 = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6(BuildWideLState);
                     c118 = c120;
                 }
                 c115.Add(global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(c119, c118));
@@ -110,11 +110,11 @@ namespace CalculatorApp
                 ));
                 global::Windows.UI.Xaml.VisualStateGroup c123 = c109;
                 global::Windows.UI.Xaml.VisualState c12 = c122;
-                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c124 = dco;
+                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c124 = _wideMiniStateHandler;
                 var c125 = c12;
                 global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c126;
                 if (c124 is null) {
-                    dco = c126 = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6(dge);
+                    _wideMiniStateHandler = c126 = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6(BuildWideMiniState);
                     c124 = c126;
                 }
                 c121.Add(global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(c125, c124));
@@ -132,11 +132,11 @@ namespace CalculatorApp
                 ));
                 global::Windows.UI.Xaml.VisualStateGroup c129 = c109;
                 global::Windows.UI.Xaml.VisualState c130 = c128;
-                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c131 = dcq;
+                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c131 = _fill640x800StateHandler;
                 var c132 = c130;
                 global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c133;
                 if (c131 is null) {
-                    dcq = c133 = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6(dgg);
+                    _fill640x800StateHandler = c133 = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6(BuildFill640x800State);
                     c131 = c133;
                 }
                 c127.Add(global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(c132, c131));
@@ -154,11 +154,11 @@ namespace CalculatorApp
                 ));
                 global::Windows.UI.Xaml.VisualStateGroup c136 = c109;
                 global::Windows.UI.Xaml.VisualState c38 = c135;
-                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c137 = dcs;
+                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c137 = _fill640x528StateHandler;
                 var c138 = c38;
                 global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c139;
                 if (c137 is null) {
-                    dcs = c139 = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6(dgi);
+                    _fill640x528StateHandler = c139 = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6(BuildFill640x528State);
                     c137 = c139;
                 }
                 c134.Add(global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(c138, c137));
@@ -176,11 +176,11 @@ namespace CalculatorApp
                 ));
                 global::Windows.UI.Xaml.VisualStateGroup c142 = c109;
                 global::Windows.UI.Xaml.VisualState c143 = c141;
-                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c144 = dcu;
+                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c144 = _snap320x800StateHandler;
                 var c145 = c143;
                 global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c146;
                 if (c144 is null) {
-                    dcu = c146 = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6(dgk);
+                    _snap320x800StateHandler = c146 = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6(BuildSnap320x800State);
                     c144 = c146;
                 }
                 c140.Add(global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(c145, c144));
@@ -190,14 +190,14 @@ namespace CalculatorApp
                     Name = "MinSizeLayout"
                 }
                 );
-                c148.StateTriggers.Add((global::Windows.UI.Xaml.StateTriggerBase)(global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(new global::Windows.UI.Xaml.AdaptiveTrigger(), dcv ?? (dcv = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler8(dgm)))));
+                c148.StateTriggers.Add((global::Windows.UI.Xaml.StateTriggerBase)(global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(new global::Windows.UI.Xaml.AdaptiveTrigger(), _minSizeTriggerHandler ?? (_minSizeTriggerHandler = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler8(BuildMinSizeTrigger)))));
                 global::Windows.UI.Xaml.VisualStateGroup c149 = c109;
                 global::Windows.UI.Xaml.VisualState c39 = c148;
-                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c150 = dcx;
+                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c150 = _minSizeLayoutStateHandler;
                 var c151 = c39;
                 global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c152;
                 if (c150 is null) {
-                    dcx = c152 = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6(dgn);
+                    _minSizeLayoutStateHandler = c152 = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6(BuildMinSizeLayoutState);
                     c150 = c152;
                 }
                 c147.Add(global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(c151, c150));
@@ -215,18 +215,18 @@ namespace CalculatorApp
                 ));
                 global::Windows.UI.Xaml.VisualStateGroup c155 = c109;
                 global::Windows.UI.Xaml.VisualState c40 = c154;
-                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c156 = dcz;
+                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c156 = _defaultLayoutStateHandler;
                 var c157 = c40;
                 global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6 c158;
                 if (c156 is null) {
-                    dcz = c158 = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6(dgp);
+                    _defaultLayoutStateHandler = c158 = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler6(BuildDefaultLayoutState);
                     c156 = c158;
                 }
                 c153.Add(global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(c157, c156));
-                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler7 c159 = dda;
+                global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler7 c159 = _sizeLayoutsHandler;
                 global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler7 c160;
                 if (c159 is null) {
-                    dda = c160 = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler7(dgr);
+                    _sizeLayoutsHandler = c160 = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler7(BuildSizeLayouts);
                     c159 = c160;
                 }
                 c107[c108] = global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(c109, c159);
@@ -234,11 +234,11 @@ namespace CalculatorApp
                 global::Uno.UI.FrameworkElementHelper.SetBaseUri((c90), __baseUri_CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb);
                 ((global::Windows.UI.Xaml.FrameworkElement)c90).CreationComplete();
             }
-            internal void dfx(global::Windows.UI.Xaml.VisualState c91) {
+            internal void BuildNoErrorLayoutState(global::Windows.UI.Xaml.VisualState c91) {
                 _parentScope.__nameScope.RegisterName("NoErrorLayout", (object)c91);
                 __that.NoErrorLayout = c91;
             }
-            internal void dfy(global::Windows.UI.Xaml.VisualState c92) {
+            internal void BuildErrorLayoutState(global::Windows.UI.Xaml.VisualState c92) {
                 _parentScope.__nameScope.RegisterName("ErrorLayout", (object)c92);
                 __that.ErrorLayout = c92;
                 global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c92, delegate
@@ -282,7 +282,7 @@ namespace CalculatorApp
                                     ((global::Windows.UI.Xaml.DependencyObjectCollection<Windows.UI.Xaml.SetterBase>)(c92.Setters)).Add((global::Windows.UI.Xaml.SetterBase)(new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object)(_parentScope._closeParenthesisButtonSubject), (global::Windows.UI.Xaml.PropertyPath)"IsEnabled"), (object)"False")));
                                 });
             }
-            internal void dfz(global::Windows.UI.Xaml.VisualStateGroup c93) {
+            internal void BuildErrorVisualStates(global::Windows.UI.Xaml.VisualStateGroup c93) {
                 _parentScope.__nameScope.RegisterName("ErrorVisualStates", (object)c93);
                 __that.ErrorVisualStates = c93;
             }

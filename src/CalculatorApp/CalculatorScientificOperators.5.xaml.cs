@@ -11,7 +11,7 @@ namespace CalculatorApp
 		/// star widths, moves the shift, sign, pi, factorial and bracket buttons into row 8, and
 		/// shows the extra rows.
 		/// </summary>
-		internal void dge(global::Windows.UI.Xaml.VisualState wideMiniState)
+		internal void BuildWideMiniState(global::Windows.UI.Xaml.VisualState wideMiniState)
 		{
 			// The name is registered and the field is set before the lazy body runs, so the state
 			// can be found by name before its setters exist.
@@ -74,7 +74,7 @@ namespace CalculatorApp
 		/// InvRow1 and InvRow2, and places InvRow1 in row 1, Row2 in row 2 and InvRow2 in row 3. It
 		/// leaves buttons and columns at their base layout.
 		/// </summary>
-		internal void dgg(global::Windows.UI.Xaml.VisualState fill640x800State)
+		internal void BuildFill640x800State(global::Windows.UI.Xaml.VisualState fill640x800State)
 		{
 			// Registered up front, as in WideMINI, so it can be found by name before its lazy
 			// setters exist.
@@ -118,7 +118,7 @@ namespace CalculatorApp
 		/// and button keeps its base values. Its only effect is to report completion through
 		/// ShortLayout_Completed.
 		/// </summary>
-		internal void dgi(global::Windows.UI.Xaml.VisualState fill640x528State)
+		internal void BuildFill640x528State(global::Windows.UI.Xaml.VisualState fill640x528State)
 		{
 			// Registered before the lazy body, like the other states.
 			this._parentScope.__nameScope.RegisterName("Fill640x528", fill640x528State);
@@ -147,7 +147,7 @@ namespace CalculatorApp
 		/// Builds the Snap320x800 state with the same setters as Fill640x800. It moves no buttons
 		/// or columns, and it reports through WideLayout_Completed.
 		/// </summary>
-		internal void dgk(global::Windows.UI.Xaml.VisualState snap320x800State)
+		internal void BuildSnap320x800State(global::Windows.UI.Xaml.VisualState snap320x800State)
 		{
 			// Registered before the lazy body so the name resolves early.
 			this._parentScope.__nameScope.RegisterName("Snap320x800", snap320x800State);
@@ -187,7 +187,7 @@ namespace CalculatorApp
 		/// Configures the trigger for MinSizeLayout. Both minimum height and minimum width come
 		/// from app resources, so the state applies only when the window meets both at once.
 		/// </summary>
-		internal void dgm(global::Windows.UI.Xaml.AdaptiveTrigger minSizeTrigger)
+		internal void BuildMinSizeTrigger(global::Windows.UI.Xaml.AdaptiveTrigger minSizeTrigger)
 		{
 			// Kept in a field so the trigger object stays reachable from the keypad.
 			__that._component_41 = minSizeTrigger;
@@ -203,7 +203,7 @@ namespace CalculatorApp
 		/// Builds the MinSizeLayout state. Like Fill640x528 it has no setters, so it leaves the
 		/// base layout in place and only signals ShortLayout_Completed.
 		/// </summary>
-		internal void dgn(global::Windows.UI.Xaml.VisualState minSizeLayoutState)
+		internal void BuildMinSizeLayoutState(global::Windows.UI.Xaml.VisualState minSizeLayoutState)
 		{
 			// Registered before the lazy body, matching the other states.
 			this._parentScope.__nameScope.RegisterName("MinSizeLayout", minSizeLayoutState);

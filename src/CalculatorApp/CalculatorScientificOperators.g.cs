@@ -273,23 +273,23 @@ namespace CalculatorApp
             internal CalculatorScientificOperators __that;
             internal CalculatorScientificOperators _parentScope;
             internal Func<Binding, Binding> _shiftButtonIsEnabledBindingHandler;
-            internal XA.XamlApplyHandler6 dcg, dch, dck, dcm, dco, dcq, dcs, dcu, dcx, dcz;
-            internal XA.XamlApplyHandler7 dci, dda;
-            internal XA.XamlApplyHandler8 dcv;
+            internal XA.XamlApplyHandler6 _noErrorLayoutStateHandler, _errorLayoutStateHandler, _portraitStateHandler, _wideLStateHandler, _wideMiniStateHandler, _fill640x800StateHandler, _fill640x528StateHandler, _snap320x800StateHandler, _minSizeLayoutStateHandler, _defaultLayoutStateHandler;
+            internal XA.XamlApplyHandler7 _errorVisualStatesHandler, _sizeLayoutsHandler;
+            internal XA.XamlApplyHandler8 _minSizeTriggerHandler;
             internal XA.XamlApplyHandler9 dcn, dcp, dcr, dct, dcw;
             private LayoutBuilder m_layout;
 
-            internal void dga(VisualState state) => (m_layout ??= new LayoutBuilder { __that = __that, _parentScope = _parentScope }).BuildPortraitState(state);
+            internal void BuildPortraitState(VisualState state) => (m_layout ??= new LayoutBuilder { __that = __that, _parentScope = _parentScope }).BuildPortraitState(state);
 
-            internal void dgc(VisualState state)
+            internal void BuildWideLState(VisualState state)
             {
                 _parentScope.__nameScope.RegisterName("WideL", state);
                 __that.InitializeWideLayoutState(state);
             }
 
-            internal void dgp(VisualState state) => __that.InitializeDefaultLayout(state);
+            internal void BuildDefaultLayoutState(VisualState state) => __that.InitializeDefaultLayout(state);
 
-            internal void dgr(VisualStateGroup group) => __that.InitializeSizeLayouts(group);
+            internal void BuildSizeLayouts(VisualStateGroup group) => __that.InitializeSizeLayouts(group);
         }
 
         private sealed partial class LayoutBuilder
