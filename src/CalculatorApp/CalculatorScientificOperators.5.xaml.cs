@@ -53,9 +53,9 @@ namespace CalculatorApp
 				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) wideMiniState.Setters).Add((global::Windows.UI.Xaml.SetterBase)new global::Windows.UI.Xaml.Setter((global::Windows.UI.Xaml.TargetPropertyPath)new global::Windows.UI.Xaml.TargetPropertyPath((_parentScope._openParenthesisButtonSubject as object), (global::Windows.UI.Xaml.PropertyPath)((global::Windows.UI.Xaml.PropertyPath)"(Windows.UI.Xaml.Controls:Grid.Column)")), (object)"4"));
 				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) wideMiniState.Setters).Add((global::Windows.UI.Xaml.SetterBase)new global::Windows.UI.Xaml.Setter((global::Windows.UI.Xaml.TargetPropertyPath)new global::Windows.UI.Xaml.TargetPropertyPath((_parentScope._closeParenthesisButtonSubject as object), (global::Windows.UI.Xaml.PropertyPath)((global::Windows.UI.Xaml.PropertyPath)"(Windows.UI.Xaml.Controls:Grid.Row)")), (object)"8"));
 				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) wideMiniState.Setters).Add((global::Windows.UI.Xaml.SetterBase)new global::Windows.UI.Xaml.Setter((global::Windows.UI.Xaml.TargetPropertyPath)new global::Windows.UI.Xaml.TargetPropertyPath((_parentScope._closeParenthesisButtonSubject as object), (global::Windows.UI.Xaml.PropertyPath)((global::Windows.UI.Xaml.PropertyPath)"(Windows.UI.Xaml.Controls:Grid.Column)")), (object)"5"));
-				// The storyboard only carries the Completed hookup. The handler is kept in dcn and
+				// The storyboard only carries the Completed hookup. The handler is kept in _wideMiniStoryboardHandler and
 				// built once, so every later build of this storyboard reuses the same delegate.
-				wideMiniState.Storyboard = global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(new global::Windows.UI.Xaml.Media.Animation.Storyboard(), this.dcn ?? (this.dcn = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler9((global::Windows.UI.Xaml.Media.Animation.Storyboard storyboard) =>
+				wideMiniState.Storyboard = global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(new global::Windows.UI.Xaml.Media.Animation.Storyboard(), this._wideMiniStoryboardHandler ?? (this._wideMiniStoryboardHandler = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler9((global::Windows.UI.Xaml.Media.Animation.Storyboard storyboard) =>
 				{
 					// The control is reached through a weak reference, so the storyboard does not
 					// keep the keypad alive. If the keypad has been collected, Target is null and
@@ -98,9 +98,9 @@ namespace CalculatorApp
 				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) fill640x800State.Setters).Add((global::Windows.UI.Xaml.SetterBase)new global::Windows.UI.Xaml.Setter((global::Windows.UI.Xaml.TargetPropertyPath)new global::Windows.UI.Xaml.TargetPropertyPath((_parentScope._InvRow2Subject as object), (global::Windows.UI.Xaml.PropertyPath)((global::Windows.UI.Xaml.PropertyPath)"(Windows.UI.Xaml.Controls:Grid.Row)")), (object)"3"));
 				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) fill640x800State.Setters).Add((global::Windows.UI.Xaml.SetterBase)new global::Windows.UI.Xaml.Setter((global::Windows.UI.Xaml.TargetPropertyPath)new global::Windows.UI.Xaml.TargetPropertyPath((_parentScope._InvRow1Subject as object), (global::Windows.UI.Xaml.PropertyPath)((global::Windows.UI.Xaml.PropertyPath)"Visibility")), (object)"Visible"));
 				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) fill640x800State.Setters).Add((global::Windows.UI.Xaml.SetterBase)new global::Windows.UI.Xaml.Setter((global::Windows.UI.Xaml.TargetPropertyPath)new global::Windows.UI.Xaml.TargetPropertyPath((_parentScope._InvRow2Subject as object), (global::Windows.UI.Xaml.PropertyPath)((global::Windows.UI.Xaml.PropertyPath)"Visibility")), (object)"Visible"));
-				// Uses its own cached handler in dcp, separate from dcn and dct, so each state's
+				// Uses its own cached handler in _fill640x800StoryboardHandler, separate from _wideMiniStoryboardHandler and _snap320x800StoryboardHandler, so each state's
 				// storyboard gets its own delegate built once.
-				fill640x800State.Storyboard = global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(new global::Windows.UI.Xaml.Media.Animation.Storyboard(), this.dcp ?? (this.dcp = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler9((global::Windows.UI.Xaml.Media.Animation.Storyboard storyboard) =>
+				fill640x800State.Storyboard = global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(new global::Windows.UI.Xaml.Media.Animation.Storyboard(), this._fill640x800StoryboardHandler ?? (this._fill640x800StoryboardHandler = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler9((global::Windows.UI.Xaml.Media.Animation.Storyboard storyboard) =>
 				{
 					// Held weakly for the same reason as in WideMINI. A collected keypad means the
 					// completion call is skipped.
@@ -128,9 +128,9 @@ namespace CalculatorApp
 			{
 				// Must equal the registered name "Fill640x528".
 				fill640x528State.Name = "Fill640x528";
-				// The handler is cached in dcr, so the Completed subscription delegate is created
+				// The handler is cached in _fill640x528StoryboardHandler, so the Completed subscription delegate is created
 				// once.
-				fill640x528State.Storyboard = global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(new global::Windows.UI.Xaml.Media.Animation.Storyboard(), this.dcr ?? (this.dcr = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler9((global::Windows.UI.Xaml.Media.Animation.Storyboard storyboard) =>
+				fill640x528State.Storyboard = global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(new global::Windows.UI.Xaml.Media.Animation.Storyboard(), this._fill640x528StoryboardHandler ?? (this._fill640x528StoryboardHandler = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler9((global::Windows.UI.Xaml.Media.Animation.Storyboard storyboard) =>
 				{
 					// Routes to ShortLayout_Completed, not WideLayout_Completed. This is the
 					// short-layout path, shared with MinSizeLayout.
@@ -168,9 +168,9 @@ namespace CalculatorApp
 				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) snap320x800State.Setters).Add((global::Windows.UI.Xaml.SetterBase)new global::Windows.UI.Xaml.Setter((global::Windows.UI.Xaml.TargetPropertyPath)new global::Windows.UI.Xaml.TargetPropertyPath((_parentScope._InvRow2Subject as object), (global::Windows.UI.Xaml.PropertyPath)((global::Windows.UI.Xaml.PropertyPath)"(Windows.UI.Xaml.Controls:Grid.Row)")), (object)"3"));
 				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) snap320x800State.Setters).Add((global::Windows.UI.Xaml.SetterBase)new global::Windows.UI.Xaml.Setter((global::Windows.UI.Xaml.TargetPropertyPath)new global::Windows.UI.Xaml.TargetPropertyPath((_parentScope._InvRow1Subject as object), (global::Windows.UI.Xaml.PropertyPath)((global::Windows.UI.Xaml.PropertyPath)"Visibility")), (object)"Visible"));
 				((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) snap320x800State.Setters).Add((global::Windows.UI.Xaml.SetterBase)new global::Windows.UI.Xaml.Setter((global::Windows.UI.Xaml.TargetPropertyPath)new global::Windows.UI.Xaml.TargetPropertyPath((_parentScope._InvRow2Subject as object), (global::Windows.UI.Xaml.PropertyPath)((global::Windows.UI.Xaml.PropertyPath)"Visibility")), (object)"Visible"));
-				// The handler is cached in dct. It is separate from the other states' caches, so
+				// The handler is cached in _snap320x800StoryboardHandler. It is separate from the other states' caches, so
 				// each storyboard keeps its own delegate.
-				snap320x800State.Storyboard = global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(new global::Windows.UI.Xaml.Media.Animation.Storyboard(), this.dct ?? (this.dct = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler9((global::Windows.UI.Xaml.Media.Animation.Storyboard storyboard) =>
+				snap320x800State.Storyboard = global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(new global::Windows.UI.Xaml.Media.Animation.Storyboard(), this._snap320x800StoryboardHandler ?? (this._snap320x800StoryboardHandler = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler9((global::Windows.UI.Xaml.Media.Animation.Storyboard storyboard) =>
 				{
 					// A weak reference keeps the storyboard from holding the keypad. A null Target
 					// means the call is silently skipped.
@@ -214,9 +214,9 @@ namespace CalculatorApp
 			{
 				// Must equal the registered name "MinSizeLayout".
 				minSizeLayoutState.Name = "MinSizeLayout";
-				// The handler is cached in dcw, so it is created once however often the storyboard
+				// The handler is cached in _minSizeLayoutStoryboardHandler, so it is created once however often the storyboard
 				// is built.
-				minSizeLayoutState.Storyboard = global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(new global::Windows.UI.Xaml.Media.Animation.Storyboard(), this.dcw ?? (this.dcw = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler9((global::Windows.UI.Xaml.Media.Animation.Storyboard storyboard) =>
+				minSizeLayoutState.Storyboard = global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fb_XamlApply(new global::Windows.UI.Xaml.Media.Animation.Storyboard(), this._minSizeLayoutStoryboardHandler ?? (this._minSizeLayoutStoryboardHandler = new global::Calculator.Mobile.CalculatorScientificOperators_0415c173c8ddb4fbea1f1b096faa03fbXamlApplyExtensions.XamlApplyHandler9((global::Windows.UI.Xaml.Media.Animation.Storyboard storyboard) =>
 				{
 					// Uses the weak reference pattern again. If the keypad is gone,
 					// ShortLayout_Completed is not called.

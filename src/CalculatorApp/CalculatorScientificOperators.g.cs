@@ -276,7 +276,7 @@ namespace CalculatorApp
             internal XA.XamlApplyHandler6 _noErrorLayoutStateHandler, _errorLayoutStateHandler, _portraitStateHandler, _wideLStateHandler, _wideMiniStateHandler, _fill640x800StateHandler, _fill640x528StateHandler, _snap320x800StateHandler, _minSizeLayoutStateHandler, _defaultLayoutStateHandler;
             internal XA.XamlApplyHandler7 _errorVisualStatesHandler, _sizeLayoutsHandler;
             internal XA.XamlApplyHandler8 _minSizeTriggerHandler;
-            internal XA.XamlApplyHandler9 dcn, dcp, dcr, dct, dcw;
+            internal XA.XamlApplyHandler9 _wideMiniStoryboardHandler, _fill640x800StoryboardHandler, _fill640x528StoryboardHandler, _snap320x800StoryboardHandler, _minSizeLayoutStoryboardHandler;
             private LayoutBuilder m_layout;
 
             internal void BuildPortraitState(VisualState state) => (m_layout ??= new LayoutBuilder { __that = __that, _parentScope = _parentScope }).BuildPortraitState(state);
