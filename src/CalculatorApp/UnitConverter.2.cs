@@ -2,7 +2,7 @@ namespace CalculatorApp;
 
 public sealed partial class UnitConverter : global::Windows.UI.Xaml.Controls.UserControl
 {
-	private sealed partial class il
+	private sealed partial class ContentBuilder
 	{
 		/// <summary>
 		/// Builds the second value display. Its events reach the page only through weak references,

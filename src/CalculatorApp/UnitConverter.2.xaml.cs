@@ -2,7 +2,7 @@ namespace CalculatorApp
 {
     public sealed partial class UnitConverter : global::Windows.UI.Xaml.Controls.UserControl
     {
-        private sealed partial class il
+        private sealed partial class ContentBuilder
         {
             internal void elg(global::Windows.UI.Xaml.Controls.Grid grid)
             {

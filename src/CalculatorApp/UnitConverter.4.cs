@@ -7,7 +7,7 @@ namespace CalculatorApp
 {
     public sealed partial class UnitConverter : global::Windows.UI.Xaml.Controls.UserControl
     {
-        private sealed partial class il
+        private sealed partial class ContentBuilder
         {
             /// <summary>
             /// Every resource lookup in this class resolves against this one parse context, so keys

@@ -6,7 +6,7 @@ namespace CalculatorApp
 	#nullable enable
 	public sealed partial class UnitConverter : global::Windows.UI.Xaml.Controls.UserControl
 	{
-		private sealed partial class il
+		private sealed partial class ContentBuilder
 		{
 			/// <summary>
 			/// Builds the deferred stub for the loading ring. Its Load binding decides when the

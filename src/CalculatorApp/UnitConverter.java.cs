@@ -189,7 +189,7 @@ namespace CalculatorApp
             }
         }
 
-        private sealed partial class il
+        private sealed partial class ContentBuilder
         {
             public global::CalculatorApp.UnitConverter __that;
 
