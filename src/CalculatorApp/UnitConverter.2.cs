@@ -11,7 +11,7 @@ public sealed partial class UnitConverter : global::Windows.UI.Xaml.Controls.Use
 		internal void ejq(CalculatorApp.Controls.CalculationResult c41)
 		{
 			__that._component_11 = c41;
-			egf.__nameScope.RegisterName("Value2", c41);
+			_parentScope.__nameScope.RegisterName("Value2", c41);
 			__that.Value2 = c41;
 			// Column 1 puts the second value beside the first one. Row and column must stay in
 			// step with the grid definition of the page.
@@ -91,7 +91,7 @@ public sealed partial class UnitConverter : global::Windows.UI.Xaml.Controls.Use
 		internal void ejt(global::Windows.UI.Xaml.Controls.Grid c42)
 		{
 			__that._component_12 = c42;
-			egf.__nameScope.RegisterName("Value2Container", c42);
+			_parentScope.__nameScope.RegisterName("Value2Container", c42);
 			__that.Value2Container = c42;
 			global::Windows.UI.Xaml.Controls.Grid.SetRow(c42, 3);
 			global::Windows.UI.Xaml.Controls.Grid.SetColumn(c42, 1);
@@ -118,7 +118,7 @@ public sealed partial class UnitConverter : global::Windows.UI.Xaml.Controls.Use
 		internal void ejv(global::Windows.UI.Xaml.Controls.ComboBox c43)
 		{
 			__that._component_13 = c43;
-			egf.__nameScope.RegisterName("Units2", c43);
+			_parentScope.__nameScope.RegisterName("Units2", c43);
 			__that.Units2 = c43;
 			global::Windows.UI.Xaml.Controls.Grid.SetRow(c43, 4);
 			global::Windows.UI.Xaml.Controls.Grid.SetColumn(c43, 1);
@@ -190,7 +190,7 @@ public sealed partial class UnitConverter : global::Windows.UI.Xaml.Controls.Use
 		internal void ejz(global::CalculatorApp.SupplementaryResults c44)
 		{
 			__that._component_14 = c44;
-			egf.__nameScope.RegisterName("SupplementaryResults", c44);
+			_parentScope.__nameScope.RegisterName("SupplementaryResults", c44);
 			__that.SupplementaryResults = c44;
 			(c44 as global::Uno.UI.Controls.BindableView)?.SetBinding("Results", global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ehb ?? (ehb = ___b =>
 				global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx =>
@@ -228,7 +228,7 @@ public sealed partial class UnitConverter : global::Windows.UI.Xaml.Controls.Use
 		internal void ekc(global::Windows.UI.Xaml.Controls.TextBlock c45)
 		{
 			__that._component_15 = c45;
-			egf.__nameScope.RegisterName("CurrencyRatioEqualityBlock", c45);
+			_parentScope.__nameScope.RegisterName("CurrencyRatioEqualityBlock", c45);
 			__that.CurrencyRatioEqualityBlock = c45;
 			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c45, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "CaptionTextBlockStyle", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Mobile.GlobalStaticResources.__ParseContext_);
 			// A theme brush overrides the foreground from the caption style, so this line keeps a
@@ -270,7 +270,7 @@ public sealed partial class UnitConverter : global::Windows.UI.Xaml.Controls.Use
 		internal void ekf(global::Windows.UI.Xaml.Controls.TextBlock c46)
 		{
 			__that._component_16 = c46;
-			egf.__nameScope.RegisterName("CurrencyTimestampTextBlock", c46);
+			_parentScope.__nameScope.RegisterName("CurrencyTimestampTextBlock", c46);
 			__that.CurrencyTimestampTextBlock = c46;
 			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c46, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "CaptionTextBlockStyle", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Mobile.GlobalStaticResources.__ParseContext_);
 			(c46 as global::Uno.UI.Controls.BindableView)?.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ehf ?? (ehf = ___b =>
@@ -296,7 +296,7 @@ public sealed partial class UnitConverter : global::Windows.UI.Xaml.Controls.Use
 		internal void ekh(global::Windows.UI.Xaml.Controls.HyperlinkButton c47)
 		{
 			__that._component_17 = c47;
-			egf.__nameScope.RegisterName("CurrencyRefreshBlock", c47);
+			_parentScope.__nameScope.RegisterName("CurrencyRefreshBlock", c47);
 			__that.CurrencyRefreshBlock = c47;
 			global::Uno.UI.Helpers.MarkupHelper.SetXUid(c47, "RefreshButtonText");
 			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c47, global::Windows.UI.Xaml.Controls.Control.ForegroundProperty, "SystemControlHyperlinkBaseHighBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Mobile.GlobalStaticResources.__ParseContext_);
@@ -335,7 +335,7 @@ public sealed partial class UnitConverter : global::Windows.UI.Xaml.Controls.Use
 		/// </summary>
 		internal void ekk(global::Windows.UI.Xaml.Documents.Run c54)
 		{
-			egf.__nameScope.RegisterName("CurrencySecondaryStatus", c54);
+			_parentScope.__nameScope.RegisterName("CurrencySecondaryStatus", c54);
 			__that.CurrencySecondaryStatus = c54;
 		}
 		/// <summary>

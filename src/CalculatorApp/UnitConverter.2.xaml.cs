@@ -9,7 +9,7 @@ namespace CalculatorApp
                 // The grid is registered in the name scope and also stored in the field.
                 // Name-based lookups and direct field access therefore both reach the same
                 // instance.
-                egf.__nameScope.RegisterName("UnitConverterRootGrid", (object) grid);
+                _parentScope.__nameScope.RegisterName("UnitConverterRootGrid", (object) grid);
                 __that.@UnitConverterRootGrid = grid;
                 global::Windows.UI.Xaml.Controls.Grid rootGrid = (grid);
                 // The array has exactly five slots, and indices 0 to 4 are fixed by the group
@@ -286,7 +286,7 @@ namespace CalculatorApp
             /// </summary>
             internal void OnPortraitLayoutCreated(global::Windows.UI.Xaml.VisualState state)
             {
-                egf.__nameScope.RegisterName("PortraitLayout", (object) state);
+                _parentScope.__nameScope.RegisterName("PortraitLayout", (object) state);
                 __that.@PortraitLayout = state;
             }
 
@@ -324,7 +324,7 @@ namespace CalculatorApp
             /// </summary>
             internal void OnLandscapeLayoutCreated(global::Windows.UI.Xaml.VisualState state)
             {
-                egf.__nameScope.RegisterName("LandscapeLayout", (object) state);
+                _parentScope.__nameScope.RegisterName("LandscapeLayout", (object) state);
                 __that.@LandscapeLayout = state;
                 // Inside the deferred action the name is assigned again, because the setters
                 // attach to the state at that later time.
@@ -333,25 +333,25 @@ namespace CalculatorApp
                     // The gutters above and below take half a star each, and the side gutters are
                     // fixed at 48. The two columns are then split evenly, each at 1*.
                     state.Name = "LandscapeLayout";
-                    ((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) state.Setters).Add((global::Windows.UI.Xaml.SetterBase) new Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object) egf._GutterTopSubject, ((global::Windows.UI.Xaml.PropertyPath) "Height")), ((object) "0.5*")));
-                    ((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) state.Setters).Add((global::Windows.UI.Xaml.SetterBase) new Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object) egf._GutterBottomSubject, ((global::Windows.UI.Xaml.PropertyPath) "Height")), ((object) "0.5*")));
-                    ((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) state.Setters).Add((global::Windows.UI.Xaml.SetterBase) new Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object) egf._GutterLeftSubject, ((global::Windows.UI.Xaml.PropertyPath) "Width")), ((object) "48")));
-                    ((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) state.Setters).Add((global::Windows.UI.Xaml.SetterBase) new Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object) egf._GutterRightSubject, ((global::Windows.UI.Xaml.PropertyPath) "Width")), ((object) "48")));
-                    ((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) state.Setters).Add((global::Windows.UI.Xaml.SetterBase) new Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object) egf._ColumnLeftSubject, ((global::Windows.UI.Xaml.PropertyPath) "Width")), ((object) "1*")));
-                    ((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) state.Setters).Add((global::Windows.UI.Xaml.SetterBase) new Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object) egf._ColumnRightSubject, ((global::Windows.UI.Xaml.PropertyPath) "Width")), ((object) "1*")));
-                    ((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) state.Setters).Add((global::Windows.UI.Xaml.SetterBase) new Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object) egf._RowDisplay1Subject, ((global::Windows.UI.Xaml.PropertyPath) "Height")), ((object) "4*")));
-                    ((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) state.Setters).Add((global::Windows.UI.Xaml.SetterBase) new Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object) egf._RowUnit1Subject, ((global::Windows.UI.Xaml.PropertyPath) "Height")), ((object) "2*")));
-                    ((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) state.Setters).Add((global::Windows.UI.Xaml.SetterBase) new Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object) egf._RowDisplay2Subject, ((global::Windows.UI.Xaml.PropertyPath) "Height")), ((object) "4*")));
-                    ((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) state.Setters).Add((global::Windows.UI.Xaml.SetterBase) new Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object) egf._RowUnit2Subject, ((global::Windows.UI.Xaml.PropertyPath) "Height")), ((object) "2*")));
-                    ((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) state.Setters).Add((global::Windows.UI.Xaml.SetterBase) new Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object) egf._RowDltrUnitsSubject, ((global::Windows.UI.Xaml.PropertyPath) "Height")), ((object) "2*")));
-                    ((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) state.Setters).Add((global::Windows.UI.Xaml.SetterBase) new Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object) egf._CurrencyLoadingGridSubject, ((global::Windows.UI.Xaml.PropertyPath) "(Windows.UI.Xaml.Controls:Grid.ColumnSpan)")), ((object) "2")));
-                    ((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) state.Setters).Add((global::Windows.UI.Xaml.SetterBase) new Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object) egf._ConverterNumPadSubject, ((global::Windows.UI.Xaml.PropertyPath) "(Windows.UI.Xaml.Controls:Grid.Row)")), ((object) "1")));
-                    ((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) state.Setters).Add((global::Windows.UI.Xaml.SetterBase) new Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object) egf._ConverterNumPadSubject, ((global::Windows.UI.Xaml.PropertyPath) "(Windows.UI.Xaml.Controls:Grid.RowSpan)")), ((object) "5")));
-                    ((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) state.Setters).Add((global::Windows.UI.Xaml.SetterBase) new Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object) egf._ConverterNumPadSubject, ((global::Windows.UI.Xaml.PropertyPath) "(Windows.UI.Xaml.Controls:Grid.Column)")), ((object) "2")));
-                    ((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) state.Setters).Add((global::Windows.UI.Xaml.SetterBase) new Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object) egf._ConverterNumPadSubject, ((global::Windows.UI.Xaml.PropertyPath) "(Windows.UI.Xaml.Controls:Grid.ColumnSpan)")), ((object) "2")));
-                    ((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) state.Setters).Add((global::Windows.UI.Xaml.SetterBase) new Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object) egf._SupplementaryResultsSubject, ((global::Windows.UI.Xaml.PropertyPath) "VerticalAlignment")), ((object) "Top")));
-                    ((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) state.Setters).Add((global::Windows.UI.Xaml.SetterBase) new Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object) egf._RowNumPadSubject, ((global::Windows.UI.Xaml.PropertyPath) "MinHeight")), ((object) "0")));
-                    ((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) state.Setters).Add((global::Windows.UI.Xaml.SetterBase) new Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object) egf._RowNumPadSubject, ((global::Windows.UI.Xaml.PropertyPath) "Height")), ((object) "0")));
+                    ((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) state.Setters).Add((global::Windows.UI.Xaml.SetterBase) new Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object) _parentScope._GutterTopSubject, ((global::Windows.UI.Xaml.PropertyPath) "Height")), ((object) "0.5*")));
+                    ((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) state.Setters).Add((global::Windows.UI.Xaml.SetterBase) new Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object) _parentScope._GutterBottomSubject, ((global::Windows.UI.Xaml.PropertyPath) "Height")), ((object) "0.5*")));
+                    ((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) state.Setters).Add((global::Windows.UI.Xaml.SetterBase) new Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object) _parentScope._GutterLeftSubject, ((global::Windows.UI.Xaml.PropertyPath) "Width")), ((object) "48")));
+                    ((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) state.Setters).Add((global::Windows.UI.Xaml.SetterBase) new Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object) _parentScope._GutterRightSubject, ((global::Windows.UI.Xaml.PropertyPath) "Width")), ((object) "48")));
+                    ((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) state.Setters).Add((global::Windows.UI.Xaml.SetterBase) new Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object) _parentScope._ColumnLeftSubject, ((global::Windows.UI.Xaml.PropertyPath) "Width")), ((object) "1*")));
+                    ((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) state.Setters).Add((global::Windows.UI.Xaml.SetterBase) new Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object) _parentScope._ColumnRightSubject, ((global::Windows.UI.Xaml.PropertyPath) "Width")), ((object) "1*")));
+                    ((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) state.Setters).Add((global::Windows.UI.Xaml.SetterBase) new Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object) _parentScope._RowDisplay1Subject, ((global::Windows.UI.Xaml.PropertyPath) "Height")), ((object) "4*")));
+                    ((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) state.Setters).Add((global::Windows.UI.Xaml.SetterBase) new Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object) _parentScope._RowUnit1Subject, ((global::Windows.UI.Xaml.PropertyPath) "Height")), ((object) "2*")));
+                    ((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) state.Setters).Add((global::Windows.UI.Xaml.SetterBase) new Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object) _parentScope._RowDisplay2Subject, ((global::Windows.UI.Xaml.PropertyPath) "Height")), ((object) "4*")));
+                    ((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) state.Setters).Add((global::Windows.UI.Xaml.SetterBase) new Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object) _parentScope._RowUnit2Subject, ((global::Windows.UI.Xaml.PropertyPath) "Height")), ((object) "2*")));
+                    ((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) state.Setters).Add((global::Windows.UI.Xaml.SetterBase) new Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object) _parentScope._RowDltrUnitsSubject, ((global::Windows.UI.Xaml.PropertyPath) "Height")), ((object) "2*")));
+                    ((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) state.Setters).Add((global::Windows.UI.Xaml.SetterBase) new Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object) _parentScope._CurrencyLoadingGridSubject, ((global::Windows.UI.Xaml.PropertyPath) "(Windows.UI.Xaml.Controls:Grid.ColumnSpan)")), ((object) "2")));
+                    ((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) state.Setters).Add((global::Windows.UI.Xaml.SetterBase) new Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object) _parentScope._ConverterNumPadSubject, ((global::Windows.UI.Xaml.PropertyPath) "(Windows.UI.Xaml.Controls:Grid.Row)")), ((object) "1")));
+                    ((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) state.Setters).Add((global::Windows.UI.Xaml.SetterBase) new Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object) _parentScope._ConverterNumPadSubject, ((global::Windows.UI.Xaml.PropertyPath) "(Windows.UI.Xaml.Controls:Grid.RowSpan)")), ((object) "5")));
+                    ((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) state.Setters).Add((global::Windows.UI.Xaml.SetterBase) new Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object) _parentScope._ConverterNumPadSubject, ((global::Windows.UI.Xaml.PropertyPath) "(Windows.UI.Xaml.Controls:Grid.Column)")), ((object) "2")));
+                    ((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) state.Setters).Add((global::Windows.UI.Xaml.SetterBase) new Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object) _parentScope._ConverterNumPadSubject, ((global::Windows.UI.Xaml.PropertyPath) "(Windows.UI.Xaml.Controls:Grid.ColumnSpan)")), ((object) "2")));
+                    ((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) state.Setters).Add((global::Windows.UI.Xaml.SetterBase) new Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object) _parentScope._SupplementaryResultsSubject, ((global::Windows.UI.Xaml.PropertyPath) "VerticalAlignment")), ((object) "Top")));
+                    ((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) state.Setters).Add((global::Windows.UI.Xaml.SetterBase) new Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object) _parentScope._RowNumPadSubject, ((global::Windows.UI.Xaml.PropertyPath) "MinHeight")), ((object) "0")));
+                    ((global::Windows.UI.Xaml.DependencyObjectCollection<global::Windows.UI.Xaml.SetterBase>) state.Setters).Add((global::Windows.UI.Xaml.SetterBase) new Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath((object) _parentScope._RowNumPadSubject, ((global::Windows.UI.Xaml.PropertyPath) "Height")), ((object) "0")));
                 }));
             }
 
@@ -362,7 +362,7 @@ namespace CalculatorApp
             /// </summary>
             internal void OnLayoutGroupCreated(global::Windows.UI.Xaml.VisualStateGroup group)
             {
-                egf.__nameScope.RegisterName("Layout", (object) group);
+                _parentScope.__nameScope.RegisterName("Layout", (object) group);
                 __that.@Layout = group;
             }
         }

@@ -51,28 +51,28 @@ namespace CalculatorApp
             /// </summary>
             internal void BuildWide(VisualState state)
             {
-                egf.__nameScope.RegisterName("Wide", state);
+                _parentScope.__nameScope.RegisterName("Wide", state);
                 __that.Wide = state;
                 // The setter list lives inside the lazy callback. A setter added outside it would
                 // be added before the deferred ones, or twice.
                 MarkupHelper.SetVisualStateLazy(state, () =>
                 {
                     state.Name = "Wide";
-                    state.Setters.Add(ThemedSetter(egf._Value1Subject, "Style", "ValueLargeStyle"));
-                    state.Setters.Add(ThemedSetter(egf._Value2Subject, "Style", "ValueLargeStyle"));
-                    state.Setters.Add(ThemedSetter(egf._CurrencySymbol1BlockSubject, "Style", "CurrencySymbolLargeStyle"));
-                    state.Setters.Add(ThemedSetter(egf._CurrencySymbol2BlockSubject, "Style", "CurrencySymbolLargeStyle"));
+                    state.Setters.Add(ThemedSetter(_parentScope._Value1Subject, "Style", "ValueLargeStyle"));
+                    state.Setters.Add(ThemedSetter(_parentScope._Value2Subject, "Style", "ValueLargeStyle"));
+                    state.Setters.Add(ThemedSetter(_parentScope._CurrencySymbol1BlockSubject, "Style", "CurrencySymbolLargeStyle"));
+                    state.Setters.Add(ThemedSetter(_parentScope._CurrencySymbol2BlockSubject, "Style", "CurrencySymbolLargeStyle"));
                     // The two unit selectors get a height of 44 in Wide, Portrait and Wide640
                     // alike. Changing it in one state makes the layout jump when the window
                     // switches between them.
-                    state.Setters.Add(ValueSetter(egf._Units1Subject, "Height", "44"));
-                    state.Setters.Add(ValueSetter(egf._Units2Subject, "Height", "44"));
+                    state.Setters.Add(ValueSetter(_parentScope._Units1Subject, "Height", "44"));
+                    state.Setters.Add(ValueSetter(_parentScope._Units2Subject, "Height", "44"));
                     // Only Wide uses a literal font size of 24. Portrait and Wide640 use the
                     // shared caption-size resource instead.
-                    state.Setters.Add(ValueSetter(egf._ConverterNegateButtonSubject, "FontSize", "24"));
-                    state.Setters.Add(ValueSetter(egf._ClearEntryButtonPos0Subject, "FontSize", "24"));
-                    state.Setters.Add(ValueSetter(egf._BackSpaceButtonSmallSubject, "FontSize", "24"));
-                    state.Setters.Add(ValueSetter(egf._NumberPadSubject, "ButtonStyle", Resolve("NumericButtonStyle46")));
+                    state.Setters.Add(ValueSetter(_parentScope._ConverterNegateButtonSubject, "FontSize", "24"));
+                    state.Setters.Add(ValueSetter(_parentScope._ClearEntryButtonPos0Subject, "FontSize", "24"));
+                    state.Setters.Add(ValueSetter(_parentScope._BackSpaceButtonSmallSubject, "FontSize", "24"));
+                    state.Setters.Add(ValueSetter(_parentScope._NumberPadSubject, "ButtonStyle", Resolve("NumericButtonStyle46")));
                 });
             }
 
@@ -82,43 +82,43 @@ namespace CalculatorApp
             /// </summary>
             internal void BuildPortrait(VisualState state)
             {
-                egf.__nameScope.RegisterName("Portrait", state);
+                _parentScope.__nameScope.RegisterName("Portrait", state);
                 __that.Portrait = state;
                 MarkupHelper.SetVisualStateLazy(state, () =>
                 {
                     state.Name = "Portrait";
                     // Supplementary results stick to the top only in portrait. The other states
                     // leave the base alignment.
-                    state.Setters.Add(ValueSetter(egf._SupplementaryResultsSubject, "VerticalAlignment", "Top"));
-                    state.Setters.Add(ThemedSetter(egf._Value1Subject, "Style", "ValueLargeStyle"));
-                    state.Setters.Add(ThemedSetter(egf._Value2Subject, "Style", "ValueLargeStyle"));
-                    state.Setters.Add(ThemedSetter(egf._CurrencySymbol1BlockSubject, "Style", "CurrencySymbolLargeStyle"));
-                    state.Setters.Add(ThemedSetter(egf._CurrencySymbol2BlockSubject, "Style", "CurrencySymbolLargeStyle"));
-                    state.Setters.Add(ValueSetter(egf._Units1Subject, "Height", "44"));
-                    state.Setters.Add(ValueSetter(egf._Units2Subject, "Height", "44"));
-                    state.Setters.Add(ValueSetter(egf._ConverterNegateButtonSubject, "FontSize", Resolve("CalcStandardOperatorCaptionSize")));
-                    state.Setters.Add(ValueSetter(egf._ClearEntryButtonPos0Subject, "FontSize", Resolve("CalcStandardOperatorCaptionSize")));
-                    state.Setters.Add(ValueSetter(egf._NumberPadSubject, "ButtonStyle", Resolve("NumericButtonStyle34")));
+                    state.Setters.Add(ValueSetter(_parentScope._SupplementaryResultsSubject, "VerticalAlignment", "Top"));
+                    state.Setters.Add(ThemedSetter(_parentScope._Value1Subject, "Style", "ValueLargeStyle"));
+                    state.Setters.Add(ThemedSetter(_parentScope._Value2Subject, "Style", "ValueLargeStyle"));
+                    state.Setters.Add(ThemedSetter(_parentScope._CurrencySymbol1BlockSubject, "Style", "CurrencySymbolLargeStyle"));
+                    state.Setters.Add(ThemedSetter(_parentScope._CurrencySymbol2BlockSubject, "Style", "CurrencySymbolLargeStyle"));
+                    state.Setters.Add(ValueSetter(_parentScope._Units1Subject, "Height", "44"));
+                    state.Setters.Add(ValueSetter(_parentScope._Units2Subject, "Height", "44"));
+                    state.Setters.Add(ValueSetter(_parentScope._ConverterNegateButtonSubject, "FontSize", Resolve("CalcStandardOperatorCaptionSize")));
+                    state.Setters.Add(ValueSetter(_parentScope._ClearEntryButtonPos0Subject, "FontSize", Resolve("CalcStandardOperatorCaptionSize")));
+                    state.Setters.Add(ValueSetter(_parentScope._NumberPadSubject, "ButtonStyle", Resolve("NumericButtonStyle34")));
                 });
             }
 
             internal void BuildWide640(VisualState state)
             {
-                egf.__nameScope.RegisterName("Wide640", state);
+                _parentScope.__nameScope.RegisterName("Wide640", state);
                 __that.Wide640 = state;
                 MarkupHelper.SetVisualStateLazy(state, () =>
                 {
                     state.Name = "Wide640";
-                    state.Setters.Add(ThemedSetter(egf._Value1Subject, "Style", "ValueLargeStyle"));
-                    state.Setters.Add(ThemedSetter(egf._Value2Subject, "Style", "ValueLargeStyle"));
-                    state.Setters.Add(ThemedSetter(egf._CurrencySymbol1BlockSubject, "Style", "CurrencySymbolLargeStyle"));
-                    state.Setters.Add(ThemedSetter(egf._CurrencySymbol2BlockSubject, "Style", "CurrencySymbolLargeStyle"));
-                    state.Setters.Add(ValueSetter(egf._Units1Subject, "Height", "44"));
-                    state.Setters.Add(ValueSetter(egf._Units2Subject, "Height", "44"));
-                    state.Setters.Add(ValueSetter(egf._ConverterNegateButtonSubject, "FontSize", Resolve("CalcStandardOperatorCaptionSize")));
-                    state.Setters.Add(ValueSetter(egf._ClearEntryButtonPos0Subject, "FontSize", Resolve("CalcStandardOperatorCaptionSize")));
-                    state.Setters.Add(ValueSetter(egf._BackSpaceButtonSmallSubject, "FontSize", Resolve("CalcStandardOperatorCaptionSize")));
-                    state.Setters.Add(ValueSetter(egf._NumberPadSubject, "ButtonStyle", Resolve("NumericButtonStyle34")));
+                    state.Setters.Add(ThemedSetter(_parentScope._Value1Subject, "Style", "ValueLargeStyle"));
+                    state.Setters.Add(ThemedSetter(_parentScope._Value2Subject, "Style", "ValueLargeStyle"));
+                    state.Setters.Add(ThemedSetter(_parentScope._CurrencySymbol1BlockSubject, "Style", "CurrencySymbolLargeStyle"));
+                    state.Setters.Add(ThemedSetter(_parentScope._CurrencySymbol2BlockSubject, "Style", "CurrencySymbolLargeStyle"));
+                    state.Setters.Add(ValueSetter(_parentScope._Units1Subject, "Height", "44"));
+                    state.Setters.Add(ValueSetter(_parentScope._Units2Subject, "Height", "44"));
+                    state.Setters.Add(ValueSetter(_parentScope._ConverterNegateButtonSubject, "FontSize", Resolve("CalcStandardOperatorCaptionSize")));
+                    state.Setters.Add(ValueSetter(_parentScope._ClearEntryButtonPos0Subject, "FontSize", Resolve("CalcStandardOperatorCaptionSize")));
+                    state.Setters.Add(ValueSetter(_parentScope._BackSpaceButtonSmallSubject, "FontSize", Resolve("CalcStandardOperatorCaptionSize")));
+                    state.Setters.Add(ValueSetter(_parentScope._NumberPadSubject, "ButtonStyle", Resolve("NumericButtonStyle34")));
                 });
             }
 
@@ -139,31 +139,31 @@ namespace CalculatorApp
             /// </summary>
             internal void BuildMinSizeLayout(VisualState state)
             {
-                egf.__nameScope.RegisterName("MinSizeLayout", state);
+                _parentScope.__nameScope.RegisterName("MinSizeLayout", state);
                 __that.MinSizeLayout = state;
             }
 
             internal void BuildDefaultLayout(VisualState state)
             {
-                egf.__nameScope.RegisterName("DefaultLayout", state);
+                _parentScope.__nameScope.RegisterName("DefaultLayout", state);
                 __that.DefaultLayout = state;
                 MarkupHelper.SetVisualStateLazy(state, () =>
                 {
                     state.Name = "DefaultLayout";
                     // A uniform margin of 1 on every side of the clear-entry, backspace and negate
                     // buttons.
-                    state.Setters.Add(ValueSetter(egf._ClearEntryButtonPos0Subject, "Margin", "1"));
-                    state.Setters.Add(ValueSetter(egf._BackSpaceButtonSmallSubject, "Margin", "1"));
-                    state.Setters.Add(ValueSetter(egf._ConverterNegateButtonSubject, "Margin", "1"));
+                    state.Setters.Add(ValueSetter(_parentScope._ClearEntryButtonPos0Subject, "Margin", "1"));
+                    state.Setters.Add(ValueSetter(_parentScope._BackSpaceButtonSmallSubject, "Margin", "1"));
+                    state.Setters.Add(ValueSetter(_parentScope._ConverterNegateButtonSubject, "Margin", "1"));
                     // Each sizing state sets its own keypad button style, so the keypad style
                     // always follows the current sizing state.
-                    state.Setters.Add(ValueSetter(egf._NumberPadSubject, "ButtonStyle", Resolve("NumericButtonStyle18")));
+                    state.Setters.Add(ValueSetter(_parentScope._NumberPadSubject, "ButtonStyle", Resolve("NumericButtonStyle18")));
                 });
             }
 
             internal void BuildSizing(VisualStateGroup group)
             {
-                egf.__nameScope.RegisterName("Sizing", group);
+                _parentScope.__nameScope.RegisterName("Sizing", group);
                 __that.Sizing = group;
             }
 
@@ -173,13 +173,13 @@ namespace CalculatorApp
             /// </summary>
             internal void BuildDefaultTimestamp(VisualState state)
             {
-                egf.__nameScope.RegisterName("DefaultTimestamp", state);
+                _parentScope.__nameScope.RegisterName("DefaultTimestamp", state);
                 __that.DefaultTimestamp = state;
                 MarkupHelper.SetVisualStateLazy(state, () =>
                 {
                     state.Name = "DefaultTimestamp";
-                    state.Setters.Add(ThemedSetter(egf._CurrencyTimestampTextBlockSubject, "Foreground", "SystemControlPageTextBaseHighBrush"));
-                    state.Setters.Add(ValueSetter(egf._CurrencyTimestampTextBlockSubject, "FontWeight", "Normal"));
+                    state.Setters.Add(ThemedSetter(_parentScope._CurrencyTimestampTextBlockSubject, "Foreground", "SystemControlPageTextBaseHighBrush"));
+                    state.Setters.Add(ValueSetter(_parentScope._CurrencyTimestampTextBlockSubject, "FontWeight", "Normal"));
                 });
             }
 
@@ -188,19 +188,19 @@ namespace CalculatorApp
             /// </summary>
             internal void BuildWeekOldTimestamp(VisualState state)
             {
-                egf.__nameScope.RegisterName("WeekOldTimestamp", state);
+                _parentScope.__nameScope.RegisterName("WeekOldTimestamp", state);
                 __that.WeekOldTimestamp = state;
                 MarkupHelper.SetVisualStateLazy(state, () =>
                 {
                     state.Name = "WeekOldTimestamp";
-                    state.Setters.Add(ThemedSetter(egf._CurrencyTimestampTextBlockSubject, "Foreground", "AppControlPageTextRedColorBrush"));
-                    state.Setters.Add(ValueSetter(egf._CurrencyTimestampTextBlockSubject, "FontWeight", "SemiBold"));
+                    state.Setters.Add(ThemedSetter(_parentScope._CurrencyTimestampTextBlockSubject, "Foreground", "AppControlPageTextRedColorBrush"));
+                    state.Setters.Add(ValueSetter(_parentScope._CurrencyTimestampTextBlockSubject, "FontWeight", "SemiBold"));
                 });
             }
 
             internal void BuildCurrencyTimestampStates(VisualStateGroup group)
             {
-                egf.__nameScope.RegisterName("CurrencyTimestampStates", group);
+                _parentScope.__nameScope.RegisterName("CurrencyTimestampStates", group);
                 __that.CurrencyTimestampStates = group;
             }
 
@@ -210,29 +210,29 @@ namespace CalculatorApp
             /// </summary>
             internal void BuildChargesMayApplyCurrencyStatus(VisualState state)
             {
-                egf.__nameScope.RegisterName("ChargesMayApplyCurrencyStatus", state);
+                _parentScope.__nameScope.RegisterName("ChargesMayApplyCurrencyStatus", state);
                 __that.ChargesMayApplyCurrencyStatus = state;
                 MarkupHelper.SetVisualStateLazy(state, () =>
                 {
                     state.Name = "ChargesMayApplyCurrencyStatus";
-                    state.Setters.Add(ThemedSetter(egf._CurrencySecondaryStatusSubject, "Foreground", "AppControlPageTextBaseHighColorBrush"));
+                    state.Setters.Add(ThemedSetter(_parentScope._CurrencySecondaryStatusSubject, "Foreground", "AppControlPageTextBaseHighColorBrush"));
                 });
             }
 
             internal void BuildFailedCurrencyStatus(VisualState state)
             {
-                egf.__nameScope.RegisterName("FailedCurrencyStatus", state);
+                _parentScope.__nameScope.RegisterName("FailedCurrencyStatus", state);
                 __that.FailedCurrencyStatus = state;
                 MarkupHelper.SetVisualStateLazy(state, () =>
                 {
                     state.Name = "FailedCurrencyStatus";
-                    state.Setters.Add(ThemedSetter(egf._CurrencySecondaryStatusSubject, "Foreground", "AppControlPageTextRedColorBrush"));
+                    state.Setters.Add(ThemedSetter(_parentScope._CurrencySecondaryStatusSubject, "Foreground", "AppControlPageTextRedColorBrush"));
                 });
             }
 
             internal void BuildCurrencySecondaryStatusStates(VisualStateGroup group)
             {
-                egf.__nameScope.RegisterName("CurrencySecondaryStatusStates", group);
+                _parentScope.__nameScope.RegisterName("CurrencySecondaryStatusStates", group);
                 __that.CurrencySecondaryStatusStates = group;
             }
 
@@ -242,25 +242,25 @@ namespace CalculatorApp
             /// </summary>
             internal void BuildCurrencySymbolLeftState(VisualState state)
             {
-                egf.__nameScope.RegisterName("CurrencySymbolLeftState", state);
+                _parentScope.__nameScope.RegisterName("CurrencySymbolLeftState", state);
                 __that.CurrencySymbolLeftState = state;
             }
 
             internal void BuildCurrencySymbolRightState(VisualState state)
             {
-                egf.__nameScope.RegisterName("CurrencySymbolRightState", state);
+                _parentScope.__nameScope.RegisterName("CurrencySymbolRightState", state);
                 __that.CurrencySymbolRightState = state;
                 MarkupHelper.SetVisualStateLazy(state, () =>
                 {
                     state.Name = "CurrencySymbolRightState";
                     // Padding runs left, top, right, bottom, so this adds 12 on the right of the
                     // symbol only.
-                    state.Setters.Add(ValueSetter(egf._CurrencySymbol1BlockSubject, "Padding", "0,0,12,0"));
-                    state.Setters.Add(ValueSetter(egf._CurrencySymbol2BlockSubject, "Padding", "0,0,12,0"));
+                    state.Setters.Add(ValueSetter(_parentScope._CurrencySymbol1BlockSubject, "Padding", "0,0,12,0"));
+                    state.Setters.Add(ValueSetter(_parentScope._CurrencySymbol2BlockSubject, "Padding", "0,0,12,0"));
                     // The parenthesised path addresses the Grid.Column attached property. Setting
                     // the column to 2 moves each symbol to the other side of its value.
-                    state.Setters.Add(ValueSetter(egf._CurrencySymbol1BlockSubject, "(Windows.UI.Xaml.Controls:Grid.Column)", "2"));
-                    state.Setters.Add(ValueSetter(egf._CurrencySymbol2BlockSubject, "(Windows.UI.Xaml.Controls:Grid.Column)", "2"));
+                    state.Setters.Add(ValueSetter(_parentScope._CurrencySymbol1BlockSubject, "(Windows.UI.Xaml.Controls:Grid.Column)", "2"));
+                    state.Setters.Add(ValueSetter(_parentScope._CurrencySymbol2BlockSubject, "(Windows.UI.Xaml.Controls:Grid.Column)", "2"));
                 });
             }
         }

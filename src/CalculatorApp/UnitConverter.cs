@@ -18,7 +18,7 @@ namespace CalculatorApp
 				// The name must be set before the stub is published on the next line, so that
 				// anything finding it by name sees the final name.
 				stub.Name = "CurrencyLoadingProgressRingWUX";
-				egf._CurrencyLoadingProgressRingWUXSubject.ElementInstance = stub;
+				_parentScope._CurrencyLoadingProgressRingWUXSubject.ElementInstance = stub;
 				// The Load binding is OneTime, so it is read only once. Later changes to its
 				// source do not create or unload the ring.
 				stub.SetBinding(
@@ -29,8 +29,8 @@ namespace CalculatorApp
 				__that._component_4 = stub;
 				// The weak reference is stored before the events are subscribed. That way a
 				// materialization event never finds it unset.
-				handlers._component_4_update_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)egf).WeakReference;
-				_ = egf._CurrencyLoadingProgressRingWUXSubject;
+				handlers._component_4_update_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)_parentScope).WeakReference;
+				_ = _parentScope._CurrencyLoadingProgressRingWUXSubject;
 				stub.MaterializationChanged += handlers.ena;
 				stub.Materializing += handlers.enb;
 			}
@@ -57,7 +57,7 @@ namespace CalculatorApp
 			internal void BuildCurrencyLoadingGrid(global::Windows.UI.Xaml.Controls.Grid grid)
 			{
 				__that._component_5 = grid;
-				egf.__nameScope.RegisterName("CurrencyLoadingGrid", grid);
+				_parentScope.__nameScope.RegisterName("CurrencyLoadingGrid", grid);
 				__that.CurrencyLoadingGrid = grid;
 				// Row 1 with span 5 and column 0 with span 4 covers rows 1 to 5 and columns 0 to
 				// 3, so the overlay sits on top of the value and unit elements below.
@@ -106,7 +106,7 @@ namespace CalculatorApp
 			internal void BuildCurrencySymbol1Block(global::Windows.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				__that._component_6 = textBlock;
-				egf.__nameScope.RegisterName("CurrencySymbol1Block", textBlock);
+				_parentScope.__nameScope.RegisterName("CurrencySymbol1Block", textBlock);
 				__that.CurrencySymbol1Block = textBlock;
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(textBlock, 0);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(textBlock, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "CurrencySymbolMediumStyle", true, false, global::Calculator.Mobile.GlobalStaticResources.__ParseContext_);
@@ -158,7 +158,7 @@ namespace CalculatorApp
 			{
 				var handlers = new ja();
 				__that._component_7 = result;
-				egf.__nameScope.RegisterName("Value1", result);
+				_parentScope.__nameScope.RegisterName("Value1", result);
 				__that.Value1 = result;
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(result, 1);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(result, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "ValueMediumStyle", true, false, global::Calculator.Mobile.GlobalStaticResources.__ParseContext_);
@@ -226,7 +226,7 @@ namespace CalculatorApp
 			internal void BuildValue1Container(global::Windows.UI.Xaml.Controls.Grid grid)
 			{
 				__that._component_8 = grid;
-				egf.__nameScope.RegisterName("Value1Container", grid);
+				_parentScope.__nameScope.RegisterName("Value1Container", grid);
 				__that.Value1Container = grid;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(grid, 1);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(grid, 1);
@@ -265,7 +265,7 @@ namespace CalculatorApp
 			{
 				var handlers = new jb();
 				__that._component_9 = comboBox;
-				egf.__nameScope.RegisterName("Units1", comboBox);
+				_parentScope.__nameScope.RegisterName("Units1", comboBox);
 				__that.Units1 = comboBox;
 				global::Windows.UI.Xaml.Controls.Grid.SetRow(comboBox, 2);
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(comboBox, 1);
@@ -362,7 +362,7 @@ namespace CalculatorApp
 			internal void BuildCurrencySymbol2Block(global::Windows.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				__that._component_10 = textBlock;
-				egf.__nameScope.RegisterName("CurrencySymbol2Block", textBlock);
+				_parentScope.__nameScope.RegisterName("CurrencySymbol2Block", textBlock);
 				__that.CurrencySymbol2Block = textBlock;
 				global::Windows.UI.Xaml.Controls.Grid.SetColumn(textBlock, 0);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(textBlock, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "CurrencySymbolMediumStyle", true, false, global::Calculator.Mobile.GlobalStaticResources.__ParseContext_);

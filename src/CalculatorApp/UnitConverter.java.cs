@@ -193,7 +193,7 @@ namespace CalculatorApp
         {
             public global::CalculatorApp.UnitConverter __that;
 
-            public global::CalculatorApp.UnitConverter egf;
+            public global::CalculatorApp.UnitConverter _parentScope;
 
             public global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler6 egg;
 
@@ -311,44 +311,44 @@ namespace CalculatorApp
                 __that._component_0 = c11;
                 // The name has to be registered in the owner's name scope before FindName or a
                 // visual-state setter can find "RowTopNav" at run time.
-                egf.__nameScope.RegisterName("RowTopNav", c11);
+                _parentScope.__nameScope.RegisterName("RowTopNav", c11);
                 __that.RowTopNav = c11;
                 Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c11, global::Windows.UI.Xaml.Controls.RowDefinition.HeightProperty, "HamburgerHeightGridLength", false, false, global::Calculator.Mobile.GlobalStaticResources.__ParseContext_);
             }
 
             internal void eih(global::Windows.UI.Xaml.Controls.RowDefinition c12)
             {
-                egf.__nameScope.RegisterName("RowDisplay1", c12);
+                _parentScope.__nameScope.RegisterName("RowDisplay1", c12);
                 __that.RowDisplay1 = c12;
             }
 
             internal void eii(global::Windows.UI.Xaml.Controls.RowDefinition c13)
             {
-                egf.__nameScope.RegisterName("RowUnit1", c13);
+                _parentScope.__nameScope.RegisterName("RowUnit1", c13);
                 __that.RowUnit1 = c13;
             }
 
             internal void eij(global::Windows.UI.Xaml.Controls.RowDefinition c14)
             {
-                egf.__nameScope.RegisterName("RowDisplay2", c14);
+                _parentScope.__nameScope.RegisterName("RowDisplay2", c14);
                 __that.RowDisplay2 = c14;
             }
 
             internal void eik(global::Windows.UI.Xaml.Controls.RowDefinition c15)
             {
-                egf.__nameScope.RegisterName("RowUnit2", c15);
+                _parentScope.__nameScope.RegisterName("RowUnit2", c15);
                 __that.RowUnit2 = c15;
             }
 
             internal void eil(global::Windows.UI.Xaml.Controls.RowDefinition c16)
             {
-                egf.__nameScope.RegisterName("RowDltrUnits", c16);
+                _parentScope.__nameScope.RegisterName("RowDltrUnits", c16);
                 __that.RowDltrUnits = c16;
             }
 
             internal void eim(global::Windows.UI.Xaml.Controls.RowDefinition c17)
             {
-                egf.__nameScope.RegisterName("RowNumPad", c17);
+                _parentScope.__nameScope.RegisterName("RowNumPad", c17);
                 __that.RowNumPad = c17;
             }
 
@@ -358,25 +358,25 @@ namespace CalculatorApp
             /// </summary>
             internal void ein(global::Windows.UI.Xaml.Controls.ColumnDefinition c18)
             {
-                egf.__nameScope.RegisterName("GutterLeft", c18);
+                _parentScope.__nameScope.RegisterName("GutterLeft", c18);
                 __that.GutterLeft = c18;
             }
 
             internal void eio(global::Windows.UI.Xaml.Controls.ColumnDefinition c19)
             {
-                egf.__nameScope.RegisterName("ColumnLeft", c19);
+                _parentScope.__nameScope.RegisterName("ColumnLeft", c19);
                 __that.ColumnLeft = c19;
             }
 
             internal void eip(global::Windows.UI.Xaml.Controls.ColumnDefinition c20)
             {
-                egf.__nameScope.RegisterName("ColumnRight", c20);
+                _parentScope.__nameScope.RegisterName("ColumnRight", c20);
                 __that.ColumnRight = c20;
             }
 
             internal void eiq(global::Windows.UI.Xaml.Controls.ColumnDefinition c21)
             {
-                egf.__nameScope.RegisterName("GutterRight", c21);
+                _parentScope.__nameScope.RegisterName("GutterRight", c21);
                 __that.GutterRight = c21;
             }
 
@@ -396,7 +396,7 @@ namespace CalculatorApp
             internal void eis(Microsoft.UI.Xaml.Controls.ProgressRing c25)
             {
                 __that._component_1 = c25;
-                egf.__nameScope.RegisterName("CurrencyLoadingProgressRingMUX", c25);
+                _parentScope.__nameScope.RegisterName("CurrencyLoadingProgressRingMUX", c25);
                 __that.CurrencyLoadingProgressRingMUX = c25;
                 Windows.UI.Xaml.Controls.Grid.SetRow(c25, 1);
                 Windows.UI.Xaml.Controls.Grid.SetColumn(c25, 1);
@@ -410,15 +410,15 @@ namespace CalculatorApp
          // reference: this ElementStub stands in for it until LoadProperty turns true, and the
          // handler attached below swaps in the real control when it materializes.
          global::CalculatorApp.UnitConverter.im materializationHandler = new global::CalculatorApp.UnitConverter.im(); c26.Name = "CurrencyLoadingProgressRingMUX";
-                egf._CurrencyLoadingProgressRingMUXSubject.ElementInstance = c26;
+                _parentScope._CurrencyLoadingProgressRingMUXSubject.ElementInstance = c26;
                 // The load flag is a OneTime binding, so it is read once, when the binding is
                 // applied; a later change of the source does not load or unload the ring.
                 c26.SetBinding(global::Windows.UI.Xaml.ElementStub.LoadProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() {Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime}, egh ?? (egh = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(eiu))));
                 __that._component_2 = c26;
                 // The handler keeps a weak reference to the owning control, so an event
                 // subscription on the stub does not keep the page alive after it is unloaded.
-                materializationHandler._component_2_update_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)egf).WeakReference;
-                global::System.Object _local___f = egf._CurrencyLoadingProgressRingMUXSubject;
+                materializationHandler._component_2_update_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)_parentScope).WeakReference;
+                global::System.Object _local___f = _parentScope._CurrencyLoadingProgressRingMUXSubject;
                 // Both handlers are attached only after the stub is set up, so a materialization
                 // raised by the OneTime binding finds the name and subject already in place.
                 c26.MaterializationChanged += materializationHandler.eme;
@@ -463,7 +463,7 @@ namespace CalculatorApp
             internal void eiw(Windows.UI.Xaml.Controls.ProgressRing c27)
             {
                 __that._component_3 = c27;
-                egf.__nameScope.RegisterName("CurrencyLoadingProgressRingWUX", c27);
+                _parentScope.__nameScope.RegisterName("CurrencyLoadingProgressRingWUX", c27);
                 __that.CurrencyLoadingProgressRingWUX = c27;
                 Windows.UI.Xaml.Controls.Grid.SetRow(c27, 1);
                 Windows.UI.Xaml.Controls.Grid.SetColumn(c27, 1);
