@@ -11,7 +11,7 @@ namespace CalculatorApp
 {
     public sealed partial class UnitConverter : global::Windows.UI.Xaml.Controls.UserControl
     {
-        private sealed partial class ik
+        private sealed partial class StatelessBuilder
         {
             /// <summary>
             /// This is the shared CalculationResult style based on CalculationResultStyleL. Its
@@ -19,7 +19,7 @@ namespace CalculatorApp
             /// the theme changes, and MinFontSize falls back to 0 if BodyFontSize cannot be
             /// resolved.
             /// </summary>
-            internal global::System.Object eem(global::System.Object __ResourceOwner_1)
+            internal global::System.Object BuildValueBaseStyle(global::System.Object __ResourceOwner_1)
             {
                 global::Windows.UI.Xaml.Style outerStyle = new global::Windows.UI.Xaml.Style(typeof(global::CalculatorApp.Controls.CalculationResult))
                 {
@@ -38,7 +38,7 @@ namespace CalculatorApp
             /// This is the larger value display: text grows up to 46, and the -2 left margin pulls
             /// it 2 units left so it lines up with the symbol column; the display keeps 12 below.
             /// </summary>
-            internal global::System.Object een(global::System.Object __ResourceOwner_1)
+            internal global::System.Object BuildValueLargeStyle(global::System.Object __ResourceOwner_1)
             {
                 global::Windows.UI.Xaml.Style outerStyle = new global::Windows.UI.Xaml.Style(typeof(global::CalculatorApp.Controls.CalculationResult))
                 {
@@ -51,10 +51,10 @@ namespace CalculatorApp
             }
 
             /// <summary>
-            /// This has the same 46 maximum as een but no negative margin and a bottom display
+            /// This has the same 46 maximum as BuildValueLargeStyle but no negative margin and a bottom display
             /// margin of only 4, so the two value styles differ only in spacing.
             /// </summary>
-            internal global::System.Object eeo(global::System.Object __ResourceOwner_1)
+            internal global::System.Object BuildValueMediumStyle(global::System.Object __ResourceOwner_1)
             {
                 global::Windows.UI.Xaml.Style outerStyle = new global::Windows.UI.Xaml.Style(typeof(global::CalculatorApp.Controls.CalculationResult))
                 {
@@ -67,10 +67,10 @@ namespace CalculatorApp
             }
 
             /// <summary>
-            /// This is the base TextBlock style for currency symbols, which eeq, eer and ees build
+            /// This is the base TextBlock style for currency symbols, which the Large, Medium and Small symbol styles build
             /// on; the foreground follows the theme through SystemControlPageTextBaseHighBrush.
             /// </summary>
-            internal global::System.Object eep(global::System.Object __ResourceOwner_1)
+            internal global::System.Object BuildCurrencySymbolBaseStyle(global::System.Object __ResourceOwner_1)
             {
                 global::Windows.UI.Xaml.Style outerStyle = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock));
                 outerStyle.Setters.Add(new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.TextBlock.FontWeightProperty, global::Windows.UI.Text.FontWeights.Light));
@@ -85,7 +85,7 @@ namespace CalculatorApp
             /// 24 with 8, and 17 with 7. Changing one number of a pair shifts that symbol's
             /// baseline against its value display.
             /// </summary>
-            internal global::System.Object eeq(global::System.Object __ResourceOwner_1)
+            internal global::System.Object BuildCurrencySymbolLargeStyle(global::System.Object __ResourceOwner_1)
             {
                 global::Windows.UI.Xaml.Style outerStyle = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock))
                 {
@@ -96,7 +96,7 @@ namespace CalculatorApp
                 return outerStyle;
             }
 
-            internal global::System.Object eer(global::System.Object __ResourceOwner_1)
+            internal global::System.Object BuildCurrencySymbolMediumStyle(global::System.Object __ResourceOwner_1)
             {
                 global::Windows.UI.Xaml.Style outerStyle = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock))
                 {
@@ -107,7 +107,7 @@ namespace CalculatorApp
                 return outerStyle;
             }
 
-            internal global::System.Object ees(global::System.Object __ResourceOwner_1)
+            internal global::System.Object BuildCurrencySymbolSmallStyle(global::System.Object __ResourceOwner_1)
             {
                 global::Windows.UI.Xaml.Style outerStyle = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock))
                 {
@@ -122,7 +122,7 @@ namespace CalculatorApp
             /// This Grid style has no setters, so applying it leaves every Grid property at its
             /// default.
             /// </summary>
-            internal global::System.Object eet(global::System.Object __ResourceOwner_1)
+            internal global::System.Object BuildValueContainerStyle(global::System.Object __ResourceOwner_1)
             {
                 global::Windows.UI.Xaml.Style outerStyle = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.Grid));
                 return outerStyle;
@@ -133,28 +133,28 @@ namespace CalculatorApp
             /// only reach ScaleX and ScaleY when the target's RenderTransform is a
             /// CompositeTransform.
             /// </summary>
-            internal void eeu(global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c4)
+            internal void SetScaleXTarget(global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c4)
             {
                 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c4, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.ScaleX)");
             }
 
-            internal void eev(global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c9)
+            internal void SetScaleYTarget(global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c9)
             {
                 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c9, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.ScaleY)");
             }
 
-            internal void eew(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c10)
+            internal void SetOpacityTarget(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c10)
             {
                 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c10, "Opacity");
             }
 
-            internal void efv(global::Windows.UI.Xaml.Controls.StackPanel c53)
+            internal void BuildRefreshRow(global::Windows.UI.Xaml.Controls.StackPanel c53)
             {
                 global::Uno.UI.FrameworkElementHelper.SetBaseUri(c53, __baseUri_UnitConverter_9fc8f27dde80a5ace887b2eecb241f5d);
                 c53.CreationComplete();
             }
 
-            internal void efw(global::Windows.UI.Xaml.Controls.StackPanel c56)
+            internal void BuildRefreshContent(global::Windows.UI.Xaml.Controls.StackPanel c56)
             {
                 global::Uno.UI.FrameworkElementHelper.SetBaseUri(c56, __baseUri_UnitConverter_9fc8f27dde80a5ace887b2eecb241f5d);
                 c56.CreationComplete();
@@ -164,7 +164,7 @@ namespace CalculatorApp
             /// DisplayControls sits at row 1 and starts at column 2 with a span of 2, so it covers
             /// ColumnRight and GutterRight.
             /// </summary>
-            internal void egb(global::Windows.UI.Xaml.Controls.Grid c82)
+            internal void BuildDisplayControls(global::Windows.UI.Xaml.Controls.Grid c82)
             {
                 global::Uno.UI.Helpers.MarkupHelper.SetXUid(c82, @"DisplayControls");
                 global::Windows.UI.Xaml.Controls.Grid.SetRow(c82, 1);
@@ -183,7 +183,7 @@ namespace CalculatorApp
             /// The control is forced to LeftToRight, so the converter keeps its left-to-right order
             /// even under a right-to-left language.
             /// </summary>
-            internal void ege(global::CalculatorApp.UnitConverter c111)
+            internal void SetLeftToRight(global::CalculatorApp.UnitConverter c111)
             {
                 c111.FlowDirection = global::Windows.UI.Xaml.FlowDirection.LeftToRight;
             }
