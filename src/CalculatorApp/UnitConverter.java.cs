@@ -195,11 +195,11 @@ namespace CalculatorApp
 
             public global::CalculatorApp.UnitConverter _parentScope;
 
-            public global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler6 egg;
+            public global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler6 cachedRingMUXHandler;
 
-            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler egh;
+            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler cachedRingMUXLoadHandler;
 
-            public global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler8 egi;
+            public global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler8 cachedRingWUXHandler;
 
             public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler egj;
 
@@ -304,7 +304,7 @@ namespace CalculatorApp
             /// HamburgerHeightGridLength, so the top navigation row follows that shared value while
             /// the other rows keep their own sizes.
             /// </summary>
-            internal void eig(global::Windows.UI.Xaml.Controls.RowDefinition c11)
+            internal void BuildRowTopNav(global::Windows.UI.Xaml.Controls.RowDefinition c11)
             {
                 // The row is kept in _component_0 as well as under its name, so it stays reachable
                 // through both the field and the name scope.
@@ -316,37 +316,37 @@ namespace CalculatorApp
                 Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c11, global::Windows.UI.Xaml.Controls.RowDefinition.HeightProperty, "HamburgerHeightGridLength", false, false, global::Calculator.Mobile.GlobalStaticResources.__ParseContext_);
             }
 
-            internal void eih(global::Windows.UI.Xaml.Controls.RowDefinition c12)
+            internal void BuildRowDisplay1(global::Windows.UI.Xaml.Controls.RowDefinition c12)
             {
                 _parentScope.__nameScope.RegisterName("RowDisplay1", c12);
                 __that.RowDisplay1 = c12;
             }
 
-            internal void eii(global::Windows.UI.Xaml.Controls.RowDefinition c13)
+            internal void BuildRowUnit1(global::Windows.UI.Xaml.Controls.RowDefinition c13)
             {
                 _parentScope.__nameScope.RegisterName("RowUnit1", c13);
                 __that.RowUnit1 = c13;
             }
 
-            internal void eij(global::Windows.UI.Xaml.Controls.RowDefinition c14)
+            internal void BuildRowDisplay2(global::Windows.UI.Xaml.Controls.RowDefinition c14)
             {
                 _parentScope.__nameScope.RegisterName("RowDisplay2", c14);
                 __that.RowDisplay2 = c14;
             }
 
-            internal void eik(global::Windows.UI.Xaml.Controls.RowDefinition c15)
+            internal void BuildRowUnit2(global::Windows.UI.Xaml.Controls.RowDefinition c15)
             {
                 _parentScope.__nameScope.RegisterName("RowUnit2", c15);
                 __that.RowUnit2 = c15;
             }
 
-            internal void eil(global::Windows.UI.Xaml.Controls.RowDefinition c16)
+            internal void BuildRowDltrUnits(global::Windows.UI.Xaml.Controls.RowDefinition c16)
             {
                 _parentScope.__nameScope.RegisterName("RowDltrUnits", c16);
                 __that.RowDltrUnits = c16;
             }
 
-            internal void eim(global::Windows.UI.Xaml.Controls.RowDefinition c17)
+            internal void BuildRowNumPad(global::Windows.UI.Xaml.Controls.RowDefinition c17)
             {
                 _parentScope.__nameScope.RegisterName("RowNumPad", c17);
                 __that.RowNumPad = c17;
@@ -356,36 +356,36 @@ namespace CalculatorApp
             /// The four columns are, in order, GutterLeft, ColumnLeft, ColumnRight and GutterRight,
             /// so the column indexes used elsewhere in this file count from the left gutter as 0.
             /// </summary>
-            internal void ein(global::Windows.UI.Xaml.Controls.ColumnDefinition c18)
+            internal void BuildGutterLeft(global::Windows.UI.Xaml.Controls.ColumnDefinition c18)
             {
                 _parentScope.__nameScope.RegisterName("GutterLeft", c18);
                 __that.GutterLeft = c18;
             }
 
-            internal void eio(global::Windows.UI.Xaml.Controls.ColumnDefinition c19)
+            internal void BuildColumnLeft(global::Windows.UI.Xaml.Controls.ColumnDefinition c19)
             {
                 _parentScope.__nameScope.RegisterName("ColumnLeft", c19);
                 __that.ColumnLeft = c19;
             }
 
-            internal void eip(global::Windows.UI.Xaml.Controls.ColumnDefinition c20)
+            internal void BuildColumnRight(global::Windows.UI.Xaml.Controls.ColumnDefinition c20)
             {
                 _parentScope.__nameScope.RegisterName("ColumnRight", c20);
                 __that.ColumnRight = c20;
             }
 
-            internal void eiq(global::Windows.UI.Xaml.Controls.ColumnDefinition c21)
+            internal void BuildGutterRight(global::Windows.UI.Xaml.Controls.ColumnDefinition c21)
             {
                 _parentScope.__nameScope.RegisterName("GutterRight", c21);
                 __that.GutterRight = c21;
             }
 
-            internal global::Android.Views.View eir()
+            internal global::Android.Views.View CreateCurrencyLoadingProgressRingMUX()
             {
                 // The MUX ring is built with IsActive false and MaxWidth and MaxHeight of 140, so
                 // it stretches to fill its cell but stops at 140 by 140 and does not spin until
                 // something turns it on.
-                return global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5d_XamlApply(new Microsoft.UI.Xaml.Controls.ProgressRing(){IsParsing = true, Name = "CurrencyLoadingProgressRingMUX", MaxWidth = 140D, MaxHeight = 140D, HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch, VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Stretch, IsActive = false}, egg ?? (egg = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler6(eis)));
+                return global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5d_XamlApply(new Microsoft.UI.Xaml.Controls.ProgressRing(){IsParsing = true, Name = "CurrencyLoadingProgressRingMUX", MaxWidth = 140D, MaxHeight = 140D, HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch, VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Stretch, IsActive = false}, cachedRingMUXHandler ?? (cachedRingMUXHandler = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler6(BuildCurrencyLoadingProgressRingMUX)));
             }
 
             /// <summary>
@@ -393,7 +393,7 @@ namespace CalculatorApp
             /// row 1, column 1; CreationComplete is called last, after every attached property is
             /// set.
             /// </summary>
-            internal void eis(Microsoft.UI.Xaml.Controls.ProgressRing c25)
+            internal void BuildCurrencyLoadingProgressRingMUX(Microsoft.UI.Xaml.Controls.ProgressRing c25)
             {
                 __that._component_1 = c25;
                 _parentScope.__nameScope.RegisterName("CurrencyLoadingProgressRingMUX", c25);
@@ -404,16 +404,16 @@ namespace CalculatorApp
                 c25.CreationComplete();
             }
 
-            internal void eit(global::Windows.UI.Xaml.ElementStub c26)
+            internal void BuildCurrencyLoadingProgressRingMUXStub(global::Windows.UI.Xaml.ElementStub c26)
             {
          // Only one of the two CurrencyLoadingProgressRingMUX paths gives the ring its final
          // reference: this ElementStub stands in for it until LoadProperty turns true, and the
          // handler attached below swaps in the real control when it materializes.
-         global::CalculatorApp.UnitConverter.im materializationHandler = new global::CalculatorApp.UnitConverter.im(); c26.Name = "CurrencyLoadingProgressRingMUX";
+         global::CalculatorApp.UnitConverter.RingMUXStubHandlers materializationHandler = new global::CalculatorApp.UnitConverter.RingMUXStubHandlers(); c26.Name = "CurrencyLoadingProgressRingMUX";
                 _parentScope._CurrencyLoadingProgressRingMUXSubject.ElementInstance = c26;
                 // The load flag is a OneTime binding, so it is read once, when the binding is
                 // applied; a later change of the source does not load or unload the ring.
-                c26.SetBinding(global::Windows.UI.Xaml.ElementStub.LoadProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() {Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime}, egh ?? (egh = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(eiu))));
+                c26.SetBinding(global::Windows.UI.Xaml.ElementStub.LoadProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding() {Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime}, cachedRingMUXLoadHandler ?? (cachedRingMUXLoadHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ProvideCurrencyLoadingRingMUXLoad))));
                 __that._component_2 = c26;
                 // The handler keeps a weak reference to the owning control, so an event
                 // subscription on the stub does not keep the page alive after it is unloaded.
@@ -421,8 +421,8 @@ namespace CalculatorApp
                 global::System.Object _local___f = _parentScope._CurrencyLoadingProgressRingMUXSubject;
                 // Both handlers are attached only after the stub is set up, so a materialization
                 // raised by the OneTime binding finds the name and subject already in place.
-                c26.MaterializationChanged += materializationHandler.eme;
-                c26.Materializing += materializationHandler.emf;
+                c26.MaterializationChanged += materializationHandler.OnMaterializationChanged;
+                c26.Materializing += materializationHandler.OnMaterializing;
             }
 
             /// <summary>
@@ -430,7 +430,7 @@ namespace CalculatorApp
             /// when TryGetInstance_xBind_1 fails, which leaves the stub's load value unset instead
             /// of throwing.
             /// </summary>
-            internal global::Windows.UI.Xaml.Data.Binding eiu(global::Windows.UI.Xaml.Data.Binding ___b)
+            internal global::Windows.UI.Xaml.Data.Binding ProvideCurrencyLoadingRingMUXLoad(global::Windows.UI.Xaml.Data.Binding ___b)
             {
                 return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (object ___ctx) =>
                 {
@@ -449,18 +449,18 @@ namespace CalculatorApp
                 }, null, null);
             }
 
-            internal global::Android.Views.View eiv()
+            internal global::Android.Views.View CreateCurrencyLoadingProgressRingWUX()
             {
                 // This is the Windows.UI.Xaml ring with the same name pattern, size limits and
                 // inactive start as the MUX ring above, so either one can fill the same grid cell.
-                return global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5d_XamlApply(new Windows.UI.Xaml.Controls.ProgressRing(){IsParsing = true, Name = "CurrencyLoadingProgressRingWUX", MaxWidth = 140D, MaxHeight = 140D, HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch, VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Stretch, IsActive = false}, egi ?? (egi = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler8(eiw)));
+                return global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5d_XamlApply(new Windows.UI.Xaml.Controls.ProgressRing(){IsParsing = true, Name = "CurrencyLoadingProgressRingWUX", MaxWidth = 140D, MaxHeight = 140D, HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch, VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Stretch, IsActive = false}, cachedRingWUXHandler ?? (cachedRingWUXHandler = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler8(BuildCurrencyLoadingProgressRingWUX)));
             }
 
             /// <summary>
-            /// This mirrors eis for the WUX ring, using the same row 1, column 1 cell, so the two
+            /// This mirrors the MUX ring builder for the WUX ring, using the same row 1, column 1 cell, so the two
             /// rings overlap in that cell whenever both are present.
             /// </summary>
-            internal void eiw(Windows.UI.Xaml.Controls.ProgressRing c27)
+            internal void BuildCurrencyLoadingProgressRingWUX(Windows.UI.Xaml.Controls.ProgressRing c27)
             {
                 __that._component_3 = c27;
                 _parentScope.__nameScope.RegisterName("CurrencyLoadingProgressRingWUX", c27);
