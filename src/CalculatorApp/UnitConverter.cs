@@ -14,7 +14,7 @@ namespace CalculatorApp
 			/// </summary>
 			internal void BuildCurrencyLoadingProgressRing(global::Windows.UI.Xaml.ElementStub stub)
 			{
-				var handlers = new iz();
+				var handlers = new RingWUXStubHandlers();
 				// The name must be set before the stub is published on the next line, so that
 				// anything finding it by name sees the final name.
 				stub.Name = "CurrencyLoadingProgressRingWUX";
@@ -25,14 +25,14 @@ namespace CalculatorApp
 					global::Windows.UI.Xaml.ElementStub.LoadProperty,
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime },
-						egj ??= ProvideCurrencyLoadingRingLoad));
+						cachedRingWUXLoadHandler ??= ProvideCurrencyLoadingRingLoad));
 				__that._component_4 = stub;
 				// The weak reference is stored before the events are subscribed. That way a
 				// materialization event never finds it unset.
 				handlers._component_4_update_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)_parentScope).WeakReference;
 				_ = _parentScope._CurrencyLoadingProgressRingWUXSubject;
-				stub.MaterializationChanged += handlers.ena;
-				stub.Materializing += handlers.enb;
+				stub.MaterializationChanged += handlers.OnMaterializationChanged;
+				stub.Materializing += handlers.OnMaterializing;
 			}
 
 			/// <summary>
@@ -76,7 +76,7 @@ namespace CalculatorApp
 							Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay,
 							Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BooleanToVisibilityConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)
 						},
-						egk ??= ProvideCurrencyLoadingGridVisibility));
+						cachedCurrencyLoadingGridVisibilityHandler ??= ProvideCurrencyLoadingGridVisibility));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(grid, __baseUri_UnitConverter_9fc8f27dde80a5ace887b2eecb241f5d);
 				// Called after every property and binding is in place. Setting properties after
 				// this would happen outside the creation phase.
@@ -116,12 +116,12 @@ namespace CalculatorApp
 					global::Windows.UI.Xaml.Controls.TextBlock.TextProperty,
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay },
-						egl ??= ProvideCurrencySymbol1Text));
+						cachedCurrencySymbol1TextHandler ??= ProvideCurrencySymbol1Text));
 				textBlock.SetBinding(
 					global::Windows.UI.Xaml.UIElement.VisibilityProperty,
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay },
-						egm ??= ProvideCurrencySymbol1Visibility));
+						cachedCurrencySymbol1VisibilityHandler ??= ProvideCurrencySymbol1Visibility));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(textBlock, __baseUri_UnitConverter_9fc8f27dde80a5ace887b2eecb241f5d);
 				textBlock.CreationComplete();
 			}
@@ -156,7 +156,7 @@ namespace CalculatorApp
 			/// </summary>
 			internal void BuildValue1(global::CalculatorApp.Controls.CalculationResult result)
 			{
-				var handlers = new ja();
+				var handlers = new Value1Handlers();
 				__that._component_7 = result;
 				_parentScope.__nameScope.RegisterName("Value1", result);
 				__that.Value1 = result;
@@ -165,21 +165,21 @@ namespace CalculatorApp
 				// Only a weak reference to the page is handed over, so subscribing to this
 				// element's events does not by itself keep the page alive.
 				handlers.ContextCanceled_OnContextCanceled_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)__that).WeakReference;
-				result.ContextCanceled += handlers.enc;
+				result.ContextCanceled += handlers.OnContextCanceled;
 				handlers.ContextRequested_OnContextRequested_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)__that).WeakReference;
-				result.ContextRequested += handlers.ene;
+				result.ContextRequested += handlers.OnContextRequested;
 				result.SetBinding(
 					global::CalculatorApp.Controls.CalculationResult.DisplayValueProperty,
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay },
-						egn ??= ProvideValue1DisplayValue));
+						cachedValue1DisplayValueHandler ??= ProvideValue1DisplayValue));
 				// FlowDirection is OneTime because its provider watches no paths. A direction
 				// change after load is not picked up.
 				result.SetBinding(
 					global::Windows.UI.Xaml.FrameworkElement.FlowDirectionProperty,
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime },
-						ego ??= ProvideValue1FlowDirection));
+						cachedValue1FlowDirectionHandler ??= ProvideValue1FlowDirection));
 				// FontSize is applied after the style, so this resource value takes precedence
 				// over any FontSize setter in ValueMediumStyle.
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(result, global::Windows.UI.Xaml.Controls.Control.FontSizeProperty, "CalcResultFontSizeM", false, false, global::Calculator.Mobile.GlobalStaticResources.__ParseContext_);
@@ -189,9 +189,9 @@ namespace CalculatorApp
 					global::CalculatorApp.Controls.CalculationResult.IsActiveProperty,
 					new global::Windows.UI.Xaml.Data.Binding { Path = "Value1Active", Mode = global::Windows.UI.Xaml.Data.BindingMode.TwoWay });
 				handlers.KeyDown_OnValueKeyDown_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)__that).WeakReference;
-				result.KeyDown += handlers.enf;
+				result.KeyDown += handlers.OnValueKeyDown;
 				handlers.ValueSelected_OnValueSelected_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)__that).WeakReference;
-				result.ValueSelected += handlers.eng;
+				result.ValueSelected += handlers.OnValueSelected;
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(result, __baseUri_UnitConverter_9fc8f27dde80a5ace887b2eecb241f5d);
 				result.CreationComplete();
 			}
@@ -241,7 +241,7 @@ namespace CalculatorApp
 							Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay,
 							Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BooleanToVisibilityNegationConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)
 						},
-						egp ??= ProvideValue1ContainerVisibility));
+						cachedValue1ContainerVisibilityHandler ??= ProvideValue1ContainerVisibility));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(grid, __baseUri_UnitConverter_9fc8f27dde80a5ace887b2eecb241f5d);
 				grid.CreationComplete();
 			}
@@ -263,7 +263,7 @@ namespace CalculatorApp
 			/// </summary>
 			internal void BuildUnits1(global::Windows.UI.Xaml.Controls.ComboBox comboBox)
 			{
-				var handlers = new jb();
+				var handlers = new Units1Handlers();
 				__that._component_9 = comboBox;
 				_parentScope.__nameScope.RegisterName("Units1", comboBox);
 				__that.Units1 = comboBox;
@@ -273,26 +273,26 @@ namespace CalculatorApp
 					global::Windows.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty,
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime },
-						egq ??= ProvideUnits1HorizontalAlignment));
+						cachedUnits1HorizontalAlignmentHandler ??= ProvideUnits1HorizontalAlignment));
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(comboBox, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "ComboStyle", true, false, global::Calculator.Mobile.GlobalStaticResources.__ParseContext_);
 				// Opening and closing the list both report to the page through the same
 				// weak-reference pattern as Value1.
 				handlers.DropDownClosed_UpdateDropDownState_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)__that).WeakReference;
-				comboBox.DropDownClosed += handlers.enh;
+				comboBox.DropDownClosed += handlers.OnDropDownClosed;
 				handlers.DropDownOpened_UpdateDropDownState_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)__that).WeakReference;
-				comboBox.DropDownOpened += handlers.eni;
+				comboBox.DropDownOpened += handlers.OnDropDownOpened;
 				comboBox.SetBinding(
 					global::Windows.UI.Xaml.FrameworkElement.FlowDirectionProperty,
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime },
-						egr ??= ProvideUnits1FlowDirection));
+						cachedUnits1FlowDirectionHandler ??= ProvideUnits1FlowDirection));
 				// IsEnabled comes from "IsDropDownEnabled" on the DataContext. The
 				// IsEnabledChanged handler below reacts to each change.
 				comboBox.SetBinding(
 					global::Windows.UI.Xaml.Controls.Control.IsEnabledProperty,
 					new global::Windows.UI.Xaml.Data.Binding { Path = "IsDropDownEnabled" });
 				handlers.IsEnabledChanged_Units1_IsEnabledChanged_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)__that).WeakReference;
-				comboBox.IsEnabledChanged += handlers.enj;
+				comboBox.IsEnabledChanged += handlers.OnIsEnabledChanged;
 				// The item template is applied before ItemsSource is bound, so the first items are
 				// already generated with UnitTemplate.
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(comboBox, global::Windows.UI.Xaml.Controls.ItemsControl.ItemTemplateProperty, "UnitTemplate", false, false, global::Calculator.Mobile.GlobalStaticResources.__ParseContext_);
@@ -314,7 +314,7 @@ namespace CalculatorApp
 							Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay,
 							Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BooleanToVisibilityNegationConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), global::Calculator.Mobile.GlobalStaticResources.__ParseContext_)
 						},
-						egs ??= ProvideUnits1Visibility));
+						cachedUnits1VisibilityHandler ??= ProvideUnits1Visibility));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(comboBox, __baseUri_UnitConverter_9fc8f27dde80a5ace887b2eecb241f5d);
 				comboBox.CreationComplete();
 			}
@@ -370,12 +370,12 @@ namespace CalculatorApp
 					global::Windows.UI.Xaml.Controls.TextBlock.TextProperty,
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay },
-						egt ??= ProvideCurrencySymbol2Text));
+						cachedCurrencySymbol2TextHandler ??= ProvideCurrencySymbol2Text));
 				textBlock.SetBinding(
 					global::Windows.UI.Xaml.UIElement.VisibilityProperty,
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay },
-						egu ??= ProvideCurrencySymbol2Visibility));
+						cachedCurrencySymbol2VisibilityHandler ??= ProvideCurrencySymbol2Visibility));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(textBlock, __baseUri_UnitConverter_9fc8f27dde80a5ace887b2eecb241f5d);
 				textBlock.CreationComplete();
 			}

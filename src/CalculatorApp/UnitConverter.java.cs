@@ -201,29 +201,29 @@ namespace CalculatorApp
 
             public global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler8 cachedRingWUXHandler;
 
-            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler egj;
+            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler cachedRingWUXLoadHandler;
 
-            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler egk;
+            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler cachedCurrencyLoadingGridVisibilityHandler;
 
-            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler egl;
+            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler cachedCurrencySymbol1TextHandler;
 
-            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler egm;
+            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler cachedCurrencySymbol1VisibilityHandler;
 
-            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler egn;
+            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler cachedValue1DisplayValueHandler;
 
-            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ego;
+            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler cachedValue1FlowDirectionHandler;
 
-            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler egp;
+            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler cachedValue1ContainerVisibilityHandler;
 
-            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler egq;
+            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler cachedUnits1HorizontalAlignmentHandler;
 
-            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler egr;
+            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler cachedUnits1FlowDirectionHandler;
 
-            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler egs;
+            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler cachedUnits1VisibilityHandler;
 
-            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler egt;
+            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler cachedCurrencySymbol2TextHandler;
 
-            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler egu;
+            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler cachedCurrencySymbol2VisibilityHandler;
 
             public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler egv;
 
