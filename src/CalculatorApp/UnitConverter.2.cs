@@ -8,7 +8,7 @@ public sealed partial class UnitConverter : global::Windows.UI.Xaml.Controls.Use
 		/// Builds the second value display. Its events reach the page only through weak references,
 		/// so the handlers never keep the page alive after it is dropped.
 		/// </summary>
-		internal void ejq(CalculatorApp.Controls.CalculationResult c41)
+		internal void BuildValue2(CalculatorApp.Controls.CalculationResult c41)
 		{
 			__that._component_11 = c41;
 			_parentScope.__nameScope.RegisterName("Value2", c41);
@@ -30,7 +30,7 @@ public sealed partial class UnitConverter : global::Windows.UI.Xaml.Controls.Use
 			{
 				(ContextRequested_OnContextRequested_That.Target as global::CalculatorApp.UnitConverter)?.OnContextRequested(OnContextRequested_sender, OnContextRequested_e);
 			};
-			(c41 as global::Uno.UI.Controls.BindableView)?.SetBinding(global::CalculatorApp.Controls.CalculationResult.DisplayValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, egv ?? (egv = ___b =>
+			(c41 as global::Uno.UI.Controls.BindableView)?.SetBinding(global::CalculatorApp.Controls.CalculationResult.DisplayValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, cachedValue2DisplayValueHandler ?? (cachedValue2DisplayValueHandler = ___b =>
 				global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx =>
 				{
 					// The x:Bind provider only resolves when the binding context is this page
@@ -49,7 +49,7 @@ public sealed partial class UnitConverter : global::Windows.UI.Xaml.Controls.Use
 					}
 				}
 				, default, "Model.Value2"))));
-			(c41 as global::Uno.UI.Controls.BindableView)?.SetBinding(global::Windows.UI.Xaml.FrameworkElement.FlowDirectionProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime }, egw ?? (egw = ___b =>
+			(c41 as global::Uno.UI.Controls.BindableView)?.SetBinding(global::Windows.UI.Xaml.FrameworkElement.FlowDirectionProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime }, cachedValue2FlowDirectionHandler ?? (cachedValue2FlowDirectionHandler = ___b =>
 				global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx =>
 				{
 					// FlowDirection is bound OneTime, so it is read once when the binding first
@@ -88,7 +88,7 @@ public sealed partial class UnitConverter : global::Windows.UI.Xaml.Controls.Use
 		/// <summary>
 		/// Builds the container for the second value, in row 3, column 1 of the page grid.
 		/// </summary>
-		internal void ejt(global::Windows.UI.Xaml.Controls.Grid c42)
+		internal void BuildValue2Container(global::Windows.UI.Xaml.Controls.Grid c42)
 		{
 			__that._component_12 = c42;
 			_parentScope.__nameScope.RegisterName("Value2Container", c42);
@@ -96,7 +96,7 @@ public sealed partial class UnitConverter : global::Windows.UI.Xaml.Controls.Use
 			global::Windows.UI.Xaml.Controls.Grid.SetRow(c42, 3);
 			global::Windows.UI.Xaml.Controls.Grid.SetColumn(c42, 1);
 			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c42, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "ValueContainerStyle", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Mobile.GlobalStaticResources.__ParseContext_);
-			(c42 as global::Uno.UI.Controls.BindableView)?.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BooleanToVisibilityNegationConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Mobile.GlobalStaticResources.__ParseContext_) }, egx ?? (egx = ___b =>
+			(c42 as global::Uno.UI.Controls.BindableView)?.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BooleanToVisibilityNegationConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Mobile.GlobalStaticResources.__ParseContext_) }, cachedValue2ContainerVisibilityHandler ?? (cachedValue2ContainerVisibilityHandler = ___b =>
 				global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx =>
 				{
 					if (___ctx is not UnitConverter context)
@@ -115,14 +115,14 @@ public sealed partial class UnitConverter : global::Windows.UI.Xaml.Controls.Use
 		/// <summary>
 		/// Builds the second unit picker, in row 4 directly under the second value container.
 		/// </summary>
-		internal void ejv(global::Windows.UI.Xaml.Controls.ComboBox c43)
+		internal void BuildUnits2(global::Windows.UI.Xaml.Controls.ComboBox c43)
 		{
 			__that._component_13 = c43;
 			_parentScope.__nameScope.RegisterName("Units2", c43);
 			__that.Units2 = c43;
 			global::Windows.UI.Xaml.Controls.Grid.SetRow(c43, 4);
 			global::Windows.UI.Xaml.Controls.Grid.SetColumn(c43, 1);
-			(c43 as global::Uno.UI.Controls.BindableView)?.SetBinding(global::Windows.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime }, egy ?? (egy = ___b =>
+			(c43 as global::Uno.UI.Controls.BindableView)?.SetBinding(global::Windows.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime }, cachedUnits2HorizontalAlignmentHandler ?? (cachedUnits2HorizontalAlignmentHandler = ___b =>
 				global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx =>
 				{
 					if (___ctx is not UnitConverter context)
@@ -148,7 +148,7 @@ public sealed partial class UnitConverter : global::Windows.UI.Xaml.Controls.Use
 			{
 				(DropDownOpened_UpdateDropDownState_That.Target as global::CalculatorApp.UnitConverter)?.UpdateDropDownState(UpdateDropDownState_sender, UpdateDropDownState_e);
 			};
-			(c43 as global::Uno.UI.Controls.BindableView)?.SetBinding(global::Windows.UI.Xaml.Controls.Control.FlowDirectionProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime }, egz ?? (egz = ___b =>
+			(c43 as global::Uno.UI.Controls.BindableView)?.SetBinding(global::Windows.UI.Xaml.Controls.Control.FlowDirectionProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime }, cachedUnits2FlowDirectionHandler ?? (cachedUnits2FlowDirectionHandler = ___b =>
 				global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx =>
 				{
 					if (___ctx is not UnitConverter context)
@@ -167,7 +167,7 @@ public sealed partial class UnitConverter : global::Windows.UI.Xaml.Controls.Use
 			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c43, global::Windows.UI.Xaml.Controls.ItemsControl.ItemTemplateProperty, "UnitTemplate", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Calculator.Mobile.GlobalStaticResources.__ParseContext_);
 			(c43 as global::Uno.UI.Controls.BindableView)?.SetBinding(global::Windows.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Units" });
 			(c43 as global::Uno.UI.Controls.BindableView)?.SetBinding(global::Windows.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Unit2", Mode = global::Windows.UI.Xaml.Data.BindingMode.TwoWay });
-			(c43 as global::Uno.UI.Controls.BindableView)?.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BooleanToVisibilityNegationConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Mobile.GlobalStaticResources.__ParseContext_) }, eha ?? (eha = ___b =>
+			(c43 as global::Uno.UI.Controls.BindableView)?.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Windows.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BooleanToVisibilityNegationConverter", typeof(global::Windows.UI.Xaml.Data.IValueConverter), context: global::Calculator.Mobile.GlobalStaticResources.__ParseContext_) }, cachedUnits2VisibilityHandler ?? (cachedUnits2VisibilityHandler = ___b =>
 				global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx =>
 				{
 					if (___ctx is not UnitConverter context)
@@ -187,12 +187,12 @@ public sealed partial class UnitConverter : global::Windows.UI.Xaml.Controls.Use
 		/// Builds the supplementary results list. Results is bound by name as a string, so renaming
 		/// the property on the control breaks this binding silently.
 		/// </summary>
-		internal void ejz(global::CalculatorApp.SupplementaryResults c44)
+		internal void BuildSupplementaryResults(global::CalculatorApp.SupplementaryResults c44)
 		{
 			__that._component_14 = c44;
 			_parentScope.__nameScope.RegisterName("SupplementaryResults", c44);
 			__that.SupplementaryResults = c44;
-			(c44 as global::Uno.UI.Controls.BindableView)?.SetBinding("Results", global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ehb ?? (ehb = ___b =>
+			(c44 as global::Uno.UI.Controls.BindableView)?.SetBinding("Results", global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, cachedSupplementaryResultsResultsHandler ?? (cachedSupplementaryResultsResultsHandler = ___b =>
 				global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx =>
 				{
 					if (___ctx is not UnitConverter context)
@@ -205,7 +205,7 @@ public sealed partial class UnitConverter : global::Windows.UI.Xaml.Controls.Use
 					}
 				}
 				, default, "Model.SupplementaryResults"))));
-			(c44 as global::Uno.UI.Controls.BindableView)?.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ehc ?? (ehc = ___b =>
+			(c44 as global::Uno.UI.Controls.BindableView)?.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, cachedSupplementaryResultsVisibilityHandler ?? (cachedSupplementaryResultsVisibilityHandler = ___b =>
 				global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx =>
 				{
 					if (___ctx is not UnitConverter context)
@@ -225,7 +225,7 @@ public sealed partial class UnitConverter : global::Windows.UI.Xaml.Controls.Use
 		/// Builds the exchange ratio line. Its automation name is bound separately from its text,
 		/// so screen readers can announce a wording that differs from what is shown.
 		/// </summary>
-		internal void ekc(global::Windows.UI.Xaml.Controls.TextBlock c45)
+		internal void BuildCurrencyRatioEqualityBlock(global::Windows.UI.Xaml.Controls.TextBlock c45)
 		{
 			__that._component_15 = c45;
 			_parentScope.__nameScope.RegisterName("CurrencyRatioEqualityBlock", c45);
@@ -234,7 +234,7 @@ public sealed partial class UnitConverter : global::Windows.UI.Xaml.Controls.Use
 			// A theme brush overrides the foreground from the caption style, so this line keeps a
 			// higher contrast than the timestamp line.
 			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c45, global::Windows.UI.Xaml.Controls.TextBlock.ForegroundProperty, "SystemControlPageTextBaseHighBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Mobile.GlobalStaticResources.__ParseContext_);
-			(c45 as global::Uno.UI.Controls.BindableView)?.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ehd ?? (ehd = ___b =>
+			(c45 as global::Uno.UI.Controls.BindableView)?.SetBinding(global::Windows.UI.Xaml.Automation.AutomationProperties.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, cachedCurrencyRatioEqualityAutomationNameHandler ?? (cachedCurrencyRatioEqualityAutomationNameHandler = ___b =>
 				global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx =>
 				{
 					if (___ctx is not UnitConverter context)
@@ -247,7 +247,7 @@ public sealed partial class UnitConverter : global::Windows.UI.Xaml.Controls.Use
 					}
 				}
 				, default, "Model.CurrencyRatioEqualityAutomationName"))));
-			(c45 as global::Uno.UI.Controls.BindableView)?.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ehe ?? (ehe = ___b =>
+			(c45 as global::Uno.UI.Controls.BindableView)?.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, cachedCurrencyRatioEqualityTextHandler ?? (cachedCurrencyRatioEqualityTextHandler = ___b =>
 				global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx =>
 				{
 					if (___ctx is not UnitConverter context)
@@ -267,13 +267,13 @@ public sealed partial class UnitConverter : global::Windows.UI.Xaml.Controls.Use
 		/// Builds the timestamp line. It takes its look only from the caption style, with no
 		/// foreground override.
 		/// </summary>
-		internal void ekf(global::Windows.UI.Xaml.Controls.TextBlock c46)
+		internal void BuildCurrencyTimestampTextBlock(global::Windows.UI.Xaml.Controls.TextBlock c46)
 		{
 			__that._component_16 = c46;
 			_parentScope.__nameScope.RegisterName("CurrencyTimestampTextBlock", c46);
 			__that.CurrencyTimestampTextBlock = c46;
 			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c46, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "CaptionTextBlockStyle", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Mobile.GlobalStaticResources.__ParseContext_);
-			(c46 as global::Uno.UI.Controls.BindableView)?.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, ehf ?? (ehf = ___b =>
+			(c46 as global::Uno.UI.Controls.BindableView)?.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay }, cachedCurrencyTimestampTextHandler ?? (cachedCurrencyTimestampTextHandler = ___b =>
 				global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx =>
 				{
 					if (___ctx is not UnitConverter context)
@@ -293,7 +293,7 @@ public sealed partial class UnitConverter : global::Windows.UI.Xaml.Controls.Use
 		/// Builds the refresh link. Its text comes from the localized resources under the x:Uid set
 		/// below, not from this code.
 		/// </summary>
-		internal void ekh(global::Windows.UI.Xaml.Controls.HyperlinkButton c47)
+		internal void BuildCurrencyRefreshBlock(global::Windows.UI.Xaml.Controls.HyperlinkButton c47)
 		{
 			__that._component_17 = c47;
 			_parentScope.__nameScope.RegisterName("CurrencyRefreshBlock", c47);
@@ -314,7 +314,7 @@ public sealed partial class UnitConverter : global::Windows.UI.Xaml.Controls.Use
 		/// The inline hyperlink has no base URI or CreationComplete step, because it is a text
 		/// element and not a FrameworkElement.
 		/// </summary>
-		internal void eki(global::Windows.UI.Xaml.Documents.Hyperlink c50)
+		internal void BuildRatesSourceLink(global::Windows.UI.Xaml.Documents.Hyperlink c50)
 		{
 			__that._component_18 = c50;
 			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c50, global::Windows.UI.Xaml.Documents.TextElement.ForegroundProperty, "SystemControlHyperlinkBaseHighBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Mobile.GlobalStaticResources.__ParseContext_);
@@ -322,7 +322,7 @@ public sealed partial class UnitConverter : global::Windows.UI.Xaml.Controls.Use
 		/// <summary>
 		/// This text block takes the hyperlink brush so that it matches the link color.
 		/// </summary>
-		internal void ekj(global::Windows.UI.Xaml.Controls.TextBlock c52)
+		internal void BuildRatesSourceBlock(global::Windows.UI.Xaml.Controls.TextBlock c52)
 		{
 			__that._component_19 = c52;
 			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c52, global::Windows.UI.Xaml.Controls.TextBlock.ForegroundProperty, "SystemControlHyperlinkBaseHighBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Mobile.GlobalStaticResources.__ParseContext_);
@@ -333,7 +333,7 @@ public sealed partial class UnitConverter : global::Windows.UI.Xaml.Controls.Use
 		/// The status run is only registered by name for code-behind access. It has no styling of
 		/// its own and takes its look from the text block that contains it.
 		/// </summary>
-		internal void ekk(global::Windows.UI.Xaml.Documents.Run c54)
+		internal void BuildCurrencySecondaryStatus(global::Windows.UI.Xaml.Documents.Run c54)
 		{
 			_parentScope.__nameScope.RegisterName("CurrencySecondaryStatus", c54);
 			__that.CurrencySecondaryStatus = c54;
@@ -342,7 +342,7 @@ public sealed partial class UnitConverter : global::Windows.UI.Xaml.Controls.Use
 		/// Caption-styled text block for the status line. It has no name registration, so code
 		/// reaches its content through the named run.
 		/// </summary>
-		internal void ekl(global::Windows.UI.Xaml.Controls.TextBlock c55)
+		internal void BuildSecondaryStatusBlock(global::Windows.UI.Xaml.Controls.TextBlock c55)
 		{
 			__that._component_20 = c55;
 			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c55, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "CaptionTextBlockStyle", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Calculator.Mobile.GlobalStaticResources.__ParseContext_);

@@ -225,27 +225,27 @@ namespace CalculatorApp
 
             public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler cachedCurrencySymbol2VisibilityHandler;
 
-            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler egv;
+            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler cachedValue2DisplayValueHandler;
 
-            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler egw;
+            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler cachedValue2FlowDirectionHandler;
 
-            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler egx;
+            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler cachedValue2ContainerVisibilityHandler;
 
-            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler egy;
+            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler cachedUnits2HorizontalAlignmentHandler;
 
-            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler egz;
+            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler cachedUnits2FlowDirectionHandler;
 
-            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler eha;
+            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler cachedUnits2VisibilityHandler;
 
-            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ehb;
+            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler cachedSupplementaryResultsResultsHandler;
 
-            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ehc;
+            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler cachedSupplementaryResultsVisibilityHandler;
 
-            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ehd;
+            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler cachedCurrencyRatioEqualityAutomationNameHandler;
 
-            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ehe;
+            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler cachedCurrencyRatioEqualityTextHandler;
 
-            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ehf;
+            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler cachedCurrencyTimestampTextHandler;
 
             public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ehg;
 
