@@ -247,15 +247,15 @@ namespace CalculatorApp
 
             public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler cachedCurrencyTimestampTextHandler;
 
-            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ehg;
+            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler cachedCurrencyPanelVisibilityHandler;
 
-            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ehh;
+            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler cachedSupplementaryResultsPanelHorizontalAlignmentHandler;
 
-            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ehi;
+            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler cachedSupplementaryResultsPanelFlowDirectionHandler;
 
-            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ehj;
+            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler cachedSupplementaryResultsPanelVisibilityHandler;
 
-            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ehk;
+            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler cachedConverterNegateButtonVisibilityHandler;
 
             public global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21 ehl;
 
