@@ -4,7 +4,7 @@ namespace CalculatorApp
     {
         private sealed partial class ContentBuilder
         {
-            internal void elg(global::Windows.UI.Xaml.Controls.Grid grid)
+            internal void BuildUnitConverterRootGrid(global::Windows.UI.Xaml.Controls.Grid grid)
             {
                 // The grid is registered in the name scope and also stored in the field.
                 // Name-based lookups and direct field access therefore both reach the same
@@ -26,7 +26,7 @@ namespace CalculatorApp
                 // by name, or by default when LandscapeLayout's trigger is not met.
                 global::Windows.UI.Xaml.VisualState portraitLayoutState = new Windows.UI.Xaml.VisualState();
                 portraitLayoutState.Name = "PortraitLayout";
-                global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21 portraitLayoutHandler = ehl;
+                global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21 portraitLayoutHandler = cachedPortraitLayoutHandler;
                 // One temporary is shared by every state handler that gets created below. It only
                 // carries the new delegate into both the field and the local, so reusing it across
                 // blocks is harmless.
@@ -35,7 +35,7 @@ namespace CalculatorApp
                 // Later builds of this grid reuse it instead of allocating a new delegate.
                 if (portraitLayoutHandler == null)
                 {
-                    ehl = stateHandler = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21(OnPortraitLayoutCreated);
+                    cachedPortraitLayoutHandler = stateHandler = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21(OnPortraitLayoutCreated);
                     portraitLayoutHandler = stateHandler;
                 }
                 layoutStates.Add(global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5d_XamlApply(portraitLayoutState, portraitLayoutHandler));
@@ -46,15 +46,15 @@ namespace CalculatorApp
                 // makes a square window count as landscape. For example, 800x800 gives 1.0 and
                 // activates it, while 600x800 gives 0.75 and does not.
                 landscapeLayoutState.StateTriggers.Add((global::Windows.UI.Xaml.StateTriggerBase) global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5d_XamlApply(new global::CalculatorApp.Views.StateTriggers.AspectRatioTrigger() {
-                    ActiveIfEqual = true, NumeratorAspect = global::CalculatorApp.Views.StateTriggers.Aspect.Width, Threshold = 1.0}, ehn ?? (ehn = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler22(OnAspectRatioTriggerCreated))));
-                global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21 landscapeLayoutHandler = eho;
+                    ActiveIfEqual = true, NumeratorAspect = global::CalculatorApp.Views.StateTriggers.Aspect.Width, Threshold = 1.0}, cachedAspectRatioTriggerHandler ?? (cachedAspectRatioTriggerHandler = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler22(OnAspectRatioTriggerCreated))));
+                global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21 landscapeLayoutHandler = cachedLandscapeLayoutHandler;
                 if (landscapeLayoutHandler == null)
                 {
-                    eho = stateHandler = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21(OnLandscapeLayoutCreated);
+                    cachedLandscapeLayoutHandler = stateHandler = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21(OnLandscapeLayoutCreated);
                     landscapeLayoutHandler = stateHandler;
                 }
                 landscapeStates.Add(global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5d_XamlApply(landscapeLayoutState, landscapeLayoutHandler));
-                global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler23 layoutGroupHandler = ehp;
+                global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler23 layoutGroupHandler = cachedLayoutGroupHandler;
                 global::Windows.UI.Xaml.VisualStateGroup[] groupsForSizing;
                 int sizingIndex;
                 global::Windows.UI.Xaml.VisualStateGroup sizingGroup;
@@ -78,7 +78,7 @@ namespace CalculatorApp
                     global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler23 groupHandler;
                     if (layoutGroupHandler == null)
                     {
-                        ehp = groupHandler = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler23(OnLayoutGroupCreated);
+                        cachedLayoutGroupHandler = groupHandler = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler23(OnLayoutGroupCreated);
                         layoutGroupHandler = groupHandler;
                     }
                     groupsForLayout[layoutIndex] = global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5d_XamlApply(layoutGroup, layoutGroupHandler);
@@ -96,10 +96,10 @@ namespace CalculatorApp
                     // window fails on height and falls through to a smaller sizing state.
                     wideState.StateTriggers.Add((global::Windows.UI.Xaml.StateTriggerBase) new Windows.UI.Xaml.AdaptiveTrigger() {
                         MinWindowHeight = 768.0, MinWindowWidth = 1280.0});
-                    wideHandler = ehq;
+                    wideHandler = cachedWideHandler;
                     if (wideHandler == null)
                     {
-                        ehq = stateHandler = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21(elm);
+                        cachedWideHandler = stateHandler = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21(BuildWide);
                         wideHandler = stateHandler;
                     }
                     wideStates.Add(global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5d_XamlApply(wideState, wideHandler));
@@ -111,10 +111,10 @@ namespace CalculatorApp
                     // DefaultLayout.
                     portraitState.StateTriggers.Add((global::Windows.UI.Xaml.StateTriggerBase) new Windows.UI.Xaml.AdaptiveTrigger() {
                         MinWindowHeight = 1024.0, MinWindowWidth = 640.0});
-                    portraitHandler = ehr;
+                    portraitHandler = cachedPortraitHandler;
                     if (portraitHandler == null)
                     {
-                        ehr = stateHandler = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21(eln);
+                        cachedPortraitHandler = stateHandler = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21(BuildPortrait);
                         portraitHandler = stateHandler;
                     }
                     portraitStates.Add(global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5d_XamlApply(portraitState, portraitHandler));
@@ -125,10 +125,10 @@ namespace CalculatorApp
                     // meets this trigger, including one that also meets Wide or Portrait.
                     wide640State.StateTriggers.Add((global::Windows.UI.Xaml.StateTriggerBase) new Windows.UI.Xaml.AdaptiveTrigger() {
                         MinWindowHeight = 0.0, MinWindowWidth = 640.0});
-                    wide640Handler = ehs;
+                    wide640Handler = cachedWide640Handler;
                     if (wide640Handler == null)
                     {
-                        ehs = stateHandler = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21(elo);
+                        cachedWide640Handler = stateHandler = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21(BuildWide640);
                         wide640Handler = stateHandler;
                     }
                     wide640States.Add(global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5d_XamlApply(wide640State, wide640Handler));
@@ -138,11 +138,11 @@ namespace CalculatorApp
                     // The AdaptiveTrigger is created with no thresholds in the initializer. Its
                     // limits are left to the apply handler, so its values are not visible at this
                     // point.
-                    minSizeLayoutState.StateTriggers.Add((global::Windows.UI.Xaml.StateTriggerBase) global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5d_XamlApply(new global::Windows.UI.Xaml.AdaptiveTrigger(), eht ?? (eht = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler24(elp))));
-                    minSizeLayoutHandler = ehu;
+                    minSizeLayoutState.StateTriggers.Add((global::Windows.UI.Xaml.StateTriggerBase) global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5d_XamlApply(new global::Windows.UI.Xaml.AdaptiveTrigger(), cachedMinSizeTriggerHandler ?? (cachedMinSizeTriggerHandler = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler24(BuildMinSizeTrigger))));
+                    minSizeLayoutHandler = cachedMinSizeLayoutHandler;
                     if (minSizeLayoutHandler == null)
                     {
-                        ehu = stateHandler = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21(elq);
+                        cachedMinSizeLayoutHandler = stateHandler = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21(BuildMinSizeLayout);
                         minSizeLayoutHandler = stateHandler;
                     }
                     minSizeStates.Add(global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5d_XamlApply(minSizeLayoutState, minSizeLayoutHandler));
@@ -153,17 +153,17 @@ namespace CalculatorApp
                     // state that is always available when no stricter sizing trigger applies.
                     defaultLayoutState.StateTriggers.Add((global::Windows.UI.Xaml.StateTriggerBase) new Windows.UI.Xaml.AdaptiveTrigger() {
                         MinWindowHeight = 0.0, MinWindowWidth = 0.0});
-                    defaultLayoutHandler = ehv;
+                    defaultLayoutHandler = cachedDefaultLayoutHandler;
                     if (defaultLayoutHandler == null)
                     {
-                        ehv = stateHandler = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21(elr);
+                        cachedDefaultLayoutHandler = stateHandler = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21(BuildDefaultLayout);
                         defaultLayoutHandler = stateHandler;
                     }
                     defaultLayoutStates.Add(global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5d_XamlApply(defaultLayoutState, defaultLayoutHandler));
-                    sizingGroupHandler = ehw;
+                    sizingGroupHandler = cachedSizingGroupHandler;
                     if (sizingGroupHandler == null)
                     {
-                        ehw = groupHandler = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler23(els);
+                        cachedSizingGroupHandler = groupHandler = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler23(BuildSizing);
                         sizingGroupHandler = groupHandler;
                     }
                     groupsForSizing[sizingIndex] = global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5d_XamlApply(sizingGroup, sizingGroupHandler);
@@ -177,27 +177,27 @@ namespace CalculatorApp
                     global::System.Collections.Generic.IList<global::Windows.UI.Xaml.VisualState> defaultTimestampStates = timestampGroup.States;
                     global::Windows.UI.Xaml.VisualState defaultTimestampState = new Windows.UI.Xaml.VisualState();
                     defaultTimestampState.Name = "DefaultTimestamp";
-                    global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21 defaultTimestampHandler = ehx;
+                    global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21 defaultTimestampHandler = cachedDefaultTimestampHandler;
                     if (defaultTimestampHandler == null)
                     {
-                        ehx = stateHandler = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21(elt);
+                        cachedDefaultTimestampHandler = stateHandler = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21(BuildDefaultTimestamp);
                         defaultTimestampHandler = stateHandler;
                     }
                     defaultTimestampStates.Add(global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5d_XamlApply(defaultTimestampState, defaultTimestampHandler));
                     global::System.Collections.Generic.IList<global::Windows.UI.Xaml.VisualState> weekOldTimestampStates = timestampGroup.States;
                     global::Windows.UI.Xaml.VisualState weekOldTimestampState = new Windows.UI.Xaml.VisualState();
                     weekOldTimestampState.Name = "WeekOldTimestamp";
-                    global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21 weekOldTimestampHandler = ehy;
+                    global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21 weekOldTimestampHandler = cachedWeekOldTimestampHandler;
                     if (weekOldTimestampHandler == null)
                     {
-                        ehy = stateHandler = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21(elu);
+                        cachedWeekOldTimestampHandler = stateHandler = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21(BuildWeekOldTimestamp);
                         weekOldTimestampHandler = stateHandler;
                     }
                     weekOldTimestampStates.Add(global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5d_XamlApply(weekOldTimestampState, weekOldTimestampHandler));
-                    global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler23 timestampGroupHandler = ehz;
+                    global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler23 timestampGroupHandler = cachedTimestampGroupHandler;
                     if (timestampGroupHandler == null)
                     {
-                        ehz = groupHandler = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler23(elv);
+                        cachedTimestampGroupHandler = groupHandler = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler23(BuildCurrencyTimestampStates);
                         timestampGroupHandler = groupHandler;
                     }
                     groupsForTimestamp[timestampIndex] = global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5d_XamlApply(timestampGroup, timestampGroupHandler);
@@ -211,27 +211,27 @@ namespace CalculatorApp
                     global::System.Collections.Generic.IList<global::Windows.UI.Xaml.VisualState> chargesMayApplyStates = statusGroup.States;
                     global::Windows.UI.Xaml.VisualState chargesMayApplyState = new Windows.UI.Xaml.VisualState();
                     chargesMayApplyState.Name = "ChargesMayApplyCurrencyStatus";
-                    global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21 chargesMayApplyHandler = eia;
+                    global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21 chargesMayApplyHandler = cachedChargesMayApplyHandler;
                     if (chargesMayApplyHandler == null)
                     {
-                        eia = stateHandler = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21(elw);
+                        cachedChargesMayApplyHandler = stateHandler = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21(BuildChargesMayApplyCurrencyStatus);
                         chargesMayApplyHandler = stateHandler;
                     }
                     chargesMayApplyStates.Add(global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5d_XamlApply(chargesMayApplyState, chargesMayApplyHandler));
                     global::System.Collections.Generic.IList<global::Windows.UI.Xaml.VisualState> failedStates = statusGroup.States;
                     global::Windows.UI.Xaml.VisualState failedState = new Windows.UI.Xaml.VisualState();
                     failedState.Name = "FailedCurrencyStatus";
-                    global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21 failedHandler = eib;
+                    global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21 failedHandler = cachedFailedStatusHandler;
                     if (failedHandler == null)
                     {
-                        eib = stateHandler = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21(elx);
+                        cachedFailedStatusHandler = stateHandler = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21(BuildFailedCurrencyStatus);
                         failedHandler = stateHandler;
                     }
                     failedStates.Add(global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5d_XamlApply(failedState, failedHandler));
-                    global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler23 statusGroupHandler = eic;
+                    global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler23 statusGroupHandler = cachedStatusGroupHandler;
                     if (statusGroupHandler == null)
                     {
-                        eic = groupHandler = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler23(ely);
+                        cachedStatusGroupHandler = groupHandler = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler23(BuildCurrencySecondaryStatusStates);
                         statusGroupHandler = groupHandler;
                     }
                     groupsForStatus[statusIndex] = global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5d_XamlApply(statusGroup, statusGroupHandler);
@@ -245,27 +245,27 @@ namespace CalculatorApp
                     global::System.Collections.Generic.IList<global::Windows.UI.Xaml.VisualState> symbolLeftStates = symbolGroup.States;
                     global::Windows.UI.Xaml.VisualState symbolLeftState = new Windows.UI.Xaml.VisualState();
                     symbolLeftState.Name = "CurrencySymbolLeftState";
-                    global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21 symbolLeftHandler = eid;
+                    global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21 symbolLeftHandler = cachedSymbolLeftHandler;
                     if (symbolLeftHandler == null)
                     {
-                        eid = stateHandler = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21(elz);
+                        cachedSymbolLeftHandler = stateHandler = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21(BuildCurrencySymbolLeftState);
                         symbolLeftHandler = stateHandler;
                     }
                     symbolLeftStates.Add(global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5d_XamlApply(symbolLeftState, symbolLeftHandler));
                     global::System.Collections.Generic.IList<global::Windows.UI.Xaml.VisualState> symbolRightStates = symbolGroup.States;
                     global::Windows.UI.Xaml.VisualState symbolRightState = new Windows.UI.Xaml.VisualState();
                     symbolRightState.Name = "CurrencySymbolRightState";
-                    global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21 symbolRightHandler = eie;
+                    global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21 symbolRightHandler = cachedSymbolRightHandler;
                     if (symbolRightHandler == null)
                     {
-                        eie = stateHandler = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21(ema);
+                        cachedSymbolRightHandler = stateHandler = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler21(BuildCurrencySymbolRightState);
                         symbolRightHandler = stateHandler;
                     }
                     symbolRightStates.Add(global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5d_XamlApply(symbolRightState, symbolRightHandler));
-                    global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler23 symbolGroupHandler = eif;
+                    global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler23 symbolGroupHandler = cachedSymbolGroupHandler;
                     if (symbolGroupHandler == null)
                     {
-                        eif = groupHandler = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler23(emb);
+                        cachedSymbolGroupHandler = groupHandler = new global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.XamlApplyHandler23(BuildCurrencySymbolStates);
                         symbolGroupHandler = groupHandler;
                     }
                     groupsForSymbol[symbolIndex] = global::Calculator.Mobile.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5dXamlApplyExtensions.UnitConverter_9fc8f27dde80a5ace887b2eecb241f5d_XamlApply(symbolGroup, symbolGroupHandler);
@@ -300,7 +300,7 @@ namespace CalculatorApp
                 // The OneTime mode means Source is read once when the binding resolves. It does
                 // not follow later changes of the data context.
                 trigger.SetBinding(global::CalculatorApp.Views.StateTriggers.AspectRatioTrigger.SourceProperty, (global::Windows.UI.Xaml.Data.BindingBase) global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Windows.UI.Xaml.Data.Binding() {
-                    Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime}, ehm ?? (ehm = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyAspectRatioSourceBinding))));
+                    Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime}, cachedAspectRatioSourceHandler ?? (cachedAspectRatioSourceHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyAspectRatioSourceBinding))));
             }
 
             /// <summary>
